@@ -1,0 +1,1093 @@
+namespace Velleren
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Data;
+    using System.IO;
+    using System.Windows.Forms;
+    using System.Linq;
+
+    /// <summary>
+    /// Wordpattern.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        #region ToolStrip.
+
+        /// <summary>
+        /// Refreshes the subtree around the selected node. A word or pattern node is refreshed
+        /// through its parent and then re-selected; a folder node refreshes its own children. Any
+        /// other tag type throws. A node must be selected, or the first line throws.
+        /// </summary>
+        private void ToolStrip__Refresh__SelectedTreeNode()
+        {
+            TreeViewNodeTag TreeNodeTag = (TreeViewNodeTag)this.treeView__Hierarchy.SelectedNode.Tag;
+
+            TreeViewNodeTag__WordOrPattern tag__WordOrPattern = TreeNodeTag as TreeViewNodeTag__WordOrPattern;
+
+            if(tag__WordOrPattern != null)
+            {
+                BabebiDataSet.WordOrPatternRow Reference__WordOrPatternRow = tag__WordOrPattern.WordOrPattern;
+
+                TreeNode ParentNode = this.treeView__Hierarchy.SelectedNode.Parent;
+
+                // Re-selecting the parent repopulates its children; the selected node is then
+                // looked up again among the new children. This assumes a word or pattern node
+                // always has a parent; a root-level one would make ParentNode null and fail in the
+                // loop.
+                this.treeView__Hierarchy__AfterSelect(ParentNode);
+
+                // looking for the fellow WordOrPattern (to refind the selected one) :
+                
+                TreeNode FoundNode = null;
+
+                foreach(TreeNode node in ParentNode.Nodes)
+                {
+                    // Every sibling tag is cast and its WordOrPattern read, so a parent holding a
+                    // folder tag among word or pattern siblings would need that member to resolve
+                    // too.
+                    TreeViewNodeTag TreeNodeTag__Child = (TreeViewNodeTag)node.Tag;
+
+                    if(TreeNodeTag__Child.WordOrPattern.SubscriberCode == tag__WordOrPattern.WordOrPattern.SubscriberCode && TreeNodeTag__Child.WordOrPattern.SubscriberId == tag__WordOrPattern.WordOrPattern.SubscriberId)
+                    {
+                        FoundNode = node;
+
+                        break;
+                    }
+                }
+
+                // If the item is no longer under the parent (for example it was deleted or moved),
+                // the selection stays on the parent after its refresh.
+                if(FoundNode != null)
+                {
+                    this.treeView__Hierarchy.SelectedNode = FoundNode;
+
+                    this.treeView__Hierarchy.SelectedNode.EnsureVisible();
+
+                    this.treeView__Hierarchy.Focus();
+                }
+            }
+            else
+            {
+                TreeViewNodeTag__Folder TreeViewNodeTag__Folder = TreeNodeTag as TreeViewNodeTag__Folder;
+
+                if(TreeViewNodeTag__Folder != null)
+                {
+                    TreeViewNodeTag__Folder.RefreshChildren();
+
+                    this.treeView__Hierarchy__AfterSelect(this.treeView__Hierarchy.SelectedNode);
+                }
+                else
+                {
+                    throw new NotImplementedException(TreeNodeTag.GetType().ToString());
+                }
+            }
+        }
+
+        #endregion
+
+        #region Screen layout.
+
+        /// <summary>
+        /// Keeps the four "current" fields for the by-insertion grid in step with the grid row, and
+        /// shows the row buttons only while a row is current. Id.Value assumes the grid row always
+        /// carries an Id and that FindById finds it; a null from either would throw here.
+        /// </summary>
+        private void bindingSource__PatternByInsertion__of__Current__Pattern__CurrentChanged(Object sender, EventArgs e)
+        {
+            if(this.BindingSource__PatternByInsertion__of__Current__Pattern.Current != null)
+            {
+                DataRow Row = ((DataRowView)this.BindingSource__PatternByInsertion__of__Current__Pattern.Current).Row;
+
+                Int32? Id = this.guiTable__PatternByInsertion__of__Current__Pattern.GetValue__Id(Row);
+
+                this.Current__PatternByInsertion__of__Current__Pattern = this.DataSet.PatternByInsertion.FindById(Id.Value);
+
+                this.Current__Pattern__of__PatternByInsertion__of__Current__Pattern = this.Current__PatternByInsertion__of__Current__Pattern.PatternRowParent;
+
+                this.Current__WordOrPattern__of__PatternByInsertion__of__Current__Pattern = this.Current__Pattern__of__PatternByInsertion__of__Current__Pattern.WordOrPatternRowParent;
+
+                // The language row is looked up with the current language code and can be null if
+                // the pattern has no text in that language; users of this field must allow for
+                // that.
+                this.Current__Pattern_Language__of__PatternByInsertion__of__Current__Pattern = this.DataSet.Pattern_Language.FindByPatternIdLanguageCode(this.Current__Pattern__of__PatternByInsertion__of__Current__Pattern.Id, this.Current__Language.Code);
+
+                this.button__PatternByInsertion__of__Current__Pattern__Update.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Focus.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Delete.Visible = true;
+            }
+            else
+            {
+                this.Current__PatternByInsertion__of__Current__Pattern = null;
+
+                this.Current__Pattern__of__PatternByInsertion__of__Current__Pattern = null;
+
+                this.Current__WordOrPattern__of__PatternByInsertion__of__Current__Pattern = null;
+
+                this.Current__Pattern_Language__of__PatternByInsertion__of__Current__Pattern = null;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Update.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Focus.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Delete.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Populate returns true when rows were found, false when none, and null when nothing was
+        /// loaded; on null the button visibility is left as it was.
+        /// </summary>
+        private void populate__PatternByInsertion__of__Current__Pattern()
+        {
+            Boolean? Found = this.guiTable__PatternByInsertion__of__Current__Pattern.Populate();
+
+            if(Found != null && Found == true)
+            {
+                this.button__PatternByInsertion__of__Current__Pattern__Update.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Focus.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Delete.Visible = true;
+            }
+            else if(Found != null && Found == false)
+            {
+                this.button__PatternByInsertion__of__Current__Pattern__Update.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Focus.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Pattern__Delete.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// After a successful create the dialog is expected to have set
+        /// Current__PatternByInsertion__of__Current__Pattern to the new row, since its Id is used
+        /// here to find and focus the grid row.
+        /// </summary>
+        private void button__PatternByInsertion__of__Current__Pattern__Create__Click(Object sender, EventArgs e)
+        {
+            // Dialog.
+            Form__PatternByInsertion__of__Current__Pattern__CreateUpdate Form = new Form__PatternByInsertion__of__Current__Pattern__CreateUpdate(this, true);
+
+            DialogResult dR = Form.ShowDialog();
+
+            if(dR == DialogResult.OK)
+            {
+                DataRow Row__Focused = this.guiTable__PatternByInsertion__of__Current__Pattern.Find(this.Current__PatternByInsertion__of__Current__Pattern.Id);
+
+                this.FocusGridRow(this.BindingSource__PatternByInsertion__of__Current__Pattern, Row__Focused);
+            }
+        }
+
+        private void button__PatternByInsertion__of__Current__Pattern__Update__Click(Object sender, EventArgs e)
+        {
+            // Dialog.
+            Form__PatternByInsertion__of__Current__Pattern__CreateUpdate Form = new Form__PatternByInsertion__of__Current__Pattern__CreateUpdate(this, false);
+
+            DialogResult DialogResult_ = Form.ShowDialog();
+        }
+
+        private void button__PatternByInsertion__of__Current__Pattern__Delete__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__PatternByInsertion__of__Current__Pattern == null)
+            {
+                MessageBox.Show("There is no 'Pattern (By insertion)' to delete.", "Empty", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                return;
+            }
+            else
+            {
+                DialogResult dR = MessageBox.Show("Do you really want to delete the 'Pattern (By insertion)' (" + this.Current__PatternByInsertion__of__Current__Pattern.PatternRowParent.UniqueKeyString + ") ?", "Deleting", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                if(dR == DialogResult.No) return;
+
+                // Deletion goes through the parent pattern row, not the by-insertion row itself,
+                // so the whole pattern is removed.
+                this.DeletePattern(this.Current__PatternByInsertion__of__Current__Pattern.PatternRowParent);
+            }
+        }
+
+        /// <summary>
+        /// Moves the "current pattern" state to the pattern behind the grid row; the dependent
+        /// fields are set before populate__Pattern because it reads them.
+        /// </summary>
+        private void button__PatternByInsertion__of__Current__Pattern__Focus__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__PatternByInsertion__of__Current__Pattern == null) return;
+
+            this.Current__Pattern = this.Current__PatternByInsertion__of__Current__Pattern.PatternRowParent;
+
+            this.Current__WordOrPattern__of__Pattern = this.Current__Pattern.WordOrPatternRowParent;
+
+            this.Current__Pattern_Language = this.DataSet.Pattern_Language.FindByPatternIdLanguageCode(this.Current__Pattern.Id, this.Current__Language.Code);
+
+            this.populate__Pattern();
+        }
+
+        /// <summary>
+        /// Same logic as the pattern-side handler, but for the grid of by-insertion patterns tied
+        /// to the current word.
+        /// </summary>
+        private void bindingSource__PatternByInsertion__of__Current__Word__CurrentChanged(Object sender, EventArgs e)
+        {
+            if(this.BindingSource__PatternByInsertion__of__Current__Word.Current != null)
+            {
+                DataRow Row = ((DataRowView)this.BindingSource__PatternByInsertion__of__Current__Word.Current).Row;
+
+                Int32? Id = this.guiTable__PatternByInsertion__of__Current__Word.GetValue__Id(Row);
+
+                this.Current__PatternByInsertion__of__Current__Word = this.DataSet.PatternByInsertion.FindById(Id.Value);
+
+                this.Current__Pattern__of__PatternByInsertion__of__Current__Word = this.Current__PatternByInsertion__of__Current__Word.PatternRowParent;
+
+                this.Current__WordOrPattern__of__PatternByInsertion__of__Current__Word = this.Current__Pattern__of__PatternByInsertion__of__Current__Word.WordOrPatternRowParent;
+
+                this.Current__Pattern_Language__of__PatternByInsertion__of__Current__Word = this.DataSet.Pattern_Language.FindByPatternIdLanguageCode(this.Current__Pattern__of__PatternByInsertion__of__Current__Word.Id, this.Current__Language.Code);
+
+                this.button__PatternByInsertion__of__Current__Word__Update.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Word__Focus.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Word__Delete.Visible = true;
+            }
+            else
+            {
+                this.Current__PatternByInsertion__of__Current__Word = null;
+
+                this.Current__Pattern__of__PatternByInsertion__of__Current__Word = null;
+
+                this.Current__WordOrPattern__of__PatternByInsertion__of__Current__Word = null;
+
+                this.Current__Pattern_Language__of__PatternByInsertion__of__Current__Word = null;
+
+                this.button__PatternByInsertion__of__Current__Word__Update.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Word__Focus.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Word__Delete.Visible = false;
+            }
+        }
+
+        private void populate__PatternByInsertion__of__Current__Word()
+        {
+            Boolean? Found = this.guiTable__PatternByInsertion__of__Current__Word.Populate();
+
+            if(Found != null && Found == true)
+            {
+                this.button__PatternByInsertion__of__Current__Word__Update.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Word__Focus.Visible = true;
+
+                this.button__PatternByInsertion__of__Current__Word__Delete.Visible = true;
+            }
+            else if(Found != null && Found == false)
+            {
+                this.button__PatternByInsertion__of__Current__Word__Update.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Word__Focus.Visible = false;
+
+                this.button__PatternByInsertion__of__Current__Word__Delete.Visible = false;
+            }
+        }
+
+        private void button__PatternByInsertion__of__Current__Word__Create__Click(Object sender, EventArgs e)
+        {
+            // Dialog.
+            Form__PatternByInsertion__of__Current__Word__CreateUpdate Form = new Form__PatternByInsertion__of__Current__Word__CreateUpdate(this, true);
+
+            DialogResult dR = Form.ShowDialog();
+
+            if(dR == DialogResult.OK)
+            {
+                DataRow Row__Focused = this.guiTable__PatternByInsertion__of__Current__Word.Find(this.Current__PatternByInsertion__of__Current__Word.Id);
+
+                this.FocusGridRow(this.BindingSource__PatternByInsertion__of__Current__Word, Row__Focused);
+            }
+        }
+
+        private void button__PatternByInsertion__of__Current__Word__Update__Click(Object sender, EventArgs e)
+        {
+            // Dialog.
+            Form__PatternByInsertion__of__Current__Word__CreateUpdate Form = new Form__PatternByInsertion__of__Current__Word__CreateUpdate(this, false);
+
+            DialogResult DialogResult_ = Form.ShowDialog();
+        }
+
+        private void button__PatternByInsertion__of__Current__Word__Delete__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__PatternByInsertion__of__Current__Word == null)
+            {
+                MessageBox.Show("There is no 'Pattern (By insertion)' to delete.", "Empty", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                return;
+            }
+            else
+            {
+                DialogResult dR = MessageBox.Show("Do you really want to delete the 'Pattern (By insertion)' (" + this.Current__PatternByInsertion__of__Current__Word.PatternRowParent.UniqueKeyString + ") ?", "Deleting", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                if(dR == DialogResult.No) return;
+
+                this.DeletePattern(this.Current__PatternByInsertion__of__Current__Word.PatternRowParent);
+            }
+        }
+
+        private void button__PatternByInsertion__of__Current__Word__Focus__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__PatternByInsertion__of__Current__Word == null) return;
+
+            this.Current__Pattern = this.Current__PatternByInsertion__of__Current__Word.PatternRowParent;
+
+            this.Current__WordOrPattern__of__Pattern = this.Current__Pattern.WordOrPatternRowParent;
+
+            this.Current__Pattern_Language = this.DataSet.Pattern_Language.FindByPatternIdLanguageCode(this.Current__Pattern.Id, this.Current__Language.Code);
+
+            this.populate__Pattern();
+
+            // Unlike the pattern-side Focus, this one also switches to the pattern tab, since the
+            // word grid lives on another page.
+            this.tabControl__Main.SelectedTab = this.tabPage__Pattern;
+        }
+
+        #endregion
+
+        #region '_' keys.
+
+        /// <summary>
+        /// Three passes over the language words. English strings are stored as "**fr**" followed by
+        /// the French string; e.g. French "maison" is matched by English "**fr**maison". Pass one
+        /// counts French words with no such English twin whose words lack English links. Pass two
+        /// strips the six-character prefix to go the other way. Pass three offers to delete words
+        /// linked to no Word.
+        /// </summary>
+        private void button__System__CheckLanguageWords__Click(Object sender, EventArgs e)
+        {
+            BabebiDataSet.LanguageRow LanguageRow__fr = this.DataSet.Language.FindByCode("fr");
+
+            BabebiDataSet.LanguageRow LanguageRow__en = this.DataSet.Language.FindByCode("en");
+
+            Int32 i = 0;
+
+            foreach(BabebiDataSet.LanguageWordRow LanguageWordRow__fr in this.DataSet.LanguageWord)
+            {
+                // Rows of other languages are skipped by comparing row references, so both
+                // language rows must exist or the comparisons and the later .Code calls fail.
+                if(LanguageWordRow__fr.LanguageRow != LanguageRow__fr) continue;
+
+                String String__fr = "**fr**" + LanguageWordRow__fr.String;
+
+                BabebiDataSet.LanguageWordRow LanguageWordRow__en = this.DataSet.LanguageWord.FindByLanguageCodeString(LanguageRow__en.Code, String__fr);
+
+                if(LanguageWordRow__en == null)
+                {
+                    foreach(BabebiDataSet.Word_LanguageWordRow Word_LanguageWordRow__fr in LanguageWordRow__fr.GetWord_LanguageWordRows())
+                    {
+                        BabebiDataSet.Word_LanguageRow Word_LanguageRow__en = this.DataSet.Word_Language.FindByWordIdLanguageCode(Word_LanguageWordRow__fr.WordId, LanguageRow__en.Code);
+
+                        // FindByWordIdLanguageCode is dereferenced without a null check, so every
+                        // linked word must have an English Word_Language row.
+                        BabebiDataSet.Word_LanguageWordRow[] Word_LanguageWords__en = Word_LanguageRow__en.GetWord_LanguageWordRows();
+
+                        if(Word_LanguageWords__en.Length == 0)
+                        {
+                            i++;
+
+                            MessageBox.Show("'fr' side : " + i.ToString() + " => " + String__fr);
+                        }
+                    }
+                }
+            }
+
+            MessageBox.Show("fr sans en = " + i.ToString());
+
+            // ------------------
+
+            i = 0;
+
+            foreach(BabebiDataSet.LanguageWordRow LanguageWordRow__en in this.DataSet.LanguageWord)
+            {
+                if(LanguageWordRow__en.LanguageRow != LanguageRow__en) continue;
+
+                // Remove(0, 6) drops the "**fr**" prefix; an English string shorter than six
+                // characters throws ArgumentOutOfRangeException.
+                String String__en = LanguageWordRow__en.String.Remove(0, 6);
+
+                BabebiDataSet.LanguageWordRow LanguageWordRow__fr = this.DataSet.LanguageWord.FindByLanguageCodeString(LanguageRow__fr.Code, String__en);
+
+                if(LanguageWordRow__fr == null)
+                {
+                    foreach(BabebiDataSet.Word_LanguageWordRow Word_LanguageWordRow__en in LanguageWordRow__en.GetWord_LanguageWordRows())
+                    {
+                        // This looks up the English side again with the word id from the English
+                        // link, so the count reports English words whose own English entry has no
+                        // word links.
+                        BabebiDataSet.Word_LanguageRow Word_LanguageRow__en = this.DataSet.Word_Language.FindByWordIdLanguageCode(Word_LanguageWordRow__en.WordId, LanguageRow__en.Code);
+
+                        BabebiDataSet.Word_LanguageWordRow[] Word_LanguageWords__en = Word_LanguageRow__en.GetWord_LanguageWordRows();
+
+                        if(Word_LanguageWords__en.Length == 0)
+                        {
+                            i++;
+
+                            MessageBox.Show("'en' side : " + i.ToString() + " => " + String__en);
+                        }
+                    }
+                }
+            }
+
+            MessageBox.Show("en sans fr = " + i.ToString());
+
+            // ------------------
+            
+            i = 0;
+
+            // ToArray takes a snapshot so rows can be deleted while looping; deleted rows stay in
+            // the table until AcceptChanges, hence the RowState check.
+            foreach(BabebiDataSet.LanguageWordRow LanguageWordRow in this.DataSet.LanguageWord.ToArray())
+            {
+                if(LanguageWordRow.RowState == DataRowState.Deleted) continue;
+
+                if(LanguageWordRow.GetWord_LanguageWordRows().Length == 0)
+                {
+                    String String__fr = "**fr**" + LanguageWordRow.String;
+
+                    DialogResult DialogResult__ = MessageBox.Show(LanguageWordRow.String, "KILL?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                    if(DialogResult__ == DialogResult.Yes)
+                    {
+                        LanguageWordRow.Delete();
+
+                        // After deleting a word, its English twin (the "**fr**"-prefixed string)
+                        // is deleted too, if one exists.
+                        BabebiDataSet.LanguageWordRow LanguageWordRow__fr = this.DataSet.LanguageWord.FindByLanguageCodeString(LanguageRow__en.Code, String__fr);
+
+                        if(LanguageWordRow__fr != null)
+                        {
+                            LanguageWordRow__fr.Delete();
+                        }
+                    }
+                    else
+                    {
+                        // Only words the user chose to keep are counted.
+                        i++;
+                    }
+                }
+            }
+
+            MessageBox.Show("reliés à aucun Word = " + i.ToString());
+        }
+
+        /// <summary>
+        /// The change events are suppressed while AcceptChanges runs so grid CurrentChanged
+        /// handlers do not react mid-save. AcceptChanges makes pending changes permanent and
+        /// removes deleted rows before the snapshot is written.
+        /// </summary>
+        private void button__System__SaveDataSetToXML__Click(Object sender, EventArgs e)
+        {
+            this.DoNotTriggerCurrentChangedEvent = true;
+
+            this.DataSet.AcceptChanges();
+
+            // The timestamp goes down to the second, so each click writes a new file; two saves in
+            // one second would overwrite.
+            this.DataSet.WriteXml(this.currentXmlFilesDirectoryFullName + "\\BabebiDataSet_" + DateTime.Now.ToString("yyyy_MM_dd_HHmmss") + ".xml");
+
+            this.DoNotTriggerCurrentChangedEvent = false;
+        }
+
+        private void button__System__WordCounts__Click(Object sender, EventArgs e)
+        {
+            // Comptage du nombre de "Words".
+            Int32 Count__Word = this.DataSet.Word.Count;
+
+            // Comptage du nombre de "WordsDerivated".
+            Int32 Count__WordsDerivated = this.DataSet.WordDerivated.Count;
+
+            // "Concepts" are words minus derived words; e.g. 1200 words with 300 derived gives
+            // 900.
+            MessageBox.Show("Number of Words = " + Count__Word.ToString() + "\n\nNumber of 'Words (Derivated)' = " + Count__WordsDerivated.ToString() + "\n\nNumber of \"concepts\" = " + (Count__Word - Count__WordsDerivated).ToString(), "Counts");
+        }
+
+        /// <summary>
+        /// Checks that each mode-specific row agrees with its mode code and that every word and
+        /// pattern has the row its mode code calls for. Only WordFromPattern mismatches can be
+        /// removed; the others are just reported.
+        /// </summary>
+        private void button__System__LaChasseAuxZombies_Click(Object sender, EventArgs e)
+        {
+            #region WordFromPattern
+
+            foreach(BabebiDataSet.WordFromPatternRow WordFromPatternRow in this.DataSet.WordFromPattern)
+            {
+                if(WordFromPatternRow.RowState == DataRowState.Deleted) continue;
+
+                if(WordFromPatternRow.ModeCode != "P")
+                {
+                    DialogResult dr = MessageBox.Show("Zombie found = " + WordFromPatternRow.WordRowParent.UniqueKeyString + " (" + WordFromPatternRow.WordRowParent.Id + ").\n\nDo you want to kill it ?", "Word (From Pattern)", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                    if(dr == DialogResult.Yes)
+                    {
+                        // Removing a row from the table being enumerated here can make the foreach
+                        // throw on its next step, so a removal normally ends the scan.
+                        this.DataSet.FromPattern.RemoveFromPatternRow(WordFromPatternRow.FromPatternRowParent);
+
+                        MessageBox.Show("Zombie kiling done.", "Word (From Pattern)");
+                    }
+                }
+            }
+
+            #endregion
+
+            #region WordByInsertion
+
+            // These loops, unlike the first, do not skip deleted rows, so reading a column of a
+            // deleted row would throw.
+            foreach(BabebiDataSet.WordByInsertionRow WordByInsertionRow in this.DataSet.WordByInsertion)
+            {
+                if(WordByInsertionRow.ModeCode != "I")
+                {
+                    MessageBox.Show(WordByInsertionRow.WordRowParentByWordByInsertion__Word.UniqueKeyString + " : " + WordByInsertionRow.WordRowParentByWordByInsertion__Word.Id, "Word (By insertion)");
+                }
+            }
+
+            #endregion
+
+            #region WordDerivated
+
+            foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in this.DataSet.WordDerivated)
+            {
+                if(WordDerivatedRow.ModeCode != "D")
+                {
+                    MessageBox.Show(WordDerivatedRow.WordRowParent.UniqueKeyString + " : " + WordDerivatedRow.WordRowParent.Id, "Word (Derivated)");
+                }
+            }
+
+            #endregion
+
+            #region WordConcatenated
+
+            foreach(BabebiDataSet.WordConcatenatedRow WordConcatenatedRow in this.DataSet.WordConcatenated)
+            {
+                if(WordConcatenatedRow.ModeCode != "C")
+                {
+                    MessageBox.Show(WordConcatenatedRow.WordRowParent.UniqueKeyString + " : " + WordConcatenatedRow.WordRowParent.Id, "Word (Concatenated)");
+                }
+            }
+
+            #endregion
+
+            #region PatternFromPattern
+
+            foreach(BabebiDataSet.PatternFromPatternRow PatternFromPatternRow in this.DataSet.PatternFromPattern)
+            {
+                if(PatternFromPatternRow.ModeCode != "P")
+                {
+                    MessageBox.Show(PatternFromPatternRow.PatternRowParent.UniqueKeyString + " : " + PatternFromPatternRow.PatternRowParent.Id, "Pattern (From Pattern)");
+                }
+            }
+
+            #endregion
+
+            #region PatternByInsertion
+
+            foreach(BabebiDataSet.PatternByInsertionRow PatternByInsertionRow in this.DataSet.PatternByInsertion)
+            {
+                if(PatternByInsertionRow.ModeCode != "I")
+                {
+                    MessageBox.Show(PatternByInsertionRow.PatternRowParent.UniqueKeyString + " : " + PatternByInsertionRow.PatternRowParent.Id, "Pattern (By insertion)");
+                }
+            }
+
+            #endregion
+
+            #region Word
+
+            foreach(BabebiDataSet.WordRow WordRow in this.DataSet.Word)
+            {
+                // Mode codes outside "P", "I", "D", "C" and the empty string fall through without
+                // a report.
+                switch(WordRow.ModeCode)
+                {
+                    case "P":
+                    {
+                        BabebiDataSet.WordFromPatternRow WordFromPatternRow = this.DataSet.WordFromPattern.FindById(WordRow.Id);
+
+                        if(WordFromPatternRow == null)
+                        {
+                            MessageBox.Show(WordRow.Id.ToString(), "WordFromPattern");
+                        }
+
+                        break;
+                    }
+                    case "I":
+                    {
+                        BabebiDataSet.WordByInsertionRow WordByInsertionRow = this.DataSet.WordByInsertion.FindById(WordRow.Id);
+
+                        if(WordByInsertionRow == null)
+                        {
+                            MessageBox.Show(WordRow.Id.ToString(), "WordByInsertion");
+                        }
+
+                        break;
+                    }
+                    case "D":
+                    {
+                        BabebiDataSet.WordDerivatedRow WordDerivatedRow = this.DataSet.WordDerivated.FindById(WordRow.Id);
+
+                        if(WordDerivatedRow == null)
+                        {
+                            MessageBox.Show(WordRow.Id.ToString(), "WordDerivated");
+                        }
+
+                        break;
+                    }
+                    case "C":
+                    {
+                        BabebiDataSet.WordConcatenatedRow WordConcatenatedRow = this.DataSet.WordConcatenated.FindById(WordRow.Id);
+
+                        if(WordConcatenatedRow == null)
+                        {
+                            MessageBox.Show(WordRow.Id.ToString(), "WordConcatenated");
+                        }
+
+                        break;
+                    }
+                    case "":
+                    {
+                        MessageBox.Show(WordRow.Id.ToString(), "WordNotDefined");
+
+                        break;
+                    }
+                }
+            }
+
+            #endregion
+
+            #region Pattern
+
+            foreach(BabebiDataSet.PatternRow PatternRow in this.DataSet.Pattern)
+            {
+                switch(PatternRow.ModeCode)
+                {
+                    case "P":
+                    {
+                        BabebiDataSet.PatternFromPatternRow PatternFromPatternRow = this.DataSet.PatternFromPattern.FindById(PatternRow.Id);
+
+                        if(PatternFromPatternRow == null)
+                        {
+                            MessageBox.Show(PatternRow.Id.ToString(), "PatternFromPattern");
+                        }
+
+                        break;
+                    }
+                    case "I":
+                    {
+                        BabebiDataSet.PatternByInsertionRow PatternByInsertionRow = this.DataSet.PatternByInsertion.FindById(PatternRow.Id);
+
+                        if(PatternByInsertionRow == null)
+                        {
+                            MessageBox.Show(PatternRow.Id.ToString(), "PatternByInsertion");
+                        }
+
+                        break;
+                    }
+                    case "":
+                    {
+                        MessageBox.Show(PatternRow.Id.ToString(), "PatternNotDefined");
+
+                        break;
+                    }
+                }
+            }
+
+            #endregion
+
+            MessageBox.Show("Done", "End of the zombie hunting.");
+        }
+
+        /// <summary>
+        /// Lists the derived words of two fixed Derivating rows. Each id must exist, and each word
+        /// must have a row in the current language, or a NullReferenceException follows.
+        /// </summary>
+        private void button__System__Searching_Derivating_Click(Object sender, EventArgs e)
+        {
+            BabebiDataSet.DerivatingRow DerivatingRow = this.DataSet.Derivating.FindById(79);
+
+            foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in DerivatingRow.GetWordDerivatedRows())
+            {
+                BabebiDataSet.Word_LanguageRow Word_LanguageRow__fr = this.DataSet.Word_Language.FindByWordIdLanguageCode(WordDerivatedRow.Id, this.Current__Language.Code);
+
+                MessageBox.Show(WordDerivatedRow.WordRowParent.Id + "\n" + WordDerivatedRow.WordRowParent.UniqueKeyString + "\n" + Word_LanguageRow__fr.Meaning, "79");
+            }
+
+            BabebiDataSet.DerivatingRow DerivatingRow_2 = this.DataSet.Derivating.FindById(80);
+
+            foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow_2 in DerivatingRow_2.GetWordDerivatedRows())
+            {
+                BabebiDataSet.Word_LanguageRow Word_LanguageRow__fr = this.DataSet.Word_Language.FindByWordIdLanguageCode(WordDerivatedRow_2.Id, this.Current__Language.Code);
+
+                MessageBox.Show(WordDerivatedRow_2.WordRowParent.Id + "\n" + WordDerivatedRow_2.WordRowParent.UniqueKeyString + "\n" + Word_LanguageRow__fr.Meaning, "80");
+            }
+        }
+
+        private void button__System__Test_Click(Object sender, EventArgs e)
+        {
+            MeaningParser MeaningParser = new MeaningParser(this, "le fait de devenir gros");
+
+            Form__SubStrings Dialog__1 = new Form__SubStrings(MeaningParser, new String[] { "le", "fait", "de", "devenir", "gros" });
+
+            DialogResult dr = Dialog__1.ShowDialog();
+
+            if(dr == DialogResult.Cancel) return;
+        }
+
+        /// <summary>
+        /// Recomputes each concatenated word's unique key and writes it only when it differs, to
+        /// avoid marking unchanged rows as modified.
+        /// </summary>
+        private void button__System__Compute__WordConcatenateds__UniqueKeyStrings_Click(Object sender, EventArgs e)
+        {
+            foreach(BabebiDataSet.WordConcatenatedRow WordConcatenatedRow in this.DataSet.WordConcatenated)
+            {
+                String UniqueKeyString = WordConcatenated.Compute_UniqueKeyString(WordConcatenatedRow);
+
+                if(WordConcatenatedRow.WordRowParent.UniqueKeyString != UniqueKeyString)
+                {
+                    Word.SetUniqueKeyString(WordConcatenatedRow.WordRowParent, UniqueKeyString);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lists the derived words of one Derivating row. When a new id is given, each word is
+        /// moved to that Derivating row. Then each word's key is rebuilt as the deriving word's key
+        /// plus the Derivating row's letter cluster.
+        /// </summary>
+        private void button__System__ModifyingDerivating_Click__Show_Id(Int16 derivatingId, Int16? derivatingId__new = null)
+        {
+            BabebiDataSet.DerivatingRow Object__1 = this.DataSet.Derivating.FindById(derivatingId);
+
+            BabebiDataSet.DerivatingRow Object__2 = null;
+
+            if(derivatingId__new != null)
+            {
+                Object__2 = this.DataSet.Derivating.FindById(derivatingId__new.Value);
+            }
+
+            Int32 i = 0;
+
+            String s = "";
+
+            foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in Object__1.GetWordDerivatedRows())
+            {
+                #region .
+
+                String s1 = WordDerivatedRow.WordDerivatingRowParent.WordRowParent.UniqueKeyString;
+
+                i++;
+
+                s = s + (s == "" ? "" : ", ") + s1;
+
+                #endregion
+
+                if(derivatingId__new != null)
+                {
+                    // Reassigning the parent removes the row from the child list of the old
+                    // parent; the foreach enumerates the array returned by GetWordDerivatedRows,
+                    // so the loop is not disturbed.
+                    WordDerivatedRow.DerivatingRowParent = Object__2;
+                }
+
+                // The key is built after the reassignment, so it uses the new row's letter cluster
+                // when a new id was given.
+                WordDerivatedRow.WordRowParent.UniqueKeyString = s1 + WordDerivatedRow.DerivatingRowParent.LetterClusterString;
+            }
+
+            MessageBox.Show(s, derivatingId + " = " + i.ToString());
+        }
+
+        /// <summary>
+        /// Each old Derivating id is moved to its paired new id, and the affected keys are rebuilt.
+        /// </summary>
+        private void button__System__ModifyingDerivating_Click(Object sender, EventArgs e)
+        {
+            this.button__System__ModifyingDerivating_Click__Show_Id(2017, 1040);
+            this.button__System__ModifyingDerivating_Click__Show_Id(2018, 1041);
+            this.button__System__ModifyingDerivating_Click__Show_Id(2019, 1042);
+            this.button__System__ModifyingDerivating_Click__Show_Id(2020, 1043);
+            this.button__System__ModifyingDerivating_Click__Show_Id(2021, 1044);
+        }
+
+        private void button__System__MigrateWordsDerivated_Click(Object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Loads the newest "The1800s_*.xml" snapshot and checks that every French string in it
+        /// exists as a French LanguageWord, counting by word type. The directory is resolved
+        /// relative to the working directory.
+        /// </summary>
+        private void button__System__1800__Click(Object sender, EventArgs e)
+        {
+            DirectoryInfo Directory__The1800s = new DirectoryInfo("..\\..\\The1800s");
+
+            if(!Directory__The1800s.Exists)
+            {
+                throw new ApplicationException("Unable to find the 'The1800s' directory associated to the path: '" + Directory__The1800s.FullName + "'.");
+            }
+
+            String StringValue__The1800sDirectoryInfo = Directory__The1800s.FullName;
+
+            // --------
+
+            FileInfo[] FileInfos = Directory__The1800s.GetFiles("The1800s_*.xml");
+
+            if(FileInfos.Length == 0)
+            {
+                throw new ApplicationException("The 'Xmls' directory (" + Directory__The1800s.FullName + ") does not contain any file.");
+            }
+
+            List<String> Strings__FileNames = new List<String>();
+
+            foreach(FileInfo FileInfo in FileInfos)
+            {
+                Strings__FileNames.Add(FileInfo.FullName);
+            }
+
+            // The file names embed a yyyy_MM_dd_HHmmss stamp, so an ordinal sort puts the newest
+            // last.
+            Strings__FileNames.Sort();
+
+            String FileNamePath = Strings__FileNames.Last();
+
+            // --------
+
+            System.Data.DataSet DataSet__The1800 = new System.Data.DataSet("The1800DataSet");
+
+            // The schema is declared before ReadXml so the attributes load as typed columns. Found
+            // defaults to false for rows that lack it.
+            DataTable LanguageWord = DataSet__The1800.Tables.Add("LanguageWord");
+
+            DataColumn Column__String = LanguageWord.Columns.Add("String", typeof(String));
+            Column__String.AllowDBNull = false;
+            Column__String.MaxLength = 32;
+            Column__String.ColumnMapping = MappingType.Attribute;
+
+            DataColumn Column__Type = LanguageWord.Columns.Add("Type", typeof(String));
+            Column__Type.AllowDBNull = false;
+            Column__Type.MaxLength = 16;
+            Column__Type.ColumnMapping = MappingType.Attribute;
+
+            DataColumn Column__Found = LanguageWord.Columns.Add("Found", typeof(Boolean));
+            Column__Found.AllowDBNull = false;
+            Column__Found.DefaultValue = false;
+            Column__Found.ColumnMapping = MappingType.Attribute;
+
+            DataSet__The1800.ReadXml(FileNamePath);
+
+            // AcceptChanges right after loading clears the "added" state, so HasChanges below
+            // reports only edits made after this point.
+            DataSet__The1800.AcceptChanges();
+
+            // --------
+
+            Int32 All = 0;
+            Int32 Nothing = 0;
+            Int32 Noun = 0;
+            Int32 Verb = 0;
+            Int32 Adjective = 0;
+            Int32 Adverb = 0;
+            Int32 Preposition = 0;
+
+            Int32 __All = 0;
+            Int32 __Nothing = 0;
+            Int32 __Noun = 0;
+            Int32 __Verb = 0;
+            Int32 __Adjective = 0;
+            Int32 __Adverb = 0;
+            Int32 __Preposition = 0;
+
+            foreach(DataRow DataRow in LanguageWord.Rows)
+            {
+                All++;
+
+                String String__The1800 = DataRowExtensions.Field<String>(DataRow, Column__String);
+
+                BabebiDataSet.LanguageWordRow LanguageWordRow__fr = this.DataSet.LanguageWord.FindByLanguageCodeString("fr", String__The1800);
+
+                // The first French string not found stops the whole count with a message, so
+                // Nothing is always 1 for the rows that reach the sums.
+                if(LanguageWordRow__fr == null)
+                {
+                    Nothing = 0;
+
+                    MessageBox.Show(String__The1800);
+
+                    return;
+                }
+                else
+                {
+                    Nothing = 1;
+                }
+
+                __Nothing = __Nothing + Nothing;
+
+                String String__Type = DataRowExtensions.Field<String>(DataRow, Column__Type);
+
+                switch(String__Type)
+                {
+                    case "nom":
+                    {
+                        Noun++;
+
+                        __Noun = __Noun + Nothing;
+
+                        break;
+                    }
+                    case "verbe":
+                    {
+                        Verb++;
+
+                        __Verb = __Verb + Nothing;
+
+                        break;
+                    }
+                    case "adjectif":
+                    {
+                        Adjective++;
+
+                        __Adjective = __Adjective + Nothing;
+
+                        break;
+                    }
+                    case "adverbe":
+                    {
+                        Adverb++;
+
+                        __Adverb = __Adverb + Nothing;
+
+                        break;
+                    }
+                    case "préposition":
+                    {
+                        Preposition++;
+
+                        // Unlike the other types, this adds 1 rather than Nothing; both are equal
+                        // here, since Nothing is always 1 at this point.
+                        __Preposition = __Preposition + 1;
+
+                        break;
+                    }
+                    default:
+                    {
+                        // Any type other than the five French word classes stops the scan with an
+                        // exception.
+                        throw new Exception(String__Type);
+                    }
+                }
+            }
+
+            MessageBox.Show(
+                        "noms = \t\t\t" + Noun + "  >>  " + __Noun + "\n" +
+                        "verbes = \t\t\t" + Verb + "  >>  " + __Verb + "\n" +
+                        "adjectifs = \t\t" + Adjective + "  >>  " + __Adjective + "\n" +
+                        "adverbes = \t\t" + Adverb + "  >>  " + __Adverb + "\n" +
+                        "prépositions = \t" + Preposition + "  >>  " + __Preposition + ""
+                        , All + "  >>  " + __Nothing);
+
+            // Nothing in this method edits the loaded set after AcceptChanges, so HasChanges is
+            // expected to be false and the save prompt does not appear.
+            if(DataSet__The1800.HasChanges())
+            {
+                DialogResult dr1 = MessageBox.Show("Do you want to save your modification about the 1800s ?", "Save or not ?",MessageBoxButtons.YesNoCancel);
+
+                if(dr1 == DialogResult.Cancel) return;
+
+                if(dr1 == DialogResult.Yes)
+                {
+                    DataSet__The1800.AcceptChanges();
+
+                    DataSet__The1800.WriteXml(StringValue__The1800sDirectoryInfo + "\\The1800s_" + DateTime.Now.ToString("yyyy_MM_dd_HHmmss") + ".xml");
+                }
+                else if(dr1 == DialogResult.No)
+                {
+                }
+                else
+                {
+                    throw new Exception();
+                }
+            }
+        }
+
+        #endregion
+
+        #region FromPatternLetter__.
+
+        /// <summary>
+        /// Refills the letter grid from rank to letter pairs; SortedDictionary keeps the rows in
+        /// ascending rank order.
+        /// </summary>
+        internal static void FromPatternLetter__fill__dataGridView(SortedDictionary<Int16, Letter> ranks__letters, DataTable guiTable__FromPatternLetter)
+        {
+            guiTable__FromPatternLetter.Clear();
+
+            foreach(KeyValuePair<Int16, Letter> kvp in ranks__letters)
+            {
+                Int16 rank = kvp.Key;
+
+                Letter Letter = kvp.Value;
+
+                guiTable__FromPatternLetter.Rows.Add(new Object[] { rank, Letter.TypeCode, Letter.String });
+            }
+        }
+
+        /// <summary>
+        /// A rank of -1 means no letter is focused and clears the controls. Otherwise the choices
+        /// follow the letter type, "V" vowels and "C" consonants, and any other code throws. The
+        /// list is filled before SelectedItem is set, so the current letter can be matched.
+        /// </summary>
+        internal void FromPatternLetter__populate_controls(Int16 rank, String letterTypeCode, String letterString, TextBox textBox__FocusedRank, TextBox textBox__FocusedLetter, ComboBox comboBox__SelectedLetter)
+        {
+            if(rank != -1)
+            {
+                comboBox__SelectedLetter.Items.Clear();
+
+                if(letterTypeCode == "V")
+                {
+                    comboBox__SelectedLetter.Items.AddRange(this.VowelStrings);
+                }
+                else if(letterTypeCode == "C")
+                {
+                    comboBox__SelectedLetter.Items.AddRange(this.ConsonantStrings);
+                }
+                else
+                {
+                    throw new Exception(letterTypeCode);
+                }
+
+                textBox__FocusedRank.Text = rank.ToString();
+
+                textBox__FocusedLetter.Text = letterString;
+
+                comboBox__SelectedLetter.SelectedItem = letterString;
+            }
+            else
+            {
+                // The selection is cleared before the items so no stale selected item stays
+                // behind.
+                comboBox__SelectedLetter.SelectedIndex = -1;
+
+                comboBox__SelectedLetter.Items.Clear();
+
+                textBox__FocusedRank.Text = null;
+
+                textBox__FocusedLetter.Text = null;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,1154 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+
+namespace Velleren
+{
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Appends a new cluster row whose Id is one more than the highest Id among rows not marked
+        /// deleted, so an empty table yields Id 0. Its key string is the member strings joined with
+        /// no separator, e.g. "a", "b", "c" gives "abc".
+        /// </summary>
+        internal BabebiDataSet.LetterOrSymbolClusterRow build__LetterOrSymbolCluster(List<BabebiDataSet.LetterOrSymbolRow>
+            letterOrSymbolList)
+        {
+            BabebiDataSet.LetterOrSymbolClusterRow letterOrSymbolClusterRow_ ;
+            int new__LetterOrSymbolCluster__Id = -1;
+            foreach (BabebiDataSet.LetterOrSymbolClusterRow letterOrSymbolClusterRow in
+                     this.DataSet.LetterOrSymbolCluster)
+            {
+                // Deleted rows still sit in the table but reading their columns throws, so they
+                // are skipped; their Ids can therefore be reused.
+                if (letterOrSymbolClusterRow.RowState == DataRowState.Deleted)
+                    continue;
+
+                if (letterOrSymbolClusterRow.Id > new__LetterOrSymbolCluster__Id)
+                    new__LetterOrSymbolCluster__Id = letterOrSymbolClusterRow.Id;
+            }
+
+            // Starting from -1 makes the first Id 0; with rows 0, 3 and 7 the new Id is 8.
+            new__LetterOrSymbolCluster__Id++;
+
+            string letterOrSymbolClusterUniqueKeyString = "";
+            // An empty list gives an empty key string and a cluster with no member rows.
+            foreach (BabebiDataSet.LetterOrSymbolRow letterOrSymbolRow in letterOrSymbolList)
+                letterOrSymbolClusterUniqueKeyString += letterOrSymbolRow.String;
+
+            letterOrSymbolClusterRow_ = 
+                this.DataSet.LetterOrSymbolCluster.AddLetterOrSymbolClusterRow(
+                new__LetterOrSymbolCluster__Id, letterOrSymbolClusterUniqueKeyString);
+
+            // Starts at -1 so the first member gets position 0 after the increment; the positions
+            // keep list order, and a short overflows past 32767 members.
+            short line = -1;
+            foreach (BabebiDataSet.LetterOrSymbolRow letterOrSymbolRow in letterOrSymbolList)
+            {
+                line++;
+                BabebiDataSet.LetterOrSymbolClusterLetterOrSymbolRow
+                    letterOrSymbolClusterLetterOrSymbolRow =
+                        this.DataSet.LetterOrSymbolClusterLetterOrSymbol.AddLetterOrSymbolClusterLetterOrSymbolRow(
+                            letterOrSymbolClusterRow_, line, letterOrSymbolRow);
+            }
+
+            return letterOrSymbolClusterRow_;
+        }
+
+        /// <summary>
+        /// Points the word-by-insertion at the selected letter cluster. The prior cluster is
+        /// removed only when this word is its sole user and nothing derives from it.
+        /// </summary>
+        internal void Set_LetterCluster_and_remove_prior_if_not_used_by_other(
+            BabebiDataSet.LetterClusterRow selected__LetterCluster,
+            BabebiDataSet.WordByInsertionRow current__WordByInsertion)
+        {
+            // Same cluster already set: nothing changes, and nothing is removed.
+            if (selected__LetterCluster == current__WordByInsertion.LetterClusterRow)
+                return;
+
+            BabebiDataSet.LetterClusterRow selected__LetterCluster__to__remove;
+            // The usage counts must be read before the reassignment below, while the prior cluster
+            // still counts this word among its users.
+            if (current__WordByInsertion.LetterClusterRow.GetWordByInsertionRows().Length == 1
+                && current__WordByInsertion.LetterClusterRow.GetDerivatingRows().Length == 0)
+            {
+                // The cluster to remove is read from Current__WordByInsertion__of__Current__Word,
+                // not from the parameter, so the two are expected to be the same row.
+                selected__LetterCluster__to__remove =
+                    Current__WordByInsertion__of__Current__Word.LetterClusterRow;
+            }
+            else
+                selected__LetterCluster__to__remove = null;
+            
+            // The link is moved first so the word no longer refers to the row that is removed
+            // next.
+            current__WordByInsertion.LetterClusterRow = selected__LetterCluster;
+
+            if (selected__LetterCluster__to__remove != null)
+            {
+                DataSet.LetterCluster.RemoveLetterClusterRow(selected__LetterCluster__to__remove);
+            }
+        }
+
+
+        /// <summary>
+        /// Points the pattern-by-insertion at the selected symbol cluster and removes the prior
+        /// cluster when this pattern was its only user.
+        /// </summary>
+        internal void Set_LetterOrSymbolCluster_and_remove_prior_if_not_used_by_other(
+            BabebiDataSet.LetterOrSymbolClusterRow selected__LetterOrSymbolCluster,
+            BabebiDataSet.PatternByInsertionRow current__PatternByInsertion)
+        {
+            if (selected__LetterOrSymbolCluster == current__PatternByInsertion.LetterOrSymbolClusterRow)
+                return;
+
+            BabebiDataSet.LetterOrSymbolClusterRow selected__LetterOrSymbolCluster__to__remove;
+            // Counted before the reassignment, while the prior cluster still lists this pattern; a
+            // count of 1 means no other pattern shares it.
+            if (current__PatternByInsertion.LetterOrSymbolClusterRow.
+                    GetPatternByInsertionRows().Length == 1)
+            {
+                selected__LetterOrSymbolCluster__to__remove = current__PatternByInsertion.LetterOrSymbolClusterRow;
+            }
+            else
+                selected__LetterOrSymbolCluster__to__remove = null;
+            
+            // Moved off the prior cluster before it is removed, so the pattern never refers to a
+            // removed row.
+            current__PatternByInsertion.LetterOrSymbolClusterRow = selected__LetterOrSymbolCluster;
+
+            if (selected__LetterOrSymbolCluster__to__remove != null)
+            {
+                this.DataSet.LetterOrSymbolCluster.RemoveLetterOrSymbolClusterRow(
+                    selected__LetterOrSymbolCluster__to__remove);
+            }
+        }
+
+        private void button__DerivatedWordType__Create_Click(object sender, EventArgs e)
+        {
+            Form__DerivatedWordType__CreateUpdate formDerivatedWordType__CreateUpdate =
+                new Form__DerivatedWordType__CreateUpdate(this, true);
+            formDerivatedWordType__CreateUpdate.ShowDialog(this);
+        }
+
+        private void button__DerivatedWordType__Update_Click(object sender, EventArgs e)
+        {
+            Form__DerivatedWordType__CreateUpdate formDerivatedWordType__CreateUpdate =
+                new Form__DerivatedWordType__CreateUpdate(this, false);
+            formDerivatedWordType__CreateUpdate.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Refuses the delete while any derivating word type still links to this derivated word
+        /// type, then asks for confirmation.
+        /// </summary>
+        private void button__DerivatedWordType__Delete_Click(object sender, EventArgs e)
+        {
+            if (this.Current__DerivatedWordType == null)
+            {
+                MessageBox.Show("There is no 'Derivated Word Type' to delete.", "Empty", 
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            int nb__DerivatedWordType__WordType = this.Current__DerivatedWordType.
+                GetDerivatingWordType_DerivatedWordTypeRows().Length;
+
+            if (nb__DerivatedWordType__WordType > 0)
+            {
+                MessageBox.Show("Deleting is not possible because the " +
+                                "'Derivated Word Type' is linked to " +
+                                nb__DerivatedWordType__WordType + " 'Derivating Word Type(s)'.", "Already linked",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            DialogResult dialogResult;
+            // The prompt shows the name from the current language row, not from the word type
+            // itself.
+            dialogResult = MessageBox.Show(
+                "Do you really want to delete the 'Derivated Word Type' : [" +
+                Current__DerivatedWordType_Language.Name + "].", "Deleting", MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question);
+
+            if (dialogResult == DialogResult.No)
+                return;
+
+            DataSet.DerivatedWordType.RemoveDerivatedWordTypeRow(this.Current__DerivatedWordType);
+        }
+
+        private void filter__DerivatedWordType_Language()
+        {
+            this.bindingSource__DerivatedWordType_Language.Filter = filteringExpression__Language;
+        }
+
+        /// <summary>
+        /// Skipped while DoNotTriggerCurrentChangedEvent is set, so batch changes to the binding
+        /// source do not reset the current rows.
+        /// </summary>
+        private void bindingSource__DerivatedWordType_Language_CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            this.Current__DerivatedWordType_Language =
+                (BabebiDataSet.DerivatedWordType_LanguageRow)(
+                    ((DataRowView)this.bindingSource__DerivatedWordType_Language.Current).Row);
+            this.Current__DerivatedWordType = this.Current__DerivatedWordType_Language.DerivatedWordTypeRowParent;
+
+            // Only derivating links of the selected derivated type are shown; the Id goes into the
+            // filter as a quoted string.
+            BindingSource__DerivatingWordType_DerivatedWordType.Filter =
+                "DerivatedWordTypeId = '" + this.Current__DerivatedWordType.Id.ToString() + "'";
+        }
+
+        private void button__LanguageWord__Find__Click(object sender, EventArgs e)
+        {
+            Form__LanguageWord__Find formLanguageWord__Find = new Form__LanguageWord__Find(this);
+
+            DialogResult dialogResult = formLanguageWord__Find.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // populate Nat Word outfit box
+                textBox__LanguageWord__String.Text =
+                    this.Current__LanguageWord.String;
+
+                // refreshing data
+                filter__Word_LanguageWord__of__LanguageWord();
+            }
+        }
+
+        private void button__LanguageWord__Create__Click(object sender, EventArgs e)
+        {
+            Form__LanguageWord__Create formlanguageWord__Create =
+                new Form__LanguageWord__Create(this);
+            DialogResult dialogResult = formlanguageWord__Create.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // refreshing data
+                populate__LanguageWord();
+            }
+
+            return;
+        }
+
+        private void button__LanguageWord__Update__Click(object sender, EventArgs e)
+        {
+            if (this.Current__LanguageWord == null)
+                return;
+
+            Form__LanguageWord__Update formLanguageWord__Update =
+                new Form__LanguageWord__Update(this);
+            DialogResult dialogResult = formLanguageWord__Update.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // populate Nat Word outfit box
+                textBox__LanguageWord__String.Text =
+                    this.Current__LanguageWord.String;
+
+                // refreshing data
+                filter__Word_LanguageWord__of__LanguageWord();
+            }
+
+            return;
+        }
+
+        /// <summary>
+        /// Rows already deleted or detached count as absent, because reading their columns would
+        /// throw.
+        /// </summary>
+        private void button__LanguageWord__Delete__Click(object sender, EventArgs e)
+        {
+            if (this.Current__LanguageWord == null || this.Current__LanguageWord.RowState == DataRowState.Deleted
+                || this.Current__LanguageWord.RowState == DataRowState.Detached)
+            {
+                MessageBox.Show("There is no 'Language Word' to delete.", "Empty",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            BabebiDataSet.Word_LanguageWordRow[] word_LanguageWordRows =
+                this.Current__LanguageWord.GetWord_LanguageWordRows();
+
+            int word_LanguageWordRows__Length = word_LanguageWordRows.Length;
+
+            // Deletion is refused while any word still links to this language word; only the first
+            // linked word is named in the message.
+            if (word_LanguageWordRows__Length > 0)
+            {
+                BabebiDataSet.Word_LanguageWordRow word_LanguageWordRow_ = word_LanguageWordRows.First();
+
+                string message;
+
+                if (word_LanguageWordRows__Length == 1)
+                {
+                    message = "Deleting is not possible because this 'Language Word' is linked to the Word : " +
+                              word_LanguageWordRow_.Word_LanguageRowParent.WordUniqueKeyString + "'.";
+                }
+                else
+                {
+                    message = "Deleting is not possible because this 'Language Word' is linked to several Words " +
+                              "including : " +
+                              word_LanguageWordRow_.Word_LanguageRowParent.WordUniqueKeyString + "'.";
+                }
+
+                MessageBox.Show(message, "Already linked",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return;
+            }
+
+            DialogResult dialogResult;
+            dialogResult = MessageBox.Show("Do you really want to delete the 'Language Word' : [" +
+                                           this.Current__LanguageWord.String + "].", "Deleting",
+                MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question);
+
+            if (dialogResult == DialogResult.No)
+                return;
+
+            // The text box is cleared afterwards because the current row can no longer be read.
+            this.DataSet.LanguageWord.RemoveLanguageWordRow(this.Current__LanguageWord);
+
+            // populate Nat Word outfit box
+            this.textBox__LanguageWord__String.Text = null;
+        }
+
+        /// <summary>
+        /// Looks for the language word that matches the current one in the newly selected language.
+        /// A word stored as "**" + code + "**" + text is a placeholder for a word from another
+        /// language. With no match, the current language word becomes null.
+        /// </summary>
+        private void filter__LanguageWord()
+        {
+            if (this.Current__Language == null)
+                return;
+
+            if (this.Current__LanguageWord != null)
+            {
+                string code__NatLanguageWord = this.Current__LanguageWord.LanguageCode;
+                string string__NatLanguageWord = this.Current__LanguageWord.String;
+
+                BabebiDataSet.LanguageWordRow current__LanguageWordRow__based_on__FrenchWord = null;
+
+                // Searching the natWord if it does not start with "**"
+                if (string__NatLanguageWord.StartsWith("**") == false)
+                {
+                    string new__String =
+                        "**" + code__NatLanguageWord + "**" + string__NatLanguageWord;
+
+                    current__LanguageWordRow__based_on__FrenchWord =
+                        DataSet.LanguageWord.FindByLanguageCodeString(Current__Language.Code, new__String);
+                }
+                // Searching based on the current NatWord if it starts with "**"
+                else if (current__LanguageWordRow__based_on__FrenchWord == null)
+                {
+                    current__LanguageWordRow__based_on__FrenchWord =
+                        DataSet.LanguageWord.FindByLanguageCodeString(Current__Language.Code, string__NatLanguageWord);
+
+                    // A placeholder not found as is: if its embedded code equals the selected
+                    // language, the plain text is looked up instead. For "**fr**chat",
+                    // Substring(2, 2) gives "fr" and Substring(6) gives "chat". This assumes a
+                    // two-letter code and a string of at least six characters.
+                    if (current__LanguageWordRow__based_on__FrenchWord == null)
+                    {
+                        string natWord__NatCode =
+                            string__NatLanguageWord.Substring(2, 2);
+
+                        string new__NatLanguageWord =
+                            string__NatLanguageWord.Substring(6, string__NatLanguageWord.Length - 6);
+
+                        if (Current__Language.Code == natWord__NatCode)
+                        {
+                            current__LanguageWordRow__based_on__FrenchWord =
+                                DataSet.LanguageWord.FindByLanguageCodeString(Current__Language.Code, new__NatLanguageWord);
+                        }
+                    }
+                }
+
+                // Last fallback: only when exactly one word links this language word, that word's
+                // entry in the selected language is used, and only if that entry links exactly one
+                // language word.
+                if (current__LanguageWordRow__based_on__FrenchWord == null)
+                {
+                    BabebiDataSet.Word_LanguageWordRow[] word_LanguageWordRows =
+                        Current__LanguageWord.GetWord_LanguageWordRows();
+
+                    if (word_LanguageWordRows.Length == 1)
+                    {
+                        BabebiDataSet.WordRow wordRow__based_on__NatWord =
+                            word_LanguageWordRows[0].Word_LanguageRowParent.WordRowParent;
+
+                        // we take Current__Word__Nat and not the corresponding based_on__Nat_Word__Foreign
+                        // because we are sharing the same Foreign Word
+                        BabebiDataSet.Word_LanguageRow current__Word_LanguageRow__Nat =
+                            DataSet.Word_Language.FindByWordIdLanguageCode(wordRow__based_on__NatWord.Id,
+                                Current__Language.Code);
+
+                        if (current__Word_LanguageRow__Nat != null)
+                        {
+                            word_LanguageWordRows = current__Word_LanguageRow__Nat.GetWord_LanguageWordRows();
+                            if (word_LanguageWordRows.Length == 1)
+                            {
+                                current__LanguageWordRow__based_on__FrenchWord =
+                                    word_LanguageWordRows[0].LanguageWordRowParent;
+                            }
+                        }
+                    }
+                }
+
+                if (current__LanguageWordRow__based_on__FrenchWord != null)
+                {
+                    Current__LanguageWord = current__LanguageWordRow__based_on__FrenchWord;
+                    textBox__LanguageWord__String.Text = Current__LanguageWord.String;
+                }
+                else
+                {
+                    Current__LanguageWord = null;
+                    textBox__LanguageWord__String.Text = null;
+                }
+            }
+
+            // Runs even when there is no current language word, so the linked-word list is
+            // refreshed or emptied.
+            filter__Word_LanguageWord__of__LanguageWord();
+        }
+
+        private void populate__LanguageWord()
+        {
+            if (this.Current__LanguageWord != null)
+            {
+                // populate Nat Word outfit box
+                this.textBox__LanguageWord__String.Text =
+                    this.Current__LanguageWord.String;
+            }
+            else
+            {
+                // populate Nat Word outfit box
+                this.textBox__LanguageWord__String.Text = null;
+            }
+
+            // populate list of Foreign Words
+            // refreshing data
+            filter__Word_LanguageWord__of__LanguageWord();
+        }
+
+        private void display__no__Pattern()
+        {
+            if (label__Pattern__Extension.Visible)
+                label__Pattern__Extension.Visible = false;
+
+            if (comboBox__Pattern__Extension.Visible)
+                comboBox__Pattern__Extension.Visible = false;
+
+            // Hides both extension tab pages and selects none.
+            ShowSelectedTabPageInTabControl(tabControl__Pattern__Extension, null,
+                new TabPage[] {tabPage__Pattern__Extension__ByInsertion, tabPage__Pattern__Extension__FromPattern});
+        }
+
+        /// <summary>
+        /// Fills the pattern panel from Current__Pattern and Current__Pattern_Language, which must
+        /// both be set. The extension panel is shown only for patterns that are not "X".
+        /// </summary>
+        private void populate__Pattern()
+        {
+            // The cached word-or-pattern row is reloaded when it is missing or belongs to another
+            // pattern.
+            if (Current__WordOrPattern__of__Pattern == null 
+                ||Current__WordOrPattern__of__Pattern.SubscriberId != Current__Pattern.Id)
+            {
+                Current__WordOrPattern__of__Pattern = Current__Pattern.WordOrPatternRowParent;
+            }
+
+            this.textBox__Pattern__Id.Text =
+                Current__Pattern.Id.ToString();
+
+            this.textBox__Pattern__UniqueKeyString.Text =
+                Current__Pattern.UniqueKeyString;
+
+            this.textBox__Pattern_Language__Meaning.Text =
+                this.Current__Pattern_Language.Meaning;
+
+            // Mode "X" patterns have no editable extension, so the label, combo and tabs are
+            // hidden.
+            if (Current__Pattern.ModeCode == "X")
+            {
+                if (label__Pattern__Extension.Visible)
+                    label__Pattern__Extension.Visible = false;
+                if (comboBox__Pattern__Extension.Visible)
+                    comboBox__Pattern__Extension.Visible = false;
+                if (tabControl__Pattern__Extension.Visible) 
+                    tabControl__Pattern__Extension.Visible = false;
+            }
+            else
+            {
+                if (label__Pattern__Extension.Visible == false)
+                    label__Pattern__Extension.Visible = true;
+
+                if (comboBox__Pattern__Extension.Visible == false)
+                    comboBox__Pattern__Extension.Visible = true;
+
+                if (tabControl__Pattern__Extension.Visible == false) 
+                    tabControl__Pattern__Extension.Visible = true;
+
+                string indexName;
+
+                // Maps the combo's present index to a mode code before it is changed, so that a
+                // no-op change can be detected below.
+                switch (comboBox__Pattern__Extension.SelectedIndex)
+                {
+                    case -1:
+                        indexName = null;
+                        break;
+                    case 0:
+                        indexName = "";
+                        break;
+                    case 1:
+                        indexName = "I";
+                        break;
+                    case 2:
+                        indexName = "P";
+                        break;
+                    // Any index above 2 means the combo items do not match the three known modes.
+                    default:
+                        throw new Exception();
+                }
+
+                // Selects the combo entry for the pattern's mode; any mode other than "", "I" or
+                // "P" throws. A new index raises SelectedIndexChanged, which refreshes the
+                // extension panel.
+                switch (Current__Pattern.ModeCode)
+                {
+                    case "":
+                    {
+                        comboBox__Pattern__Extension.SelectedIndex = 0;
+                        break;
+                    }
+                    case "I":
+                    {
+                        comboBox__Pattern__Extension.SelectedIndex = 1;
+                        break;
+                    }
+                    case "P":
+                    {
+                        comboBox__Pattern__Extension.SelectedIndex = 2;
+                        break;
+                    }
+                    default:
+                        throw new Exception();
+                }
+
+                // If the index was already right, setting it raises no event, so the handler is
+                // called directly to still refresh the panel.
+                if (Current__Pattern.ModeCode == indexName)
+                {
+                    this.comboBox__Pattern__Extension__SelectedIndexChanged();
+                }
+            }
+
+            guiTable__WordFromPattern__of__Current__Pattern.Populate();
+            // The row buttons are shown only when the child list has rows to act on.
+            if (guiTable__WordFromPattern__of__Current__Pattern.Rows.Count == 0)
+            {
+                button__Pattern__Children__WordFromPattern__Update.Visible = false;
+                button__Pattern__Children__WordFromPattern__Delete.Visible = false;
+                button__Pattern__Children__WordFromPattern__Focus.Visible = false;
+            }
+            else
+            {
+                button__Pattern__Children__WordFromPattern__Update.Visible = true;
+                button__Pattern__Children__WordFromPattern__Delete.Visible = true;
+                button__Pattern__Children__WordFromPattern__Focus.Visible = true;
+            }
+
+            guiTable__PatternFromPattern__of__Current__Pattern.Populate();
+            if (guiTable__PatternFromPattern__of__Current__Pattern.Rows.Count == 0)
+            {
+                button__Pattern__Children__PatternFromPattern__Update.Visible = false;
+                button__Pattern__Children__PatternFromPattern__Delete.Visible = false;
+                button__Pattern__Children__PatternFromPattern__Focus.Visible = false;
+            }
+            else
+            {
+                button__Pattern__Children__PatternFromPattern__Update.Visible = true;
+                button__Pattern__Children__PatternFromPattern__Delete.Visible = true;
+                button__Pattern__Children__PatternFromPattern__Focus.Visible = true;
+            }
+
+            guiTable__PatternByInsertion__of__Current__Pattern.Populate();
+            if (guiTable__PatternByInsertion__of__Current__Pattern.Rows.Count == 0)
+            {
+                button__PatternByInsertion__of__Current__Pattern__Update.Visible = false;
+                button__PatternByInsertion__of__Current__Pattern__Delete.Visible = false;
+                button__PatternByInsertion__of__Current__Pattern__Focus.Visible = false;
+            }
+            else
+            {
+                button__PatternByInsertion__of__Current__Pattern__Update.Visible = true;
+                button__PatternByInsertion__of__Current__Pattern__Delete.Visible = true;
+                button__PatternByInsertion__of__Current__Pattern__Focus.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Removes the pattern and returns true, or shows the blocking children and returns false.
+        /// The checks go by-insertion children, then words from this pattern, then patterns from
+        /// this pattern, and stop at the first kind that has any.
+        /// </summary>
+        internal bool DeletePattern(BabebiDataSet.PatternRow pattern)
+        {
+            BabebiDataSet.PatternByInsertionRow[] patternByInsertion__Subscribers =
+                pattern.WordOrPatternRowParent.GetPatternByInsertionRows();
+
+            if (patternByInsertion__Subscribers.Length != 0)
+            {
+                string ids = "", uks = "", meanings = "";
+                bool first = false;
+
+                foreach (BabebiDataSet.PatternByInsertionRow patternByInsertion__Subscriber in
+                         patternByInsertion__Subscribers)
+                {
+                    // Looked up by the subscriber's Id in the current language; a subscriber with
+                    // no row in that language throws here.
+                    BabebiDataSet.Pattern_LanguageRow
+                        current__Pattern_Language__of__Subscriber =
+                            DataSet.Pattern_Language.FindByPatternIdLanguageCode(patternByInsertion__Subscriber.Id,
+                                Current__Language.Code);
+
+                    // The first item gets no leading separator; the rest are joined with ", ", and
+                    // meanings after the first are quoted.
+                    if (first == false)
+                    {
+                        ids += current__Pattern_Language__of__Subscriber.PatternId;
+                        uks += current__Pattern_Language__of__Subscriber.PatternRow.UniqueKeyString;
+                        meanings += current__Pattern_Language__of__Subscriber.Meaning;
+
+                        first = true;
+                    }
+                    else
+                    {
+                        ids = ids + ", " + current__Pattern_Language__of__Subscriber.PatternId;
+                        uks = uks + ", " + current__Pattern_Language__of__Subscriber.PatternRow.UniqueKeyString;
+                        meanings = meanings + ", '" + current__Pattern_Language__of__Subscriber.Meaning + "'";
+                    }
+                }
+
+                MessageBox.Show("This DELETE command aborts because this Pattern cannot be deleted due to the fact " +
+                                "that it is still the parent of " + patternByInsertion__Subscribers.Length +
+                                " " +
+                                "'Patterns (By insertion)', the Ids, " +
+                                "'Unique Key String's, and Meanings of which are :\n\n   - Ids = { " + ids +
+                                " },\n\n   - UKSs = { " + uks +
+                                " },\n\n   - Meanings = { " + meanings + " }.",
+                    "Has child Patterns (By Insertion).",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+            BabebiDataSet.FromPatternRow[] fromPattern__Subscribers =
+                pattern.GetFromPatternRows();
+
+            if (fromPattern__Subscribers.Length != 0)
+            {
+                string ids2 = "", uks2 = "", meanings2 = "";
+
+                int nb2 = 0;
+
+                bool first2 = false;
+
+                for (int fromPatternIndex = 0; fromPatternIndex < fromPattern__Subscribers.Length; fromPatternIndex++)
+                {
+                    BabebiDataSet.FromPatternRow fromPattern__Subscriber =
+                        fromPattern__Subscribers[fromPatternIndex];
+
+                    // Word subscribers are listed first; pattern subscribers are handled in a
+                    // second pass.
+                    if (fromPattern__Subscriber.SubscriberCode != "W") continue;
+
+                    nb2++;
+
+                    BabebiDataSet.Word_LanguageRow
+                        current__Word_LanguageRow__of__Subscriber =
+                            DataSet.Word_Language.FindByWordIdLanguageCode(
+                                fromPattern__Subscriber.SubscriberId, Current__Language.Code);
+
+                    if (first2 == false)
+                    {
+                        ids2 += current__Word_LanguageRow__of__Subscriber.WordId;
+                        uks2 += current__Word_LanguageRow__of__Subscriber.WordRowParent.UniqueKeyString;
+                        meanings2 += current__Word_LanguageRow__of__Subscriber.Meaning;
+
+                        first2 = true;
+                    }
+                    else
+                    {
+                        ids2 = ids2 + ", " + current__Word_LanguageRow__of__Subscriber.WordId;
+                        uks2 = uks2 + ", " +
+                               current__Word_LanguageRow__of__Subscriber.WordRowParent.UniqueKeyString;
+                        meanings2 = meanings2 + ", '" + current__Word_LanguageRow__of__Subscriber.Meaning + "'";
+                    }
+                }
+
+                // Stops here when any word depends on this pattern, so pattern subscribers are
+                // reported only when no words are.
+                if (nb2 > 0)
+                {
+
+                    MessageBox.Show("This DELETE command aborts because this Pattern cannot be deleted due to the " +
+                                    "fact " +
+                                    "that it is still the parent of " + nb2 +
+                                    " 'Words (From Parent)', the Ids, " +
+                                    "'Unique Key String's, and Meanings of which are :\n\n   - Ids = { " + ids2 +
+                                    " },\n\n   - UKSs = { " + uks2 +
+                                    " },\n\n   - Meanings = { " + meanings2 + " }.",
+                        "Has child Patterns (By Insertion).",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    return false;
+                }
+
+                // Resets the counters so the second pass lists only pattern subscribers.
+                ids2 = ""; uks2 = ""; meanings2 = "";
+                nb2 = 0;
+
+                first2 = false;
+
+                for (int fromPatternIndex = 0; fromPatternIndex < fromPattern__Subscribers.Length; fromPatternIndex++)
+                {
+                    BabebiDataSet.FromPatternRow fromPattern__Subscriber =
+                        fromPattern__Subscribers[fromPatternIndex];
+
+                    if (fromPattern__Subscriber.SubscriberCode != "P") continue;
+
+                    nb2++;
+
+                    BabebiDataSet.Pattern_LanguageRow
+                        current__Pattern_Language__of__Subscriber =
+                            DataSet.Pattern_Language.FindByPatternIdLanguageCode(
+                                fromPattern__Subscriber.SubscriberId, Current__Language.Code);
+
+                    if (first2 == false)
+                    {
+                        ids2 += current__Pattern_Language__of__Subscriber.PatternId;
+                        uks2 += current__Pattern_Language__of__Subscriber.PatternRow.UniqueKeyString;
+                        meanings2 += current__Pattern_Language__of__Subscriber.Meaning;
+
+                        first2 = true;
+                    }
+                    else
+                    {
+                        ids2 = ids2 + ", " + current__Pattern_Language__of__Subscriber.PatternId;
+                        uks2 = uks2 + ", " +
+                               current__Pattern_Language__of__Subscriber.PatternRow.UniqueKeyString;
+                        meanings2 = meanings2 + ", '" + current__Pattern_Language__of__Subscriber.Meaning +
+                                    "'";
+                    }
+
+
+                }
+
+                // This message shows whenever any from-pattern row exists, even when nb2 counts
+                // none because every subscriber has another code.
+                MessageBox.Show("This DELETE command aborts because this Pattern cannot be deleted due to the " +
+                                "fact " +
+                                "that it is still the parent of " + nb2 +
+                                " 'Patterns (From Parent)', the Ids, " +
+                                "'Unique Key String's, and Meanings of which are :\n\n   - Ids = { " + ids2 +
+                                " },\n\n   - UKSs = { " + uks2 +
+                                " },\n\n   - Meanings = { " + meanings2 + " }.",
+                    "Has child Patterns (By Insertion).",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+
+            // An insertion pattern's symbol cluster is removed only when no other by-insertion
+            // pattern shares it.
+            if (pattern.ModeCode == "I")
+            {
+                BabebiDataSet.PatternByInsertionRow
+                    currentPatternByInsertionRow =
+                        DataSet.PatternByInsertion.FindById(pattern.Id);
+                if (currentPatternByInsertionRow.LetterOrSymbolClusterRow.
+                        GetPatternByInsertionRows().Length == 1)
+                {
+                    DataSet.LetterOrSymbolCluster.RemoveLetterOrSymbolClusterRow(
+                        currentPatternByInsertionRow.LetterOrSymbolClusterRow);
+                }
+            }
+
+            if (pattern.ModeCode == "P")
+            {
+                BabebiDataSet.PatternFromPatternRow currentPatternFromPatternRow =
+                    DataSet.PatternFromPattern.FindById(pattern.Id);
+                // A from-pattern extension is removed through its parent from-pattern row.
+                DataSet.FromPattern.RemoveFromPatternRow(currentPatternFromPatternRow.FromPatternRowParent);
+            }
+
+            // The pattern itself goes through its word-or-pattern parent row.
+            DataSet.WordOrPattern.RemoveWordOrPatternRow(pattern.WordOrPatternRowParent);
+
+            return true;
+        }
+
+        private void button__Pattern__Find_Click(object sender, EventArgs e)
+        {
+            Form__Pattern__Find formPattern__Find = new Form__Pattern__Find(this);
+
+            // Anything other than Cancel counts as a chosen pattern and reloads the panel.
+            DialogResult dialogResult = formPattern__Find.ShowDialog();
+            if (dialogResult == DialogResult.Cancel)
+                return;
+
+            // populating all data
+            populate__Pattern();
+        }
+
+        private void button__Pattern__FindById_Click(object sender, EventArgs e)
+        {
+            Form__Pattern__FindById formPattern__FindById = new Form__Pattern__FindById(this);
+
+            DialogResult dialogResult = formPattern__FindById.ShowDialog();
+            if (dialogResult == DialogResult.Cancel)
+                return;
+
+            // populating all data
+            populate__Pattern();
+        }
+
+        private void button__Pattern__Create_Click(object sender, EventArgs e)
+        {
+            Form__Pattern__CreateUpdate formPattern__Create =
+                new Form__Pattern__CreateUpdate(this, true);
+
+            DialogResult dialogResult = formPattern__Create.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // populating all data
+                populate__Pattern();
+            }
+        }
+
+        private void button__Pattern__Update_Click(object sender, EventArgs e)
+        {
+            Form__Pattern__CreateUpdate formPattern__Update =
+                new Form__Pattern__CreateUpdate(this, false);
+
+            DialogResult dialogResult = formPattern__Update.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // populating all data
+                populate__Pattern();
+            }
+        }
+
+        /// <summary>
+        /// Blocks the delete while the pattern has children of any kind, listing them by unique key
+        /// string; otherwise asks for confirmation and removes the extension, pattern and
+        /// word-or-pattern rows.
+        /// </summary>
+        private void button__Pattern__Delete_Click(object sender, EventArgs e)
+        {
+            if (this.Current__Pattern == null)
+            {
+                MessageBox.Show("There is no 'Pattern' to delete.", "Empty", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            BabebiDataSet.WordOrPatternRow theWordOrPattern =
+                this.Current__Pattern.WordOrPatternRowParent;
+
+            BabebiDataSet.PatternByInsertionRow[] patternByInsertion__Subscribers =
+                theWordOrPattern.GetPatternByInsertionRows();
+
+            if (patternByInsertion__Subscribers.Length != 0)
+            {
+                string text = "";
+
+                foreach (BabebiDataSet.PatternByInsertionRow currentPatternByInsertionRow
+                         in patternByInsertion__Subscribers)
+                {
+                    string uks = currentPatternByInsertionRow.PatternRowParent.UniqueKeyString;
+
+                    // The first item gets no leading ", ".
+                    text = text + (text == "" ? "" : ", ") + uks;
+                }
+
+                MessageBox.Show("Unable to delete this Pattern because it has still " +
+                                patternByInsertion__Subscribers.Length + " 'Pattern(s) - By insertion -' children: (" +
+                                text + "). " +
+                                "\n\nAll those 'Pattern(s) (By insertion)' children have to be deleted first before " +
+                                "being able to delete this (parent) pattern.", "This pattern has children");
+                return;
+            }
+
+            BabebiDataSet.FromPatternRow[] frompattern__Subscribers =
+                this.Current__Pattern.GetFromPatternRows();
+
+            if (frompattern__Subscribers.Length != 0)
+            {
+                int nb_text1 = 0;
+                string text1 = "";
+
+                int nb_text2 = 0;
+                string text2 = "";
+
+                foreach (BabebiDataSet.FromPatternRow currentFromPatternRow in frompattern__Subscribers)
+                {
+                    // Only "P" and "W" subscribers are listed; other codes are ignored but still
+                    // prevent the delete, since the else branch below is skipped.
+                    switch (currentFromPatternRow.SubscriberCode)
+                    {
+                        case "P":
+                        {
+                            nb_text1++;
+                            string uks_1 =
+                                DataSet.Pattern.FindById(
+                                        currentFromPatternRow.SubscriberId)
+                                    .UniqueKeyString;
+
+                            text1 = text1 + (text1 == "" ? "" : ", ") + uks_1;
+                            break;
+                        }
+                        case "W":
+                        {
+                            nb_text2++;
+                            string uks_2 =
+                                DataSet.Word.FindById(
+                                        currentFromPatternRow.SubscriberId)
+                                    .UniqueKeyString;
+
+                            text2 = text2 + (text2 == "" ? "" : ", ") + uks_2;
+                            break;
+                        }
+                    }
+                }
+
+                // Both messages may appear one after the other when patterns and words both depend
+                // on this one.
+                if (nb_text1 > 0)
+                {
+                    MessageBox.Show("Unable to delete this Pattern because it is still the parent of " + nb_text1 +
+                                    " 'Pattern (From Pattern)' children.\n\nAll those child Patterns have to be " +
+                                    "deleted first before being able to delete this parent pattern.\n\nThe list of " +
+                                    "Patterns to delete is: '" + text1 + "'.", "This pattern is still parent.");
+                }
+
+                if (nb_text2 > 0)
+                {
+                    MessageBox.Show("Unable to delete this Pattern because it is still the parent of " + nb_text2 +
+                                    " 'Word (From Pattern)' children.\n\nAll those child Words have to be " +
+                                    "deleted first before being able to delete this parent pattern.\n\nThe list of " +
+                                    "Words to delete is: '" + text2 + "'.", "This pattern is still parent.");
+                }
+            }
+            else
+            {
+                DialogResult dialogResult;
+                dialogResult = MessageBox.Show(
+                    "Do you really want to delete the 'Pattern' : [" + Current__Pattern.UniqueKeyString +
+                    "] that means : '" + Current__Pattern_Language.Meaning + "'.", "Deleting",
+                    MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Question);
+
+                if (dialogResult == DialogResult.No)
+                    return;
+
+                // Each mode owns a different extension, removed before the pattern row: "X" its
+                // symbol cluster, "I" and "P" their extension rows. An empty mode has none.
+                if (Current__Pattern.ModeCode == "X")
+                {
+                    BabebiDataSet.PatternExNihiloRow
+                        currentPatternExNihiloRow =
+                            DataSet.PatternExNihilo.FindById(
+                                this.Current__Pattern.Id);
+                    DataSet.SymbolCluster.RemoveSymbolClusterRow(currentPatternExNihiloRow.SymbolClusterRow);
+                }
+                else if (Current__Pattern.ModeCode == "I")
+                {
+                    this.remove__PatternByInsertion();
+                }
+                else if (Current__Pattern.ModeCode == "P")
+                {
+                    this.remove__PatternFromPattern();
+                }
+
+                // The pattern row is removed before its word-or-pattern parent.
+                DataSet.Pattern.RemovePatternRow(this.Current__Pattern);
+                DataSet.WordOrPattern.RemoveWordOrPatternRow(theWordOrPattern);
+
+                // All cached current rows and fields are cleared so nothing refers to the removed
+                // rows.
+                this.Current__WordOrPattern__of__Pattern = null;
+
+                this.Current__Pattern = null;
+                this.Current__Pattern_Language = null;
+
+                this.Current__WordOrPattern__of__PatternByInsertion__Parent = null;
+
+                textBox__Pattern__Id.Text = null;
+                this.textBox__Pattern__UniqueKeyString.Text = null;
+                textBox__Pattern_Language__Meaning.Text = null;
+            }
+        }
+
+        /// <summary>
+        /// Brings the extension panel and data in line with the mode chosen in the combo. Item text
+        /// may carry a suffix after the mode name, so it is matched by prefix; an unknown name
+        /// throws. A null selection throws when StartsWith is called.
+        /// </summary>
+        private void comboBox__Pattern__Extension__SelectedIndexChanged()
+        {
+            string new__mode_name =
+                (string)this.comboBox__Pattern__Extension.SelectedItem;
+
+            string new_mode_name__no_grammatical_function;
+
+            // Checked in this order; if one mode name began with another, the first one listed
+            // would win.
+            if (new__mode_name.StartsWith(ModeName_NotDefined))
+                new_mode_name__no_grammatical_function = ModeName_NotDefined;
+            else if (new__mode_name.StartsWith(ModeName_ByInsertion))
+                new_mode_name__no_grammatical_function = ModeName_ByInsertion;
+            else if (new__mode_name.StartsWith(ModeName_FromPattern))
+                new_mode_name__no_grammatical_function = ModeName_FromPattern;
+            else
+                throw new Exception(new__mode_name);
+
+            switch (new_mode_name__no_grammatical_function)
+            {
+                case ModeName_NotDefined:
+                    ShowSelectedTabPageInTabControl(tabControl__Pattern__Extension, null,
+                        new TabPage[] {tabPage__Pattern__Extension__FromPattern, tabPage__Pattern__Extension__ByInsertion});
+
+                    // Extension rows cached for another pattern are cleared first so their fields
+                    // do not show for this one.
+                    if (Current__PatternFromPattern != null && Current__PatternFromPattern.Id !=
+                        Current__Pattern.Id)
+                    {
+                        this.populate__PatternFromPattern(PopulatingType.Cleaning);
+                    }
+                    else if (Current__PatternByInsertion != null && Current__PatternByInsertion.Id !=
+                        Current__Pattern.Id)
+                    {
+                        this.Populate__PatternByInsertion(PopulatingType.Cleaning);
+                    }
+                    
+
+                    // Choosing no mode removes an extension that belongs to the current pattern.
+                    if (Current__PatternFromPattern != null &&
+                        Current__PatternFromPattern.Id == Current__Pattern.Id)
+                    {
+                        this.remove__PatternFromPattern();
+                    }
+                    else if(Current__PatternByInsertion != null &&
+                        Current__PatternByInsertion.Id == Current__Pattern.Id)
+                    {
+                        this.remove__PatternByInsertion();
+                    }
+                    return;
+
+                case ModeName_FromPattern:
+                    ShowSelectedTabPageInTabControl(tabControl__Pattern__Extension,
+                        tabPage__Pattern__Extension__FromPattern,
+                        new TabPage[] {tabPage__Pattern__Extension__ByInsertion});
+
+                    // The pattern has no from-pattern extension yet, so one is created at once
+                    // through the create button's handler.
+                    if (Current__Pattern.ModeCode != "P")
+                    {
+                        button__Pattern__FromPattern__CreateUpdate.Text = "CREATE";
+
+                        button__Pattern__FromPattern__CreateUpdate__Click();
+                    }
+                    else
+                    {
+                        this.populate__PatternFromPattern(PopulatingType.FindingRowsAndSettingFields);
+                    }
+
+                    return;
+
+                case ModeName_ByInsertion:
+                    ShowSelectedTabPageInTabControl(tabControl__Pattern__Extension,
+                        tabPage__Pattern__Extension__ByInsertion,
+                        new TabPage[] {tabPage__Pattern__Extension__FromPattern});
+
+                    // The pattern has no insertion extension yet, so one is created at once.
+                    if (Current__Pattern.ModeCode != "I")
+                    {
+                        button__Pattern__ByInsertion__CreateUpdate.Text = "CREATE";
+
+                        button__Pattern__ByInsertion__CreateUpdate__Click();
+                    }
+                    else
+                    {
+                        this.Populate__PatternByInsertion(PopulatingType.FindingRowsAndSettingFields);
+                    }
+                    return;
+            }
+        }
+
+        private void comboBox__Pattern__Extension__SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox__Pattern__Extension__SelectedIndexChanged();
+        }
+
+        /// <summary>
+        /// Removes the current pattern's "P" or "I" extension; a null or empty mode has none. Any
+        /// other code, "X" included, throws.
+        /// </summary>
+        internal void RemovePriorPatternExtensionIfAny()
+        {
+            if (string.IsNullOrEmpty(this.Current__Pattern.ModeCode) == false)
+            {
+                switch (this.Current__Pattern.ModeCode)
+                {
+                    case "P":
+                        this.remove__PatternFromPattern();
+                        return;
+                    case "I":
+                        this.remove__PatternByInsertion();
+                        return;
+                    default:
+                        throw new Exception(Current__Pattern.ModeCode);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Wraps the generic unique-key search for patterns. A null result means no match, and both
+        /// outputs are then null; true or false both give the cast rows.
+        /// </summary>
+        internal bool? textBox__Pattern__UniqueKeyString__TextChanged(
+            TextBox textBox__Pattern__UniqueKeyString, TextBox textBox__Pattern__Meaning, DataTable guiTable__Pattern,
+            string hide_this_Pattern__UniqueKeyString,
+            out BabebiDataSet.PatternRow selected__Pattern, out BabebiDataSet.Pattern_LanguageRow selected__Pattern_Language)
+        {
+            bool? found;
+            
+            found = this.textBox__Search__UniqueKeyString__TextChanged(
+                false, textBox__Pattern__UniqueKeyString, textBox__Pattern__Meaning, guiTable__Pattern, 
+                hide_this_Pattern__UniqueKeyString,
+                out DataRow current__Row, out DataRow current__Row1);
+
+            if (found != null)
+            {
+                selected__Pattern = (BabebiDataSet.PatternRow)current__Row;
+                selected__Pattern_Language= (BabebiDataSet.Pattern_LanguageRow)current__Row1;
+            }
+            else
+            {
+                selected__Pattern = null;
+                selected__Pattern_Language = null;
+            }
+
+            return found;
+        }
+    }
+}
