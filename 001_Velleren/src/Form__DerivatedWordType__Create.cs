@@ -96,7 +96,7 @@ namespace Velleren {
             // language gets it prefixed with "**" and the current language code so those rows stay
             // recognisable as untranslated.
             foreach (BabebiDataSet.LanguageRow LanguageRow in this.mainForm.DataSet.Language) {
-                this.mainForm.DataSet.DerivatedWordType_Language.AddDerivatedWordType_LanguageRow(DerivatedWordTypeRow
+                this.mainForm.DataSet.DerivatedWordType_Language.AddDerivatedWordType_LanguageRow(DerivatedWordTypeRow.Id
                     , LanguageRow
                     , LanguageRow == this.mainForm.Current__Language ?
                         DerivatedWordType_LanguageName

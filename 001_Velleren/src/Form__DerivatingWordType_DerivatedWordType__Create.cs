@@ -82,7 +82,7 @@ namespace Velleren {
 
             // The new link becomes the main form's current link, so the main form can show it
             // after the dialog closes.
-            mainForm.Current__DerivatingWordType_DerivatedWordType = this.table__DerivatingWordType_DerivatedWordType.AddDerivatingWordType_DerivatedWordTypeRow(DerivatingWordTypeComboBoxItem.Row.DerivatingWordTypeRow, DerivatedWordTypeComboBoxItem.Row.DerivatedWordTypeRow);
+            mainForm.Current__DerivatingWordType_DerivatedWordType = this.table__DerivatingWordType_DerivatedWordType.AddDerivatingWordType_DerivatedWordTypeRow(DerivatingWordTypeComboBoxItem.Row.DerivatingWordTypeRowParent, DerivatedWordTypeComboBoxItem.Row.DerivatedWordTypeRowParent);
             Close();
         }
     }

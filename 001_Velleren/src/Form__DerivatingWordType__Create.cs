@@ -112,7 +112,7 @@ namespace Velleren
             {
                 // Every language gets a row: the current language gets the entered name, every
                 // other one gets the "**code**name" marker built from the current language's code.
-                this.mainForm.DataSet.DerivatingWordType_Language.AddDerivatingWordType_LanguageRow(new_DerivatingWordType, languageRow, ((languageRow == this.mainForm.Current__Language) ? derivatingWordTypeNameLanguage : ("**" + (this.current__Language.Code) + "**" + (derivatingWordTypeNameLanguage))), the__WordType_Language.WordTypeId);
+                this.mainForm.DataSet.DerivatingWordType_Language.AddDerivatingWordType_LanguageRow(new_DerivatingWordType.Id, languageRow, ((languageRow == this.mainForm.Current__Language) ? derivatingWordTypeNameLanguage : ("**" + (this.current__Language.Code) + "**" + (derivatingWordTypeNameLanguage))), the__WordType_Language.WordTypeId);
             }
             this.Close();
         }

@@ -34,7 +34,7 @@ namespace Velleren
         /// The word row shown for the component lives on the main form, so whatever this dialog
         /// sets here is also what the main window reads after the dialog closes.
         /// </summary>
-        private BririroDataSet.WordRow
+        private BabebiDataSet.WordRow
                 current__Word__of__WordConcatenatedComponent
         {
             get
@@ -48,7 +48,7 @@ namespace Velleren
             }
         }
 
-        private BririroDataSet.Word_LanguageRow
+        private BabebiDataSet.Word_LanguageRow
                 current__Word_Language__of__WordConcatenatedComponent
         {
             get
@@ -67,10 +67,10 @@ namespace Velleren
         /// word only when the create or update button succeeds, so cancelling leaves the main form
         /// unchanged.
         /// </summary>
-        private BririroDataSet.WordRow selected__Word__of__WordConcatenatedComponent =
+        private BabebiDataSet.WordRow selected__Word__of__WordConcatenatedComponent =
                 null;
 
-        private BririroDataSet.Word_LanguageRow
+        private BabebiDataSet.Word_LanguageRow
                 selected__Word_Language__of__WordConcatenatedComponent = null;
 
 
@@ -197,7 +197,7 @@ namespace Velleren
 
         #region getter-setter methods for all the required DataTables.
 
-        private BririroDataSet.WordDataTable table__Word
+        private BabebiDataSet.WordDataTable table__Word
         {
             get
             {
@@ -205,7 +205,7 @@ namespace Velleren
             }
         }
 
-        private BririroDataSet.Word_LanguageDataTable table__Word_Language
+        private BabebiDataSet.Word_LanguageDataTable table__Word_Language
         {
             get
             {
@@ -213,7 +213,7 @@ namespace Velleren
             }
         }
 
-        private BririroDataSet.WordConcatenatedDataTable table__WordConcatenated
+        private BabebiDataSet.WordConcatenatedDataTable table__WordConcatenated
         {
             get
             {
@@ -221,7 +221,7 @@ namespace Velleren
             }
         }
 
-        private BririroDataSet.WordConcatenatedComponentDataTable
+        private BabebiDataSet.WordConcatenatedComponentDataTable
                 table__WordConcatenatedComponent
         {
             get
@@ -235,7 +235,7 @@ namespace Velleren
 
         #region getter-setter methods for all the required DataRows.
 
-        private BririroDataSet.WordRow current__Word
+        private BabebiDataSet.WordRow current__Word
         {
             get
             {
@@ -243,7 +243,7 @@ namespace Velleren
             }
         }
 
-        private BririroDataSet.WordConcatenatedRow current__WordConcatenated
+        private BabebiDataSet.WordConcatenatedRow current__WordConcatenated
         {
             get
             {
@@ -251,7 +251,7 @@ namespace Velleren
             }
         }
 
-        private BririroDataSet.WordConcatenatedComponentRow
+        private BabebiDataSet.WordConcatenatedComponentRow
                 current__WordConcatenatedComponent
         {
             get
@@ -266,7 +266,7 @@ namespace Velleren
         }
 
 
-        private BririroDataSet.LanguageRow current__Language
+        private BabebiDataSet.LanguageRow current__Language
         {
             get
             {
@@ -431,7 +431,7 @@ namespace Velleren
             if (searchedWordRows.Length == 1) {
                 this.selected__Word__of__WordConcatenatedComponent =
 
-                        (BririroDataSet.WordRow)searchedWordRows[0];
+                        (BabebiDataSet.WordRow)searchedWordRows[0];
 
                 this.populate__SelectedWordInformation(
 
@@ -454,8 +454,8 @@ namespace Velleren
                 bool indentifiedAsFound = false;
 
 
-                foreach (BririroDataSet.WordRow AWordRow in searchedWordRows) {
-                    BririroDataSet.Word_LanguageRow AWord_LanguageRow =
+                foreach (BabebiDataSet.WordRow AWordRow in searchedWordRows) {
+                    BabebiDataSet.Word_LanguageRow AWord_LanguageRow =
                             this.table__Word_Language
 
                             .FindByWordIdLanguageCode(AWordRow.Id,
@@ -548,7 +548,7 @@ namespace Velleren
             // that no new spelling search replaces this result.
             if (searchedWord_LanguageRows.Length == 1) {
                 this.selected__Word_Language__of__WordConcatenatedComponent
-                        = (BririroDataSet.Word_LanguageRow)
+                        = (BabebiDataSet.Word_LanguageRow)
                         searchedWord_LanguageRows[0];
 
                 this.selected__Word__of__WordConcatenatedComponent =
@@ -569,9 +569,9 @@ namespace Velleren
                 bool indentifiedAsFound = false;
 
 
-                foreach (BririroDataSet.Word_LanguageRow
+                foreach (BabebiDataSet.Word_LanguageRow
                         aSearcheWord_LanguageRow in searchedWord_LanguageRows) {
-                    BririroDataSet.WordRow AWordRow =
+                    BabebiDataSet.WordRow AWordRow =
                             aSearcheWord_LanguageRow.WordRowParent;
 
                     {
@@ -692,7 +692,7 @@ namespace Velleren
         /// </summary>
         internal static void WriteSubStringIndexAndLengthToDataRow(
 
-                BririroDataSet.WordConcatenatedComponentRow wordConcatenatedComponent,
+                BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent,
 
                 SubStringInformation subStringInformation, bool setDBNull)
         {
@@ -768,7 +768,7 @@ namespace Velleren
 
                 // Next Component Rank = MAX(Rank, all the Components of
                 // the current Concatenated Word) + 1
-                foreach (BririroDataSet.WordConcatenatedComponentRow
+                foreach (BabebiDataSet.WordConcatenatedComponentRow
                         AWordConcatenatedComponent in
 
                         this.current__WordConcatenated

@@ -31,42 +31,42 @@ namespace Velleren
         private Label label__WordConcatenatedComponent__Rank;
 
         /// <summary>
-        /// Link to the <see cref="BririroDataSet.WordDataTable"/> of the current mainForm.DataSet
+        /// Link to the <see cref="BabebiDataSet.WordDataTable"/> of the current mainForm.DataSet
         /// </summary>
-        private BririroDataSet.WordDataTable table__Word { get { return mainForm.DataSet.Word; } }
+        private BabebiDataSet.WordDataTable table__Word { get { return mainForm.DataSet.Word; } }
         /// <summary>
-        /// Link to the <see cref="BririroDataSet.Word_LanguageDataTable"/> of the current mainForm.DataSet
+        /// Link to the <see cref="BabebiDataSet.Word_LanguageDataTable"/> of the current mainForm.DataSet
         /// </summary>
-        private BririroDataSet.Word_LanguageDataTable table__Word_Language { get { return mainForm.DataSet.Word_Language; } }
+        private BabebiDataSet.Word_LanguageDataTable table__Word_Language { get { return mainForm.DataSet.Word_Language; } }
         /// <summary>
-        /// Link to the <see cref="BririroDataSet.WordConcatenatedDataTable"/> of the current mainForm.DataSet
+        /// Link to the <see cref="BabebiDataSet.WordConcatenatedDataTable"/> of the current mainForm.DataSet
         /// </summary>
-        private BririroDataSet.WordConcatenatedDataTable table__WordConcatenated { get { return mainForm.DataSet.WordConcatenated; } }
+        private BabebiDataSet.WordConcatenatedDataTable table__WordConcatenated { get { return mainForm.DataSet.WordConcatenated; } }
         /// <summary>
-        /// Link to the <see cref="BririroDataSet.WordConcatenatedComponentDataTable"/> of the current mainForm.DataSet
+        /// Link to the <see cref="BabebiDataSet.WordConcatenatedComponentDataTable"/> of the current mainForm.DataSet
         /// </summary>
-        private BririroDataSet.WordConcatenatedComponentDataTable table__WordConcatenatedComponent { get { return mainForm.DataSet.WordConcatenatedComponent; } }
-        private BririroDataSet.WordRow current__Word { get { return mainForm.Current__Word; } }
-        private BririroDataSet.Word_LanguageRow current__Word_Language { get { return mainForm.Current__Word_Language; } }
+        private BabebiDataSet.WordConcatenatedComponentDataTable table__WordConcatenatedComponent { get { return mainForm.DataSet.WordConcatenatedComponent; } }
+        private BabebiDataSet.WordRow current__Word { get { return mainForm.Current__Word; } }
+        private BabebiDataSet.Word_LanguageRow current__Word_Language { get { return mainForm.Current__Word_Language; } }
         /// <summary>
         /// Unlike the component setter below, this setter passes the given value through to
         /// mainForm.
         /// </summary>
-        private BririroDataSet.WordConcatenatedRow current__WordConcatenated { get { return mainForm.Current__WordConcatenated; } set { mainForm.Current__WordConcatenated = value; } }
+        private BabebiDataSet.WordConcatenatedRow current__WordConcatenated { get { return mainForm.Current__WordConcatenated; } set { mainForm.Current__WordConcatenated = value; } }
 
         /// <summary>
         /// The 'current' Concatenated Word Component selected in the mainForm,
         /// which is the one deleted by this form
         /// </summary>
-        private BririroDataSet.WordConcatenatedComponentRow current__WordConcatenatedComponent { get { return mainForm.Current__WordConcatenatedComponent; } set { mainForm.Current__WordConcatenatedComponent = null; } }
+        private BabebiDataSet.WordConcatenatedComponentRow current__WordConcatenatedComponent { get { return mainForm.Current__WordConcatenatedComponent; } set { mainForm.Current__WordConcatenatedComponent = null; } }
         /// <summary>
         /// The 'WordRow' of the current Concatenated Word Component, as held by <see cref="mainForm"/>
         /// </summary>
-        private BririroDataSet.WordRow current__Word__of__ConcatenatedComponent { get { return mainForm.Current__Word__of__WordConcatenatedComponent; } set { mainForm.Current__Word__of__WordConcatenatedComponent = value; } }
+        private BabebiDataSet.WordRow current__Word__of__ConcatenatedComponent { get { return mainForm.Current__Word__of__WordConcatenatedComponent; } set { mainForm.Current__Word__of__WordConcatenatedComponent = value; } }
         /// <summary>
         /// The 'Word_LanguageRow' of the current Concatenated Word Component, as held by <see cref="mainForm"/>
         /// </summary>
-        private BririroDataSet.Word_LanguageRow current__Word_Language__of__ConcatenatedComponent { get { return mainForm.Current__Word_Language__of__WordConcatenatedComponent; } set { mainForm.Current__Word_Language__of__WordConcatenatedComponent = value; } }
+        private BabebiDataSet.Word_LanguageRow current__Word_Language__of__ConcatenatedComponent { get { return mainForm.Current__Word_Language__of__WordConcatenatedComponent; } set { mainForm.Current__Word_Language__of__WordConcatenatedComponent = value; } }
 
         /// <summary>
         /// Bind the DataSet to this form, and display the Concatenated Word Component to delete

@@ -1,6 +1,5 @@
 namespace Velleren
 {
-    using Velleren.BabebiDataSetTableAdapters;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -194,8 +193,7 @@ namespace Velleren
                 wordtypel.WordTypeRow,
                 "D",
                 false,
-                false,
-                "Word");
+                "W");
 
             // One meaning row is written for every language. The current language gets the text as
             // typed; every other language gets it prefixed with the current language code between
@@ -241,7 +239,7 @@ namespace Velleren
                 "D",
                 wordtypel.WordTypeId,
                 derivatedwordtypel.DerivatedWordTypeId,
-                this.current__WordDerivating.Id,
+                this.current__WordDerivating.WordId,
                 this.current__WordDerivating.DerivatingWordTypeId,
                 derivatingl.DerivatingRowParent.Id);
 
@@ -347,7 +345,7 @@ namespace Velleren
             foreach (BabebiDataSet.DerivatedWordType_LanguageRow dwrl in cbd.Row.GetDerivatedWordType_LanguageRows())
             {
                 bool isGood = false;
-                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow dwr in dwrl.DerivatedWordTypeRow.GetDerivatingWordType_DerivatedWordTypeRows())
+                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow dwr in dwrl.DerivatedWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
                 {
                     if (dwr.DerivatingWordTypeRow == this.current__WordDerivating.DerivatingWordTypeRowParent)
                     {
@@ -411,11 +409,11 @@ namespace Velleren
             // "runer" or "errun". The box is read-only, so this is the only way the string is set.
             if (derivatingl.DerivatingRowParent.AppendStringAtLast)
             {
-                this.textBox__Word__String.Text = this.current__WordDerivating.WordRowParent.UniqueKeyString + derivatingl.DerivatingRowParent.String;
+                this.textBox__Word__String.Text = this.current__WordDerivating.WordRowParent.UniqueKeyString + derivatingl.DerivatingRowParent.LetterClusterString;
             }
             else
             {
-                this.textBox__Word__String.Text = derivatingl.DerivatingRowParent.String + this.current__WordDerivating.WordRowParent.UniqueKeyString;
+                this.textBox__Word__String.Text = derivatingl.DerivatingRowParent.LetterClusterString + this.current__WordDerivating.WordRowParent.UniqueKeyString;
             }
         }
     }

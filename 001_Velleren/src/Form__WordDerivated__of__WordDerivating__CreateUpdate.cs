@@ -11,15 +11,15 @@ namespace Velleren
 
         private MainForm     mainForm;
         private bool         trueForCreate__falseForUpdate;
-        private BririroDataSet        dataSet;
-        private BririroDataSet.LanguageRow current__Language;
+        private BabebiDataSet        dataSet;
+        private BabebiDataSet.LanguageRow current__Language;
         private string                    currentLanguageCode;
-        private BririroDataSet.WordDerivatingRow     current__WordDerivating;
-        private BririroDataSet.WordRow               current__Word__of__WordDerivating;
-        private BririroDataSet.Word_LanguageRow      current__Word_Language__of__WordDerivating;
-        private BririroDataSet.WordType_LanguageRow           selected__WordType_Language;
-        private BririroDataSet.DerivatedWordType_LanguageRow  selected__DerivatedWordType_Language;
-        private BririroDataSet.Derivating_LanguageRow         selected__Derivating_Language;
+        private BabebiDataSet.WordDerivatingRow     current__WordDerivating;
+        private BabebiDataSet.WordRow               current__Word__of__WordDerivating;
+        private BabebiDataSet.Word_LanguageRow      current__Word_Language__of__WordDerivating;
+        private BabebiDataSet.WordType_LanguageRow           selected__WordType_Language;
+        private BabebiDataSet.DerivatedWordType_LanguageRow  selected__DerivatedWordType_Language;
+        private BabebiDataSet.Derivating_LanguageRow         selected__Derivating_Language;
 
         public Form__WordDerivated__of__WordDerivating__CreateUpdate(MainForm mainForm, bool trueForCreate__falseForUpdate) :
                this()
@@ -66,7 +66,7 @@ namespace Velleren
             // sibling with two or more derived words, or a differing rule, clears the flag and
             // stops the scan.
             bool all__Selected_Derivating = false;
-            BririroDataSet.DerivatingRow selected__Derivating_Row = null;
+            BabebiDataSet.DerivatingRow selected__Derivating_Row = null;
 
             if (this.trueForCreate__falseForUpdate)
             {
@@ -331,7 +331,7 @@ namespace Velleren
             {
                 // DataRow__Language supplies the row in the current language, cast to a
                 // Derivating_LanguageRow, so the item can show the localized rule.
-                var derivating_Language__Row = (BririroDataSet.Derivating_LanguageRow)mainForm.DataRow__Language(derivating__Row);
+                var derivating_Language__Row = (BabebiDataSet.Derivating_LanguageRow)mainForm.DataRow__Language(derivating__Row);
 
                 derivatings__ComboBoxItems.Add(
                     new DerivatingComboBoxItem(derivating_Language__Row));
@@ -439,10 +439,10 @@ namespace Velleren
             // pointed at the new records.
             if (trueForCreate__falseForUpdate)
             {
-                BririroDataSet.WordOrPatternRow WordOrPattern__Row;
-                BririroDataSet.WordRow          Word__Row;
-                BririroDataSet.Word_LanguageRow Word_Language__Row;
-                BririroDataSet.LanguageWordRow  LanguageWord__Row;
+                BabebiDataSet.WordOrPatternRow WordOrPattern__Row;
+                BabebiDataSet.WordRow          Word__Row;
+                BabebiDataSet.Word_LanguageRow Word_Language__Row;
+                BabebiDataSet.LanguageWordRow  LanguageWord__Row;
 
                 mainForm.Create__Word(word__Id,
                                       textBox__Word__ComputedString.Text,
@@ -475,7 +475,7 @@ namespace Velleren
                 mainForm.Current__Word__of__WordDerivated__of__WordDerivating.BeginEdit();
                 mainForm.Current__WordDerivated__of__WordDerivating.BeginEdit();
 
-                BririroDataSet.LanguageWordRow LanguageWord__Row;
+                BabebiDataSet.LanguageWordRow LanguageWord__Row;
 
                 mainForm.Update__Word(word__Id,
                                      textBox__Word__ComputedString.Text,

@@ -23,10 +23,10 @@ namespace Velleren
             WordTypeComboBoxItem _Selected_WordType = null;
             List<WordTypeComboBoxItem> _DerivatedWordTypeList = new List<WordTypeComboBoxItem>();
 
-            foreach (BririroDataSet.DerivatingWordType_DerivatedWordTypeRow _DerivatingWordType_DerivatedWordTypeRow in this.current__WordDerivated.WordDerivatingRowParent.DerivatingWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
+            foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow _DerivatingWordType_DerivatedWordTypeRow in this.current__WordDerivated.WordDerivatingRowParent.DerivatingWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
             {
-                BririroDataSet.WordTypeRow _WordTypeRow = _DerivatingWordType_DerivatedWordTypeRow.DerivatedWordTypeRow.WordTypeRow;
-                BririroDataSet.WordType_LanguageRow _WordType_Language__Row = (BririroDataSet.WordType_LanguageRow)this.mainForm.DataRow__Language(_WordTypeRow);
+                BabebiDataSet.WordTypeRow _WordTypeRow = _DerivatingWordType_DerivatedWordTypeRow.DerivatedWordTypeRow.WordTypeRow;
+                BabebiDataSet.WordType_LanguageRow _WordType_Language__Row = (BabebiDataSet.WordType_LanguageRow)this.mainForm.DataRow__Language(_WordTypeRow);
                 WordTypeComboBoxItem _WordTypeComboBoxItem = new WordTypeComboBoxItem(_WordType_Language__Row);
 
                 if (!_DerivatedWordTypeList.Contains(_WordTypeComboBoxItem))
@@ -62,7 +62,7 @@ namespace Velleren
             // word type list, then the derivation rule list, and finally the word string.
             this.comboBox__WordType.SelectedItem = _Selected_WordType;
 
-            BririroDataSet.Word_LanguageRow _Row__Word_Language = (BririroDataSet.Word_LanguageRow)this.mainForm.DataRow__Language(this.current__WordDerivated.WordRowParent);
+            BabebiDataSet.Word_LanguageRow _Row__Word_Language = (BabebiDataSet.Word_LanguageRow)this.mainForm.DataRow__Language(this.current__WordDerivated.WordRowParent);
             this.textBox__Word_Language__Meaning.Text = _Row__Word_Language.Meaning;
         }
 
@@ -74,16 +74,16 @@ namespace Velleren
         /*
          * Reference
          */
-        private BririroDataSet.WordDataTable table__Word { get { return mainForm.DataSet.Word; } }
-        private BririroDataSet.Word_LanguageDataTable table__Word_Language { get { return mainForm.DataSet.Word_Language; } }
-        private BririroDataSet.LanguageWordDataTable table__LanguageWord { get { return mainForm.DataSet.LanguageWord; } }
-        private BririroDataSet.Word_LanguageWordDataTable table__Word_LanguageWord { get { return mainForm.DataSet.Word_LanguageWord; } }
-        private BririroDataSet.WordDerivatedDataTable table__WordDerivated { get { return mainForm.DataSet.WordDerivated; } }
+        private BabebiDataSet.WordDataTable table__Word { get { return mainForm.DataSet.Word; } }
+        private BabebiDataSet.Word_LanguageDataTable table__Word_Language { get { return mainForm.DataSet.Word_Language; } }
+        private BabebiDataSet.LanguageWordDataTable table__LanguageWord { get { return mainForm.DataSet.LanguageWord; } }
+        private BabebiDataSet.Word_LanguageWordDataTable table__Word_LanguageWord { get { return mainForm.DataSet.Word_LanguageWord; } }
+        private BabebiDataSet.WordDerivatedDataTable table__WordDerivated { get { return mainForm.DataSet.WordDerivated; } }
 
-        private BririroDataSet.LanguageRow current__Language { get { return this.mainForm.Current__Language; } }
-        private BririroDataSet.WordDerivatingRow current__WordDerivating { get { return this.mainForm.Current__WordDerivated.WordDerivatingRowParent; } }
-        private BririroDataSet.WordDerivatedRow current__WordDerivated { get { return this.mainForm.Current__WordDerivated; } }
-        private BririroDataSet.LanguageWordRow current__LanguageWord { get { return this.mainForm.Current__LanguageWord; } }
+        private BabebiDataSet.LanguageRow current__Language { get { return this.mainForm.Current__Language; } }
+        private BabebiDataSet.WordDerivatingRow current__WordDerivating { get { return this.mainForm.Current__WordDerivated.WordDerivatingRowParent; } }
+        private BabebiDataSet.WordDerivatedRow current__WordDerivated { get { return this.mainForm.Current__WordDerivated; } }
+        private BabebiDataSet.LanguageWordRow current__LanguageWord { get { return this.mainForm.Current__LanguageWord; } }
 
         /// <summary>
         /// int.MinValue marks that no valid id has been entered, so that value itself can never be
@@ -122,7 +122,7 @@ namespace Velleren
 
             if (!MainForm.UserEntryChecking(this.table__Word_Language.MeaningColumn, _Input__Meaning)) { return; }
 
-            BririroDataSet.Derivating_LanguageRow _Derivating_LanguageRow = ((DerivatingComboBoxItem)this.comboBox__Derivating.SelectedItem).Row;
+            BabebiDataSet.Derivating_LanguageRow _Derivating_LanguageRow = ((DerivatingComboBoxItem)this.comboBox__Derivating.SelectedItem).Row;
 
             // The id and string are written only after all entry checks have passed.
             current__WordDerivated.WordRowParent.Id = this.word__Id;
@@ -130,7 +130,7 @@ namespace Velleren
 
             // This lookup must come before the loop so that the old meaning is read before any row
             // is overwritten.
-            BririroDataSet.Word_LanguageRow _Word_Language_Row = (BririroDataSet.Word_LanguageRow)this.mainForm.DataRow__Language(this.current__WordDerivated.WordRowParent);
+            BabebiDataSet.Word_LanguageRow _Word_Language_Row = (BabebiDataSet.Word_LanguageRow)this.mainForm.DataRow__Language(this.current__WordDerivated.WordRowParent);
             string _OldMeaning = _Word_Language_Row.Meaning;
 
             // Other languages mirror a meaning by prefixing the source language code between
@@ -138,7 +138,7 @@ namespace Velleren
             string _OldMeaning__WithCode = "**" + _Word_Language_Row.LanguageCode + "**" + _OldMeaning;
             string _NewMeaning__WithCode = "**" + _Word_Language_Row.LanguageCode + "**" + _Input__Meaning;
 
-            foreach (BririroDataSet.Word_LanguageRow _Word_LanguageRow in this.current__WordDerivated.WordRowParent.GetWord_LanguageRows())
+            foreach (BabebiDataSet.Word_LanguageRow _Word_LanguageRow in this.current__WordDerivated.WordRowParent.GetWord_LanguageRows())
             {
                 // The row for the current language gets the plain new meaning, with no code tag.
                 if (_Word_LanguageRow == _Word_Language_Row)
@@ -230,15 +230,15 @@ namespace Velleren
          */
         private void comboBox__WordType__SelectedIndexChanged(object sender, EventArgs e)
         {
-            BririroDataSet.DerivatedWordType_LanguageRow _DerivatedWordType_Language__Row = (BririroDataSet.DerivatedWordType_LanguageRow)this.mainForm.DataRow__Language(current__WordDerivated.DerivatingRowParent.DerivatingWordType_DerivatedWordTypeRowParent.DerivatedWordTypeRow);
+            BabebiDataSet.DerivatedWordType_LanguageRow _DerivatedWordType_Language__Row = (BabebiDataSet.DerivatedWordType_LanguageRow)this.mainForm.DataRow__Language(current__WordDerivated.DerivatingRowParent.DerivatingWordType_DerivatedWordTypeRowParent.DerivatedWordTypeRow);
             DerivatedWordTypeComboBoxItem _Selected_DerivatedWordType_Language__Row = null;
 
             WordTypeComboBoxItem _WordTypeComboBoxItem__Selected = (WordTypeComboBoxItem)this.comboBox__WordType.SelectedItem;
             List<DerivatedWordTypeComboBoxItem> _DerivatedWordTypeComboBoxItemList = new List<DerivatedWordTypeComboBoxItem>();
-            foreach (BririroDataSet.DerivatedWordType_LanguageRow _DerivatedWordType_LanguageRow in _WordTypeComboBoxItem__Selected.Row.GetDerivatedWordType_LanguageRows())
+            foreach (BabebiDataSet.DerivatedWordType_LanguageRow _DerivatedWordType_LanguageRow in _WordTypeComboBoxItem__Selected.Row.GetDerivatedWordType_LanguageRows())
             {
                 bool _YouCanDoIt = false;
-                foreach (BririroDataSet.DerivatingWordType_DerivatedWordTypeRow _DerivatingWordType_DerivatedWordTypeRow in _DerivatedWordType_LanguageRow.DerivatedWordTypeRow.GetDerivatingWordType_DerivatedWordTypeRows())
+                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow _DerivatingWordType_DerivatedWordTypeRow in _DerivatedWordType_LanguageRow.DerivatedWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
                 {
                     // Only derived word types that can be reached from this word's derivating word
                     // type are offered.
@@ -293,7 +293,7 @@ namespace Velleren
          */
         private void comboBox__DerivatedWordType__SelectedIndexChanged(object sender, EventArgs e)
         {
-            BririroDataSet.Derivating_LanguageRow _Derivating_LanguageRow = (BririroDataSet.Derivating_LanguageRow)this.mainForm.DataRow__Language(this.current__WordDerivated.DerivatingRowParent);
+            BabebiDataSet.Derivating_LanguageRow _Derivating_LanguageRow = (BabebiDataSet.Derivating_LanguageRow)this.mainForm.DataRow__Language(this.current__WordDerivated.DerivatingRowParent);
             DerivatingComboBoxItem _Selected_Derivating_LanguageRow = null;
 
             // With no derived type chosen, there are no rules to list, so the rule list is
@@ -309,12 +309,12 @@ namespace Velleren
 
             // The rules come from the pair of this word's derivating type and the chosen derived
             // type.
-            BririroDataSet.DerivatingWordType_DerivatedWordTypeRow _DerivatingWordType_DerivatedWordTypeRow = this.mainForm.DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(this.current__WordDerivating.DerivatingWordTypeId, _DerivatedWordTypeComboBoxItem__Selected.Row.DerivatedWordTypeId);
+            BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow _DerivatingWordType_DerivatedWordTypeRow = this.mainForm.DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(this.current__WordDerivating.DerivatingWordTypeId, _DerivatedWordTypeComboBoxItem__Selected.Row.DerivatedWordTypeId);
             List<DerivatingComboBoxItem> _DerivatingComboBoxItemList = new List<DerivatingComboBoxItem>();
 
-            foreach (BririroDataSet.DerivatingRow _DerivatingRow in _DerivatingWordType_DerivatedWordTypeRow.GetDerivatingRows())
+            foreach (BabebiDataSet.DerivatingRow _DerivatingRow in _DerivatingWordType_DerivatedWordTypeRow.GetDerivatingRows())
             {
-                BririroDataSet.Derivating_LanguageRow _DerivatingRow_Language__Row = (BririroDataSet.Derivating_LanguageRow)this.mainForm.DataRow__Language(_DerivatingRow);
+                BabebiDataSet.Derivating_LanguageRow _DerivatingRow_Language__Row = (BabebiDataSet.Derivating_LanguageRow)this.mainForm.DataRow__Language(_DerivatingRow);
                 DerivatingComboBoxItem _DerivatingComboBoxItem = new DerivatingComboBoxItem(_DerivatingRow_Language__Row);
 
                 _DerivatingComboBoxItemList.Add(_DerivatingComboBoxItem);
@@ -351,18 +351,18 @@ namespace Velleren
         {
             if (this.comboBox__Derivating.SelectedItem != null)
             {
-                BririroDataSet.Derivating_LanguageRow _Derivating_LanguageRow = ((DerivatingComboBoxItem)(this.comboBox__Derivating.SelectedItem)).Row;
+                BabebiDataSet.Derivating_LanguageRow _Derivating_LanguageRow = ((DerivatingComboBoxItem)(this.comboBox__Derivating.SelectedItem)).Row;
 
                 // The rule's string is added after the base word when AppendStringAtLast is set,
                 // and before it otherwise. For example, base "walk" with "er" gives "walker"
                 // appended and "erwalk" prepended.
                 if (_Derivating_LanguageRow.DerivatingRowParent.AppendStringAtLast)
                 {
-                    this.textBox__Word__String.Text = this.current__WordDerivating.WordRowParent.UniqueKeyString + _Derivating_LanguageRow.DerivatingRowParent.String;
+                    this.textBox__Word__String.Text = this.current__WordDerivating.WordRowParent.UniqueKeyString + _Derivating_LanguageRow.DerivatingRowParent.LetterClusterString;
                 }
                 else
                 {
-                    this.textBox__Word__String.Text = _Derivating_LanguageRow.DerivatingRowParent.String + this.current__WordDerivating.WordRowParent.UniqueKeyString;
+                    this.textBox__Word__String.Text = _Derivating_LanguageRow.DerivatingRowParent.LetterClusterString + this.current__WordDerivating.WordRowParent.UniqueKeyString;
                 }
             }
             else

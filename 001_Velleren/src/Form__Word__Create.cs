@@ -122,7 +122,7 @@ namespace Velleren
       BabebiDataSet.WordType_LanguageRow newScopeRow = ((WordTypeComboBoxItem)comboBox__WordType_LanguageName.SelectedItem).Row;
 
       /* This Row will be created with all available 'Word_LanguageRows', so with all Translations of the 'Meaning'. */
-      BabebiDataSet.WordRow wordRow = table__Word.AddWordRow( wordId, string_, newScopeRow.WordTypeRow, "", false, false, "Word" );
+      BabebiDataSet.WordRow wordRow = table__Word.AddWordRow( wordId, string_, newScopeRow.WordTypeRow, "", false, "W" );
 
       // The code is read once so that every other language gets the same prefix; with code "en"
       // and meaning "cat" they receive "**en**cat".

@@ -6,7 +6,7 @@ namespace Velleren
 {
   public class Form__Word__CreateUpdate: Form
   {
-    private BririroDataSet.LanguageRow currentLanguage {
+    private BabebiDataSet.LanguageRow currentLanguage {
       get { return mainForm.Current__Language; }
     }
 
@@ -74,7 +74,7 @@ namespace Velleren
     /// </summary>
     private int word__Id = -1;
 
-    private BririroDataSet.WordType_LanguageRow selected__WordType_Language = null;
+    private BabebiDataSet.WordType_LanguageRow selected__WordType_Language = null;
 
     private System.ComponentModel.IContainer components = null;
 
@@ -185,10 +185,10 @@ namespace Velleren
         if (trueForCreate__falseForUpdate)
         {
           // For CREATE because we want all the objects created
-          BririroDataSet.WordOrPatternRow wordOrPattern;
-          BririroDataSet.WordRow          word;
-          BririroDataSet.Word_LanguageRow word_Language;
-          BririroDataSet.LanguageWordRow  languageWord;
+          BabebiDataSet.WordOrPatternRow wordOrPattern;
+          BabebiDataSet.WordRow          word;
+          BabebiDataSet.Word_LanguageRow word_Language;
+          BabebiDataSet.LanguageWordRow  languageWord;
           // The empty string passed last is forwarded unchanged; all four out rows are then made
           // current, so the caller sees the new Word as selected after OK.
           mainForm.Create__Word(
@@ -225,7 +225,7 @@ namespace Velleren
             // the warning, so Update__Word always gets the current Id for such Words.
             this.word__Id = mainForm.Current__Word.Id;
           }
-          BririroDataSet.LanguageWordRow languageWord;
+          BabebiDataSet.LanguageWordRow languageWord;
           mainForm.Update__Word(
             this.word__Id,
             this.textBox__Word__UniqueKeyString.Text,

@@ -37,42 +37,42 @@ namespace Velleren
         SubStringLength,
         CURRENT__WordId;
 
-        private BririroDataSet dataSet
+        private BabebiDataSet dataSet
         {
             get { return mainForm.DataSet; }
         }
 
-        private BririroDataSet.WordDataTable table__word
+        private BabebiDataSet.WordDataTable table__word
         {
             get { return dataSet.Word; }
         }
 
-        private BririroDataSet.Word_LanguageDataTable table__word_language
+        private BabebiDataSet.Word_LanguageDataTable table__word_language
         {
             get { return dataSet.Word_Language; }
         }
 
-        private BririroDataSet.Word_LanguageWordDataTable table__word_languageWord
+        private BabebiDataSet.Word_LanguageWordDataTable table__word_languageWord
         {
             get { return dataSet.Word_LanguageWord; }
         }
 
-        private BririroDataSet.LanguageWordDataTable table__languageWord
+        private BabebiDataSet.LanguageWordDataTable table__languageWord
         {
             get { return dataSet.LanguageWord; }
         }
 
-        private BririroDataSet.WordConcatenatedDataTable table__wordConcatenated
+        private BabebiDataSet.WordConcatenatedDataTable table__wordConcatenated
         {
             get { return dataSet.WordConcatenated; }
         }
 
-        private BririroDataSet.WordConcatenatedComponentDataTable table__wordConcatenatedComponent
+        private BabebiDataSet.WordConcatenatedComponentDataTable table__wordConcatenatedComponent
         {
             get { return dataSet.WordConcatenatedComponent; }
         }
 
-        private BririroDataSet.LanguageRow currentLanguage
+        private BabebiDataSet.LanguageRow currentLanguage
         {
             get { return mainForm.Current__Language; }
         }
@@ -174,7 +174,7 @@ namespace Velleren
             //
             // WordConcatenatedComponent
             //
-            dataSet.WordConcatenatedComponent.WordConcatenatedComponentRowChanged += new BririroDataSet.WordConcatenatedComponentRowChangeEventHandler(this.WordConcatenatedComponent_WordConcatenatedComponentRowChanged);
+            dataSet.WordConcatenatedComponent.WordConcatenatedComponentRowChanged += new BabebiDataSet.WordConcatenatedComponentRowChangeEventHandler(this.WordConcatenatedComponent_WordConcatenatedComponentRowChanged);
 
             //
             // Word
@@ -183,7 +183,7 @@ namespace Velleren
             // Handlers are attached here and never detached, so every instance stays referenced by
             // the shared DataSet for its lifetime.
             dataSet.Word.RowChanged += new DataRowChangeEventHandler(this.Word__RowChanged);
-            dataSet.Word.WordRowDeleting += new BririroDataSet.WordRowChangeEventHandler(this.Word__RowDeleting);
+            dataSet.Word.WordRowDeleting += new BabebiDataSet.WordRowChangeEventHandler(this.Word__RowDeleting);
 
             //
             // Word_Language
@@ -200,7 +200,7 @@ namespace Velleren
         /// <summary>
         /// Moving into the ns.
         /// </summary>
-        private void WordConcatenatedComponent_WordConcatenatedComponentRowChanged(object sender, BririroDataSet.WordConcatenatedComponentRowChangeEvent e)
+        private void WordConcatenatedComponent_WordConcatenatedComponentRowChanged(object sender, BabebiDataSet.WordConcatenatedComponentRowChangeEvent e)
         {
             //
             // 「早合点禁止」。
@@ -212,7 +212,7 @@ namespace Velleren
             //
             // Inside the ns.
             //
-            BririroDataSet.WordConcatenatedComponentRow s = e.Row;
+            BabebiDataSet.WordConcatenatedComponentRow s = e.Row;
             // Only components of the concatenated word now on screen are mirrored; detached rows
             // are skipped because their fields can no longer be read reliably.
             if (this.mainForm.Current__WordConcatenated != null
@@ -232,9 +232,9 @@ namespace Velleren
         /// <summary>
         /// 子供が削除されたら、その子供のguiDataRowを削除する。
         /// </summary>
-        private void WordConcatenatedComponent_WordConcatenatedComponentRowDeleting(object sender, BririroDataSet.WordConcatenatedComponentRowChangeEvent e)
+        private void WordConcatenatedComponent_WordConcatenatedComponentRowDeleting(object sender, BabebiDataSet.WordConcatenatedComponentRowChangeEvent e)
         {
-            BririroDataSet.WordConcatenatedComponentRow s = e.Row;
+            BabebiDataSet.WordConcatenatedComponentRow s = e.Row;
             if (this.mainForm.Current__WordConcatenated != null
               && s.RowState != DataRowState.Detached
               && s.WordConcatenatedId == this.mainForm.Current__WordConcatenated.Id)
@@ -290,7 +290,7 @@ namespace Velleren
                 // Word__RowChanging.
                 if (mainForm.Current__WordConcatenated == null || Rows.Count == 0) return;
 
-                BririroDataSet.WordRow word = (BririroDataSet.WordRow)e.Row;
+                BabebiDataSet.WordRow word = (BabebiDataSet.WordRow)e.Row;
                 Int32 wordId = word.Id;
 
                 foreach (DataRow guiDataRow in Rows)
@@ -308,7 +308,7 @@ namespace Velleren
             }
         }
 
-        private void Word__RowDeleting(object sender, BririroDataSet.WordRowChangeEvent e)
+        private void Word__RowDeleting(object sender, BabebiDataSet.WordRowChangeEvent e)
         {
             // Returning early on an empty table avoids walking the rows for every word deletion.
             if (Rows.Count == 0) return;
@@ -317,7 +317,7 @@ namespace Velleren
             {
                 if (mainForm.Current__WordConcatenated == null || Rows.Count == 0) return;
 
-                BririroDataSet.WordRow deletedWord = e.Row;
+                BabebiDataSet.WordRow deletedWord = e.Row;
 
                 // The rows are copied to a list first because removing from Rows while enumerating
                 // it would throw.
@@ -336,7 +336,7 @@ namespace Velleren
         {
             if (e.Action == DataRowAction.Change)
             {
-                BririroDataSet.Word_LanguageRow wordLanguage = (BririroDataSet.Word_LanguageRow)e.Row;
+                BabebiDataSet.Word_LanguageRow wordLanguage = (BabebiDataSet.Word_LanguageRow)e.Row;
                 // Meanings in other languages are not shown, so their changes are ignored.
                 if (wordLanguage.LanguageRow != this.currentLanguage)
                     return;
@@ -380,27 +380,27 @@ namespace Velleren
             //
             // Comme il y avait un soucis de temps de process, on a décidé de passer par l'ordonement manuel grâce à "SortedDictionary".
             //
-            BririroDataSet.WordConcatenatedComponentRow[] source = this.mainForm.Current__WordConcatenated.GetWordConcatenatedComponentRows();
+            BabebiDataSet.WordConcatenatedComponentRow[] source = this.mainForm.Current__WordConcatenated.GetWordConcatenatedComponentRows();
             // SortedDictionary orders components by Rank; two components with the same Rank make
             // Add throw an ArgumentException.
-            SortedDictionary<Int16, BririroDataSet.WordConcatenatedComponentRow> list = new SortedDictionary<Int16, BririroDataSet.WordConcatenatedComponentRow>();
-            foreach (BririroDataSet.WordConcatenatedComponentRow wordConcatenatedComponent in source)
+            SortedDictionary<Int16, BabebiDataSet.WordConcatenatedComponentRow> list = new SortedDictionary<Int16, BabebiDataSet.WordConcatenatedComponentRow>();
+            foreach (BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent in source)
             {
                 list.Add(wordConcatenatedComponent.Rank, wordConcatenatedComponent);
             }
-            foreach (KeyValuePair<Int16, BririroDataSet.WordConcatenatedComponentRow> keyValuePair in list)
+            foreach (KeyValuePair<Int16, BabebiDataSet.WordConcatenatedComponentRow> keyValuePair in list)
             {
-                BririroDataSet.WordConcatenatedComponentRow wordConcatenatedComponent = keyValuePair.Value;
+                BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent = keyValuePair.Value;
                 this.addGuiDataRow(wordConcatenatedComponent);
             }
         }
 
-        private void addGuiDataRow(BririroDataSet.WordConcatenatedComponentRow wordConcatenatedComponent)
+        private void addGuiDataRow(BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent)
         {
-            BririroDataSet.WordRow word = wordConcatenatedComponent.WordRow;
+            BabebiDataSet.WordRow word = wordConcatenatedComponent.WordRow;
             // The meaning is read without a null check, so every component word must have a
             // Word_Language row in the current language or this throws.
-            BririroDataSet.Word_LanguageRow word_language = this.table__word_language.FindByWordIdLanguageCode(word.Id, this.currentLanguageCode);
+            BabebiDataSet.Word_LanguageRow word_language = this.table__word_language.FindByWordIdLanguageCode(word.Id, this.currentLanguageCode);
 
 
             DataRow dataRow = NewRow();
@@ -434,10 +434,10 @@ namespace Velleren
             Rows.Add(dataRow);
         }
 
-        private void updateGuiDataRow(BririroDataSet.WordConcatenatedComponentRow wordConcatenatedComponent)
+        private void updateGuiDataRow(BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent)
         {
-            BririroDataSet.WordRow word = wordConcatenatedComponent.WordRow;
-            BririroDataSet.Word_LanguageRow word_language = this.table__word_language.FindByWordIdLanguageCode(word.Id, this.currentLanguageCode);
+            BabebiDataSet.WordRow word = wordConcatenatedComponent.WordRow;
+            BabebiDataSet.Word_LanguageRow word_language = this.table__word_language.FindByWordIdLanguageCode(word.Id, this.currentLanguageCode);
             // find() may reassign a stale row to this Rank when the component's Rank changed, so
             // Find alone is not used here.
             DataRow dataRow = this.find(wordConcatenatedComponent.Rank);
@@ -541,8 +541,8 @@ namespace Velleren
                 // Ranks still present in the source are collected so a display row whose rank no
                 // longer exists can be recognised as the one that was renumbered.
                 List<Int16> guiDataRow_existingRank_List = new List<Int16>();
-                BririroDataSet.WordConcatenatedComponentRow[] components = this.mainForm.Current__WordConcatenated.GetWordConcatenatedComponentRows();
-                foreach (BririroDataSet.WordConcatenatedComponentRow component in components)
+                BabebiDataSet.WordConcatenatedComponentRow[] components = this.mainForm.Current__WordConcatenated.GetWordConcatenatedComponentRows();
+                foreach (BabebiDataSet.WordConcatenatedComponentRow component in components)
                 {
                     guiDataRow_existingRank_List.Add(component.Rank);
                 }

@@ -82,7 +82,7 @@ namespace Velleren
             //
             // Inside the ns.
             //
-            BririroDataSet.WordDerivatedRow wordDerivated = (BririroDataSet.WordDerivatedRow)e.Row;
+            BabebiDataSet.WordDerivatedRow wordDerivated = (BabebiDataSet.WordDerivatedRow)e.Row;
             // Added rows are shown only when they belong to the current derivating word, and are
             // accepted at once so the display row is not left as Added.
             if (e.Action == DataRowAction.Add)
@@ -108,9 +108,9 @@ namespace Velleren
                         return;
                     }
 
-                    BririroDataSet.DerivatedWordType_LanguageRow derivatedWordType_language;
-                    BririroDataSet.DerivatingRow derivating;
-                    BririroDataSet.Derivating_LanguageRow derivating_language;
+                    BabebiDataSet.DerivatedWordType_LanguageRow derivatedWordType_language;
+                    BabebiDataSet.DerivatingRow derivating;
+                    BabebiDataSet.Derivating_LanguageRow derivating_language;
                     // The lookups use the current language code; a missing translation row leaves
                     // a null that the Name reads below would throw on.
                     this.getStateRows(wordDerivated, out derivatedWordType_language, out derivating, out derivating_language);
@@ -145,7 +145,7 @@ namespace Velleren
         {
             if (e.Action == DataRowAction.Delete)
             {
-                BririroDataSet.WordDerivatedRow wordDerivated = (BririroDataSet.WordDerivatedRow)e.Row;
+                BabebiDataSet.WordDerivatedRow wordDerivated = (BabebiDataSet.WordDerivatedRow)e.Row;
                 DataRow guiDataRow = this.Find(wordDerivated.Id);
                 if (guiDataRow != null)
                 {
@@ -159,7 +159,7 @@ namespace Velleren
         {
             if (e.Action == DataRowAction.Commit) return;
 
-            BririroDataSet.DerivatingRow derivating = (BririroDataSet.DerivatingRow)e.Row;
+            BabebiDataSet.DerivatingRow derivating = (BabebiDataSet.DerivatingRow)e.Row;
 
             if (e.Action == DataRowAction.Change)
             {
@@ -168,7 +168,7 @@ namespace Velleren
                     Int32 guiDataRow_WordDerivatedId = this.GetValue__Id(guiDataRow);
                     // Every display row must still have its WordDerivated row; FindById returns
                     // null otherwise and the DerivatingId read throws.
-                    BririroDataSet.WordDerivatedRow wordDerivated_ToBeDisplayed = this.mainForm.DataSet.WordDerivated.FindById(guiDataRow_WordDerivatedId);
+                    BabebiDataSet.WordDerivatedRow wordDerivated_ToBeDisplayed = this.mainForm.DataSet.WordDerivated.FindById(guiDataRow_WordDerivatedId);
                     if (wordDerivated_ToBeDisplayed.DerivatingId == derivating.Id)
                     {
                         String datarow__derivatingString = this.GetValue__DerivatingString(guiDataRow);
@@ -185,7 +185,7 @@ namespace Velleren
         {
             if (e.Action == DataRowAction.Commit) return;
 
-            BririroDataSet.Derivating_LanguageRow derivating_language = (BririroDataSet.Derivating_LanguageRow)e.Row;
+            BabebiDataSet.Derivating_LanguageRow derivating_language = (BabebiDataSet.Derivating_LanguageRow)e.Row;
             // Names in other languages are not displayed, so their changes are ignored.
             if (derivating_language.LanguageCode != this.currentLanguageCode)
                 return;
@@ -195,7 +195,7 @@ namespace Velleren
                 foreach (DataRow guiDataRow in Rows)
                 {
                     Int32 guiDataRow_WordDerivatedId = this.GetValue__Id(guiDataRow);
-                    BririroDataSet.WordDerivatedRow wordDerivated_ToBeDisplayed = this.mainForm.DataSet.WordDerivated.FindById(guiDataRow_WordDerivatedId);
+                    BabebiDataSet.WordDerivatedRow wordDerivated_ToBeDisplayed = this.mainForm.DataSet.WordDerivated.FindById(guiDataRow_WordDerivatedId);
                     if (wordDerivated_ToBeDisplayed.DerivatingId == derivating_language.DerivatingId)
                     {
                         String datarow__derivating_LanguageName = this.GetValue__Derivating_LanguageName(guiDataRow);
@@ -213,7 +213,7 @@ namespace Velleren
         /// Gathers the three rows whose names make up the extra display columns, all in the current
         /// language.
         /// </summary>
-        private void getStateRows(BririroDataSet.WordDerivatedRow wordDerivated, out BririroDataSet.DerivatedWordType_LanguageRow derivatedWordType_language, out BririroDataSet.DerivatingRow derivating, out BririroDataSet.Derivating_LanguageRow derivating_language)
+        private void getStateRows(BabebiDataSet.WordDerivatedRow wordDerivated, out BabebiDataSet.DerivatedWordType_LanguageRow derivatedWordType_language, out BabebiDataSet.DerivatingRow derivating, out BabebiDataSet.Derivating_LanguageRow derivating_language)
         {
             derivatedWordType_language = this.dataSet.DerivatedWordType_Language.FindByDerivatedWordTypeIdLanguageCode(wordDerivated.DerivatedWordTypeId, this.currentLanguageCode);
             derivating = wordDerivated.DerivatingRowParent;
@@ -223,16 +223,16 @@ namespace Velleren
         /// <summary>
         /// Ce valueList sera donné à "addGuiDataRow".
         /// </summary>
-        private List<Object> buildValueList(BririroDataSet.WordDerivatedRow wordDerivated)
+        private List<Object> buildValueList(BabebiDataSet.WordDerivatedRow wordDerivated)
         {
             // The base values come first and the three added here follow in the column order
             // DerivatedWordType_LanguageName, Derivating_LanguageName, DerivatingString set in the
             // constructor.
             List<Object> valueList = base.guiDataRow_ValueList(wordDerivated.WordRowParent);
 
-            BririroDataSet.DerivatedWordType_LanguageRow derivatedWordType_language;
-            BririroDataSet.DerivatingRow derivating;
-            BririroDataSet.Derivating_LanguageRow derivating_language;
+            BabebiDataSet.DerivatedWordType_LanguageRow derivatedWordType_language;
+            BabebiDataSet.DerivatingRow derivating;
+            BabebiDataSet.Derivating_LanguageRow derivating_language;
             this.getStateRows(wordDerivated, out derivatedWordType_language, out derivating, out derivating_language);
 
             valueList.Add(derivatedWordType_language.Name);
@@ -252,7 +252,7 @@ namespace Velleren
         /// One actual problem can cause, but we don't take care so much of it:
         /// if "this.current" is "the current_WordDerivating" then we have to focus to the column of "DerivdatedWordType_LanguageName".
         /// </summary>
-        private Boolean isParentTheCurrent(BririroDataSet.WordDerivatedRow wordDerivated)
+        private Boolean isParentTheCurrent(BabebiDataSet.WordDerivatedRow wordDerivated)
         {
             // A row counts as current only when its WordDerivatingId equals the WordId of the
             // current derivating word; a null row or no current derivating word gives false.
@@ -270,7 +270,7 @@ namespace Velleren
         // 一行目に aggregatedDataRow を表示するかどうかの判定するために呼び出される
         protected override Boolean isParentTheCurrent(Int32 dataRow__Id)
         {
-            BririroDataSet.WordDerivatedRow wordDerivated = this.dataSet.WordDerivated.FindById(dataRow__Id);
+            BabebiDataSet.WordDerivatedRow wordDerivated = this.dataSet.WordDerivated.FindById(dataRow__Id);
             return this.isParentTheCurrent(wordDerivated);
         }
 
@@ -281,7 +281,7 @@ namespace Velleren
         /// </summary>
         protected override List<Object>[] getValueListArray()
         {
-            BririroDataSet.WordRow word = this.mainForm.Current__Word;
+            BabebiDataSet.WordRow word = this.mainForm.Current__Word;
 
             // A word with no derivating yields an empty array, so the panel shows no rows.
             if (word.HasDerivating == false)
@@ -290,9 +290,9 @@ namespace Velleren
             }
 
             // HasDerivating being true is relied on to mean FindByWordId returns a row here.
-            BririroDataSet.WordDerivatingRow wordDerivating = this.dataSet.WordDerivating.FindByWordId(word.Id);
+            BabebiDataSet.WordDerivatingRow wordDerivating = this.dataSet.WordDerivating.FindByWordId(word.Id);
             List<List<Object>> contentList = new List<List<Object>>();
-            foreach (BririroDataSet.WordDerivatedRow wordDerivated in wordDerivating.GetWordDerivatedRows())
+            foreach (BabebiDataSet.WordDerivatedRow wordDerivated in wordDerivating.GetWordDerivatedRows())
             {
                 List<Object> valueList = this.buildValueList(wordDerivated);
                 contentList.Add(valueList);

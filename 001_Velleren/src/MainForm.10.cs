@@ -40,6 +40,40 @@ namespace Velleren {
       return isSelected;
     }
 
+    /// <summary>
+    /// Word twin of the Pattern search above. For words, a meaning that matches no row exactly is
+    /// also tried as a Language Word string.
+    /// </summary>
+    internal bool? textBox__Word__Meaning__TextChanged( // and Id , and UniqueKeyString
+      TextBox textBox__Word__UniqueKeyString,
+      TextBox textBox__Word__Meaning,
+      System.Data.DataTable guiTable__Word,
+      out BabebiDataSet.WordRow selected__Word,
+      out BabebiDataSet.Word_LanguageRow selected__Word_Language
+    ) {
+      System.Data.DataRow selected, selectedLanguage;
+      bool? isSelected =
+        textBox__Search__Meaning__TextChanged(
+          true,
+          textBox__Word__UniqueKeyString,
+          textBox__Word__Meaning,
+          guiTable__Word,
+          out selected,
+          out selectedLanguage,
+          false
+        );
+
+      if(isSelected != null) {
+        selected__Word = (BabebiDataSet.WordRow)selected;
+        selected__Word_Language = (BabebiDataSet.Word_LanguageRow)selectedLanguage;
+      } else {
+        selected__Word = null;
+        selected__Word_Language = null;
+      }
+
+      return isSelected;
+    }
+
     // ------------------------------------------------------------------------------------------------
 
     // 1. Creation or Update of an Pattern
@@ -53,6 +87,10 @@ namespace Velleren {
 
     internal void Pattern__Id__TextChanged(TextBox_WEM textBox_WEM__PatternId, ref int patternId) {
       Word_Pattern__Id__TextChanged(false, textBox_WEM__PatternId, ref patternId);
+    }
+
+    internal void Word__Id__TextChanged(TextBox_WEM textBox_WEM__WordId, ref int wordId) {
+      Word_Pattern__Id__TextChanged(true, textBox_WEM__WordId, ref wordId);
     }
 
 
@@ -90,10 +128,54 @@ namespace Velleren {
       }
     }
 
+    internal void Word__UniqueKeyString__TextChanged(TextBox_WEM textBox_WEM__WordUniqueKeyString) {
+      // The shared handler already checks every character against the Letter table, so words need
+      // no further scan.
+      Word_Pattern__UniqueKeyString__TextChanged(true, textBox_WEM__WordUniqueKeyString);
+    }
+
     
     // Meaning ----------------------------------------------------------------------------------
     internal void Pattern__Meaning__TextChanged(TextBox_WEM textBox_WEM__PatternMeaning) {
       Word_Pattern__Meaning__TextChanged(false, textBox_WEM__PatternMeaning);
+    }
+
+    internal void Word__Meaning__TextChanged(TextBox_WEM textBox_WEM__WordMeaning) {
+      Word_Pattern__Meaning__TextChanged(true, textBox_WEM__WordMeaning);
+    }
+
+
+    // WordType ---------------------------------------------------------------------------------
+    /// <summary>
+    /// The combo box holds the WordTypeComboBoxItems of the current language, whose text is the
+    /// WordType_Language Name, so the selected name is looked up among those rows. Nothing selected
+    /// sets the error again and the selection to null.
+    /// </summary>
+    internal void Word__WordType__SelectedIndexChanged(ComboBox_WEM comboBox_WEM__WordType, ref BabebiDataSet.WordType_LanguageRow selected__WordType_Language) {
+      // The dialogs get their wrapper only once Ctor__CreateUpdate__Word has returned, while that
+      // Ctor already selects the Word Type of an updated Word (and sets the selection itself).
+      if(comboBox_WEM__WordType == null) {
+        return;
+      }
+
+      string wordType_LanguageName = comboBox_WEM__WordType.Get();
+      selected__WordType_Language = null;
+
+      if(wordType_LanguageName != null) {
+        foreach(BabebiDataSet.WordType_LanguageRow wordType_Language in Current__Language.GetWordType_LanguageRows()) {
+          if(wordType_Language.Name == wordType_LanguageName) {
+            selected__WordType_Language = wordType_Language;
+            break;
+          }
+        }
+      }
+
+      if(selected__WordType_Language == null) {
+        comboBox_WEM__WordType.SetError("The '" + SubscriberName_Word + " Type' is not selected.", "Missing '" + SubscriberName_Word + " Type'");
+        return;
+      }
+
+      comboBox_WEM__WordType.ClearError();
     }
 
 
@@ -117,6 +199,55 @@ namespace Velleren {
       current__Pattern_Language = (BabebiDataSet.Pattern_LanguageRow)pattern_Language;
     }
 
+    /// <summary>
+    /// Word twin of Create__Pattern. Unlike a Pattern, the new Word is then linked to the Language
+    /// Words its meaning is made of (found or created, as in Update__Word_Pattern); the first one
+    /// is handed back, or null when the meaning cannot be parsed.
+    /// </summary>
+    internal void Create__Word(
+      int word__Id,
+      string word__UniqueKeyString,
+      string word_Language__Meaning,
+      BabebiDataSet.WordTypeRow wordType,
+      out BabebiDataSet.WordOrPatternRow current__WordOrPattern__of__Word,
+      out BabebiDataSet.WordRow current__Word,
+      out BabebiDataSet.Word_LanguageRow current__Word_Language,
+      out BabebiDataSet.LanguageWordRow current__LanguageWord,
+      string modeCode = ""
+    ) {
+      System.Data.DataRow wordOrPattern, word, word_Language;
+      Create__Word_Pattern(true, word__Id, word__UniqueKeyString, word_Language__Meaning, wordType, out wordOrPattern, out word, out word_Language, modeCode);
+      current__WordOrPattern__of__Word = (BabebiDataSet.WordOrPatternRow)wordOrPattern;
+      current__Word = (BabebiDataSet.WordRow)word;
+      current__Word_Language = (BabebiDataSet.Word_LanguageRow)word_Language;
+
+      current__LanguageWord = null;
+
+      MeaningParser mp = new MeaningParser(this, word_Language__Meaning);
+      // As on update, a parse failure only shows a message: the Word stays created, with no Language
+      // Word linked yet.
+      if(!mp.Parse()) {
+        MessageBox.Show(mp.ErrorMessage, "While parsing Meaning", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
+
+      foreach(string languageWordString in mp.LanguageWordStrings) {
+        // Find or create the LanguageWord ...
+        BabebiDataSet.LanguageWordRow languageWord = DataSet.LanguageWord.FindByLanguageCodeString(Current__Language.Code, languageWordString);
+        if(languageWord == null) {
+          languageWord = DataSet.LanguageWord.AddLanguageWordRow(Current__Language, languageWordString);
+        }
+        if(current__LanguageWord == null) {
+          current__LanguageWord = languageWord;
+        }
+        // Find or create the Word_LanguageWord ...
+        BabebiDataSet.Word_LanguageWordRow word_LanguageWord = DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(word__Id, Current__Language.Code, languageWordString);
+        if(word_LanguageWord == null) {
+          word_LanguageWord = DataSet.Word_LanguageWord.AddWord_LanguageWordRow(word__Id, Current__Language.Code, languageWordString);
+        }
+      }
+    }
+
     // Btn_Validate_New_or_Updated_Pattern_Language
     internal void Update__Pattern(
       int pattern__Id,
@@ -130,6 +261,24 @@ namespace Velleren {
       // alternative type is discarded for patterns.
       BabebiDataSet.LanguageWordRow sameMeaningAndAlternativeTypeWord;
       Update__Word_Pattern(false, pattern__Id, pattern__UniqueKeyString, pattern_Language__Meaning, null, current__WordOrPattern, current__Pattern, current__Pattern_Language, out sameMeaningAndAlternativeTypeWord);      
+    }
+
+    /// <summary>
+    /// Word twin of Update__Pattern. The shared routine also changes the Word Type (unless the Word
+    /// has a derivating extension) and relinks the Language Words of a changed meaning; the first
+    /// one comes back, or null when the meaning did not change.
+    /// </summary>
+    internal void Update__Word(
+      int word__Id,
+      string word__UniqueKeyString,
+      string word_Language__Meaning,
+      BabebiDataSet.WordTypeRow wordType,
+      BabebiDataSet.WordOrPatternRow current__WordOrPattern,
+      BabebiDataSet.WordRow current__Word,
+      BabebiDataSet.Word_LanguageRow current__Word_Language,
+      out BabebiDataSet.LanguageWordRow current__LanguageWord
+    ) {
+      Update__Word_Pattern(true, word__Id, word__UniqueKeyString, word_Language__Meaning, wordType, current__WordOrPattern, current__Word, current__Word_Language, out current__LanguageWord);
     }
 
     
@@ -184,6 +333,50 @@ namespace Velleren {
     }
 
     
+    /// <summary>
+    /// Builds the create/update controls of a Word dialog through the shared word/pattern builder,
+    /// which also fills the Word Type combo box with the word types of the current language.
+    /// </summary>
+    internal void Ctor__CreateUpdate__Word(
+      Form form,
+      Button button__CreateUpdate,
+      Button button__Clone,
+      string modeName,
+      Label label__Word__Id,
+      Label label__Word__UniqueKeyString,
+      Label label__Word_Language__Meaning,
+      Label label__WordType_LanguageName,
+      TextBox textBox__Word__Id,
+      TextBox textBox__Word__UniqueKeyString,
+      TextBox textBox__Word_Language__Meaning,
+      ComboBox comboBox__WordType_LanguageName,
+      bool isUniqueKeyStringComputed,
+      out TextBox_WEM textBox_WEM__Word__Id,
+      out TextBox_WEM textBox_WEM__Word__UniqueKeyString,
+      out TextBox_WEM textBox_WEM__Word_Language__Meaning,
+      out ComboBox_WEM comboBox_WEM__WordType,
+      bool trueForCreate__falseForUpdate,
+      ref int word__Id,
+      ref BabebiDataSet.WordType_LanguageRow selected__WordType_Language,
+      BabebiDataSet.WordRow current__Word,
+      BabebiDataSet.Word_LanguageRow current__Word_Language
+    ) {
+      Ctor__CreateUpdate__Word_Pattern(
+        true,
+        form,
+        button__CreateUpdate, button__Clone,
+        modeName,
+        label__Word__Id, label__Word__UniqueKeyString, label__Word_Language__Meaning, label__WordType_LanguageName,
+        textBox__Word__Id, textBox__Word__UniqueKeyString, textBox__Word_Language__Meaning, comboBox__WordType_LanguageName,
+        isUniqueKeyStringComputed,
+        out textBox_WEM__Word__Id, out textBox_WEM__Word__UniqueKeyString, out textBox_WEM__Word_Language__Meaning, out comboBox_WEM__WordType,
+        trueForCreate__falseForUpdate,
+        ref word__Id, ref selected__WordType_Language,
+        current__Word, current__Word_Language
+      );
+    }
+
+    
     // ------------------------------------------------------------------------------------------
     internal void Clone__Pattern(
       TextBox textBox__Pattern__UniqueKeyString,
@@ -193,6 +386,20 @@ namespace Velleren {
       BabebiDataSet.Pattern_LanguageRow current__Pattern_Language
     ) {
       Clone__Word_Pattern(false, textBox__Pattern__UniqueKeyString, textBox__Pattern_Language__Meaning, null, isUniqueKeyFieldComputed, current__Pattern, current__Pattern_Language);
+    }
+
+    /// <summary>
+    /// A computed key string is left to its dialog, so its text box may then be null.
+    /// </summary>
+    internal void Clone__Word(
+      TextBox textBox__Word__UniqueKeyString,
+      TextBox textBox__Word_Language__Meaning,
+      ComboBox comboBox__WordType_LanguageName,
+      bool isUniqueKeyStringComputed,
+      BabebiDataSet.WordRow current__Word,
+      BabebiDataSet.Word_LanguageRow current__Word_Language
+    ) {
+      Clone__Word_Pattern(true, textBox__Word__UniqueKeyString, textBox__Word_Language__Meaning, comboBox__WordType_LanguageName, isUniqueKeyStringComputed, current__Word, current__Word_Language);
     }
 
 

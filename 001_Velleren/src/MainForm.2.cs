@@ -7,7 +7,6 @@ namespace Velleren
 {
   public partial class MainForm : Form
   {
-    private BabebiDataSet babebiDataSet;
 
     /// <summary>
     /// Each Current__ field holds the row the user has selected in one list, or null when nothing

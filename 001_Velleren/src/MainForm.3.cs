@@ -5,10 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using Velleren.BabebiDataSetTableAdapters;
 
-using Velleren.Extensions;
-using Babebi_CSharp_Core;
 
 namespace Velleren
 {

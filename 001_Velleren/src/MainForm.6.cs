@@ -852,6 +852,7 @@ namespace Velleren
             this.button__WordDerivated__NextDerivated.TabIndex = 64;
             this.button__WordDerivated__NextDerivated.Text = "Next Derivated";
             this.button__WordDerivated__NextDerivated.UseVisualStyleBackColor = true;
+            this.button__WordDerivated__NextDerivated.Click += new System.EventHandler(this.button__WordDerivated__NextDerivated_Click);
             // 
             // button__WordDerivated__PriorDerivated
             // 
@@ -862,6 +863,7 @@ namespace Velleren
             this.button__WordDerivated__PriorDerivated.TabIndex = 63;
             this.button__WordDerivated__PriorDerivated.Text = "Prior Derivated";
             this.button__WordDerivated__PriorDerivated.UseVisualStyleBackColor = true;
+            this.button__WordDerivated__PriorDerivated.Click += new System.EventHandler(this.button__WordDerivated__PriorDerivated_Click);
             // 
             // textBox__WordDerivated__Derivating
             // 

@@ -179,7 +179,7 @@ namespace Velleren
             {
                 DataRow Row__Focused = this.guiTable__PatternByInsertion__of__Current__Pattern.Find(this.Current__PatternByInsertion__of__Current__Pattern.Id);
 
-                this.FocusGridRow(this.BindingSource__PatternByInsertion__of__Current__Pattern, Row__Focused);
+                FocusGridRow(this.BindingSource__PatternByInsertion__of__Current__Pattern, Row__Focused);
             }
         }
 
@@ -305,7 +305,7 @@ namespace Velleren
             {
                 DataRow Row__Focused = this.guiTable__PatternByInsertion__of__Current__Word.Find(this.Current__PatternByInsertion__of__Current__Word.Id);
 
-                this.FocusGridRow(this.BindingSource__PatternByInsertion__of__Current__Word, Row__Focused);
+                FocusGridRow(this.BindingSource__PatternByInsertion__of__Current__Word, Row__Focused);
             }
         }
 

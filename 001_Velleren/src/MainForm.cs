@@ -419,6 +419,7 @@ namespace Velleren
         private DataGridViewTextBoxColumn DerivatingWordTypeName;
         private TabPage tabPage__System;
         private Button button__System__CheckLanguageWords;
+        private Button button__System__SaveDataSetToXML;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__WordContributing__WordId;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__WordContributing__WordString;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__WordContributing__WordMeaning;

@@ -1,4 +1,3 @@
-using Velleren.View;
 using System;
 using System.Windows.Forms;
 

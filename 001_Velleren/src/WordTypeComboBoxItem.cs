@@ -8,9 +8,9 @@ namespace Velleren
     /// </summary>
     class WordTypeComboBoxItem
     {
-        public BririroDataSet.WordType_LanguageRow Row;
+        public BabebiDataSet.WordType_LanguageRow Row;
 
-        public WordTypeComboBoxItem(BririroDataSet.WordType_LanguageRow row)
+        public WordTypeComboBoxItem(BabebiDataSet.WordType_LanguageRow row)
         {
             this.Row = row;
         }
@@ -54,12 +54,12 @@ namespace Velleren
         /// 「WordType_LanguageRow Row;」を
         /// 内容とするWordTypeComboBoxItem List を作る
         /// </summary>
-        public static List<WordTypeComboBoxItem> BuildWordTypeComboBoxItems(BririroDataSet.LanguageRow currentLanguage, BririroDataSet.WordType_LanguageRow currentWordType_Language, out WordTypeComboBoxItem focusedWordTypeComboBoxItem)
+        public static List<WordTypeComboBoxItem> BuildWordTypeComboBoxItems(BabebiDataSet.LanguageRow currentLanguage, BabebiDataSet.WordType_LanguageRow currentWordType_Language, out WordTypeComboBoxItem focusedWordTypeComboBoxItem)
         {
             List<WordTypeComboBoxItem> argument__wordTypeComboBoxItem_List = new List<WordTypeComboBoxItem>();
             focusedWordTypeComboBoxItem = null;
 
-            foreach (BririroDataSet.WordType_LanguageRow wordType_Language in currentLanguage.GetWordType_LanguageRows())
+            foreach (BabebiDataSet.WordType_LanguageRow wordType_Language in currentLanguage.GetWordType_LanguageRows())
             {
                 WordTypeComboBoxItem wordTypeComboBoxItem = new WordTypeComboBoxItem(wordType_Language);
                 argument__wordTypeComboBoxItem_List.Add(wordTypeComboBoxItem);
@@ -76,12 +76,12 @@ namespace Velleren
             return argument__wordTypeComboBoxItem_List;
         }
 
-        public static List<WordTypeComboBoxItem> BuildWordTypeComboBoxItems(BririroDataSet.LanguageRow currentLanguage)
+        public static List<WordTypeComboBoxItem> BuildWordTypeComboBoxItems(BabebiDataSet.LanguageRow currentLanguage)
         {
             List<WordTypeComboBoxItem> argument__wordTypeComboBoxItem_List = new List<WordTypeComboBoxItem>();
 
-            BririroDataSet.WordType_LanguageRow[] wordType_LanguageRow_List = currentLanguage.GetWordType_LanguageRows();
-            foreach (BririroDataSet.WordType_LanguageRow wordType_Language in wordType_LanguageRow_List)
+            BabebiDataSet.WordType_LanguageRow[] wordType_LanguageRow_List = currentLanguage.GetWordType_LanguageRows();
+            foreach (BabebiDataSet.WordType_LanguageRow wordType_Language in wordType_LanguageRow_List)
             {
                 WordTypeComboBoxItem wordTypeComboBoxItem = new WordTypeComboBoxItem(wordType_Language);
                 argument__wordTypeComboBoxItem_List.Add(wordTypeComboBoxItem);

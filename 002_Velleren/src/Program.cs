@@ -1598,7 +1598,7 @@ namespace Velleren
                 residentFilePaths.Sort();
                 actualFilePath = residentFilePaths.Last();
 
-                BabebiDataSet myDataSet = new BabebiDataSet() {
+                myDataSet = new BabebiDataSet() {
                     Namespace = "Velleren",
                     CaseSensitive = true
                 };
