@@ -91,7 +91,7 @@ namespace Velleren
             bindingSource__Word.CurrentChanged += new EventHandler(bindingSource__Word_CurrentChanged);
 
             textBox__Word___Concatenated_____String.Text = current__Word.UniqueKeyString;
-            BabebiDataSet.Word_LanguageRow row__Word__Language = mainForm.DataRow__Language(current__Word);
+            BabebiDataSet.Word_LanguageRow row__Word__Language = (BabebiDataSet.Word_LanguageRow)mainForm.DataRow__Language(current__Word);
             textBox__Word___Concatenated____Language__Meaning.Text = row__Word__Language.Meaning;
 
             // input boxes:
@@ -99,7 +99,7 @@ namespace Velleren
 
             textBox__WordConcatenatedComponent__Rank.Text = current__WordConcatenatedComponent.Rank.ToString();
             textBox__Word___Concatenating_____String.Text = current__WordConcatenatedComponent.WordRow.UniqueKeyString;
-            BabebiDataSet.Word_LanguageRow row__Word___Concatenating__Language = mainForm.DataRow__Language(current__WordConcatenatedComponent.WordRow);
+            BabebiDataSet.Word_LanguageRow row__Word___Concatenating__Language = (BabebiDataSet.Word_LanguageRow)mainForm.DataRow__Language(current__WordConcatenatedComponent.WordRow);
             textBox__Word___Concatenating____Language__Meaning.Text = row__Word___Concatenating__Language.Meaning;
 
             // Index and length are optional columns. Their boxes stay empty when the row holds

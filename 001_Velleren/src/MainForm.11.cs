@@ -796,5 +796,74 @@ namespace Velleren
             Current__WordType_Language = (BabebiDataSet.WordType_LanguageRow)((DataRowView)bindingSource__WordType_Language.Current).Row;
             Current__WordType = Current__WordType_Language.WordTypeRow;
         }
+        /// <summary>
+        /// The language grid's CurrentChanged: the selected row becomes Current__Language, which is
+        /// then applied everywhere.
+        /// </summary>
+        private void bindingSource__Language__CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent)
+            {
+                return;
+            }
+            if (bindingSource__Language.Current == null)
+            {
+                return;
+            }
+            Current__Language = (BabebiDataSet.LanguageRow)((DataRowView)bindingSource__Language.Current).Row;
+            currentChanged__Language();
+        }
+        /// <summary>
+        /// Applies Current__Language to every list filtered or named by language, and reloads the
+        /// current word, pattern and book in it. Run by the language grid's CurrentChanged, or
+        /// directly by MainForm_Load when focusing the remembered language did not move the grid;
+        /// at that time no word or pattern is current yet.
+        /// </summary>
+        private void currentChanged__Language()
+        {
+            filteringExpression__Language = "LanguageCode = '" + Current__Language.Code + "'";
+            // The tab shows the code of the language; MainForm_FormClosing saves such a tab as the
+            // "Language" tab.
+            tabPage__Language.Text = "   " + Current__Language.Code.ToUpper() + "   ";
+            //---
+            bindingSource__LetterOrSymbol_Language.Filter = filteringExpression__Language;
+            filter__WordType_Language();
+            bindingSource__DerivatingWordType_Language.Filter = filteringExpression__Language;
+            filter__DerivatedWordType_Language();
+            // The link grid shows names in the language, so it is built again; the current link is
+            // then focused again, and its derivatings listed in the language.
+            guiTable__DerivatingWordType_DerivatedWordType.Populate();
+            if (Current__DerivatingWordType_DerivatedWordType != null)
+            {
+                DataRow row = guiTable__DerivatingWordType_DerivatedWordType.Find(Current__DerivatingWordType_DerivatedWordType.DerivatingWordTypeId, Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId);
+                FocusGridRow(BindingSource__DerivatingWordType_DerivatedWordType, row);
+            }
+            filter__Derivating_Language();
+            //---
+            // The current language word is replaced by its match in the language, if any.
+            filter__LanguageWord();
+            //---
+            if (Current__Word != null)
+            {
+                Current__Word_Language = DataSet.Word_Language.FindByWordIdLanguageCode(Current__Word.Id, Current__Language.Code);
+                populate__Word();
+            }
+            else
+            {
+                filter__Word_LanguageWord__of__Word();
+            }
+            if (Current__Pattern != null)
+            {
+                Current__Pattern_Language = DataSet.Pattern_Language.FindByPatternIdLanguageCode(Current__Pattern.Id, Current__Language.Code);
+                populate__Pattern();
+            }
+            if (Current__Book != null)
+            {
+                populate__Book(Current__Book.Id,
+                    Current__BookSentence != null ? Current__BookSentence.Index : 0,
+                    Current__Sentence_LanguageLanguageWord != null ? Current__Sentence_LanguageLanguageWord.Index : (short)0,
+                    Current__SentenceWord != null ? Current__SentenceWord.Index : (short)0);
+            }
+        }
     }
 }

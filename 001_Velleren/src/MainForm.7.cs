@@ -85,6 +85,26 @@ namespace Velleren
             }
         }
 
+        /// <summary>
+        /// The form's context menu has no item at design time: on opening it gets the two "add a
+        /// child word" items while a word is shown on the Word tab, and it is not opened otherwise.
+        /// </summary>
+        private void contextMenuStrip__Opening(Object sender, CancelEventArgs e)
+        {
+            this.contextMenuStrip.Items.Clear();
+
+            if(this.tabControl__Main.SelectedTab == this.tabPage__Word && this.Current__Word != null)
+            {
+                this.contextMenuStrip.Items.Add(this.toolStripMenuItem__Add_child_WordDerivated);
+
+                this.contextMenuStrip.Items.Add(this.toolStripMenuItem__Add_child_WordByInsertion);
+            }
+            else
+            {
+                e.Cancel = true;
+            }
+        }
+
         #endregion
 
         #region Screen layout.
@@ -350,6 +370,214 @@ namespace Velleren
             // Unlike the pattern-side Focus, this one also switches to the pattern tab, since the
             // word grid lives on another page.
             this.tabControl__Main.SelectedTab = this.tabPage__Pattern;
+        }
+
+        #endregion
+
+        #region Book.
+
+        /// <summary>
+        /// Shows the book bookId with its sentences, and focuses the sentence at bookSentenceIndex
+        /// with the language word at sentenceLanguageWordIndex and the word at sentenceWordIndex,
+        /// when they exist. An unknown book (e.g. the 0 of a first launch) empties the Book tab and
+        /// leaves Current__Book null.
+        /// </summary>
+        private void populate__Book(Int32 bookId, Int32 bookSentenceIndex, Int16 sentenceLanguageWordIndex, Int16 sentenceWordIndex)
+        {
+            this.Current__Book = this.DataSet.Book.FindById(bookId);
+
+            if(this.Current__Book == null)
+            {
+                this.Current__Book_Language = null;
+
+                this.textBox__Book__ISBN.Text = null;
+
+                this.textBox__Book__Title__Babebi.Text = null;
+
+                this.textBox__Book__Title__Language.Text = null;
+
+                this.textBox__Book__Author__Babebi.Text = null;
+
+                this.textBox__Book__Author__Language.Text = null;
+
+                this.guiTable__BookSentence.Clear();
+
+                this.populate__BookSentence(null);
+
+                return;
+            }
+
+            this.Current__Book_Language = this.DataSet.Book_Language.FindByBookIdLanguageCode(this.Current__Book.Id, this.Current__Language.Code);
+
+            // The author is read through the book's AuthorId; a title or a name may not exist yet in
+            // the current language.
+            BabebiDataSet.AuthorRow Author = this.DataSet.Author.FindById(this.Current__Book.AuthorId);
+
+            BabebiDataSet.Author_LanguageRow Author_Language = this.DataSet.Author_Language.FindByAuthorIdLanguageCode(this.Current__Book.AuthorId, this.Current__Language.Code);
+
+            this.textBox__Book__ISBN.Text = this.Current__Book.ISBN;
+
+            this.textBox__Book__Title__Babebi.Text = this.Current__Book.Title;
+
+            this.textBox__Book__Title__Language.Text = this.Current__Book_Language != null ? this.Current__Book_Language.Title : null;
+
+            this.textBox__Book__Author__Babebi.Text = Author.Name;
+
+            this.textBox__Book__Author__Language.Text = Author_Language != null ? Author_Language.Name : null;
+
+            this.guiTable__BookSentence.Populate();
+
+            // Focusing the sentence row raises CurrentChanged, which fills the sentence; a row that
+            // is already the current one raises nothing, so the sentence is then filled directly.
+            BabebiDataSet.BookSentenceRow BookSentence = this.DataSet.BookSentence.FindByBookIdIndex(this.Current__Book.Id, bookSentenceIndex);
+
+            if(BookSentence != null)
+            {
+                Boolean? hasFocusedRowChanged;
+
+                FocusGridRow(this.bindingSource__BookSentence, this.guiTable__BookSentence.Find(bookSentenceIndex), out hasFocusedRowChanged);
+
+                if(hasFocusedRowChanged != true)
+                {
+                    this.populate__BookSentence(BookSentence);
+                }
+            }
+            else if(this.bindingSource__BookSentence.Current == null)
+            {
+                this.populate__BookSentence(null);
+            }
+
+            if(this.Current__Sentence == null) return;
+
+            if(this.Current__Sentence_Language != null)
+            {
+                BabebiDataSet.Sentence_LanguageLanguageWordRow Sentence_LanguageLanguageWord = this.DataSet.Sentence_LanguageLanguageWord.FindBySentenceIdLanguageCodeIndex(this.Current__Sentence.Id, this.Current__Language.Code, sentenceLanguageWordIndex);
+
+                if(Sentence_LanguageLanguageWord != null && FocusGridRow(this.bindingSource__Sentence_LanguageLanguageWord, Sentence_LanguageLanguageWord))
+                {
+                    this.Current__Sentence_LanguageLanguageWord = Sentence_LanguageLanguageWord;
+                }
+            }
+
+            DataRow Row__SentenceWord = this.guiTable__SentenceWord.Find(sentenceWordIndex);
+
+            if(Row__SentenceWord != null && FocusGridRow(this.bindingSource__SentenceWord, Row__SentenceWord))
+            {
+                this.Current__SentenceWord = this.DataSet.SentenceWord.FindBySentenceIdIndex(this.Current__Sentence.Id, sentenceWordIndex);
+            }
+        }
+
+        /// <summary>
+        /// Makes BookSentence (or none, when null) the current sentence of the book: its sentence,
+        /// its translation in the current language, the list of its language words in that
+        /// language and the list of its words.
+        /// </summary>
+        private void populate__BookSentence(BabebiDataSet.BookSentenceRow BookSentence)
+        {
+            this.Current__BookSentence = BookSentence;
+
+            if(BookSentence != null)
+            {
+                this.Current__Sentence = this.DataSet.Sentence.FindById(BookSentence.SentenceId);
+
+                this.Current__Sentence_Language = this.DataSet.Sentence_Language.FindBySentenceIdLanguageCode(this.Current__Sentence.Id, this.Current__Language.Code);
+
+                this.bindingSource__Sentence_LanguageLanguageWord.Filter = "SentenceId = '" + this.Current__Sentence.Id.ToString() + "' AND LanguageCode = '" + this.Current__Language.Code + "'";
+
+                this.guiTable__SentenceWord.Populate();
+            }
+            else
+            {
+                this.Current__Sentence = null;
+
+                this.Current__Sentence_Language = null;
+
+                this.Current__Sentence_LanguageLanguageWord = null;
+
+                this.Current__SentenceWord = null;
+
+                this.Current__SentenceWord_LanguageWord = null;
+
+                // A "FALSE" filter empties the language word list without detaching its binding
+                // source.
+                this.bindingSource__Sentence_LanguageLanguageWord.Filter = "FALSE";
+
+                this.guiTable__SentenceWord.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the current sentence in step with the sentence grid of the current book. The
+        /// handler can fire while a row is being removed, so detached rows are ignored.
+        /// </summary>
+        private void bindingSource__BookSentence__CurrentChanged(Object sender, EventArgs e)
+        {
+            if(this.bindingSource__BookSentence.Current != null && this.Current__Book != null)
+            {
+                DataRow Row = ((DataRowView)this.bindingSource__BookSentence.Current).Row;
+
+                if(Row.RowState == DataRowState.Detached) return;
+
+                Int32 Index = Row.Field<Int32>(this.guiTable__BookSentence.BookSentenceIndex);
+
+                this.populate__BookSentence(this.DataSet.BookSentence.FindByBookIdIndex(this.Current__Book.Id, Index));
+            }
+            else
+            {
+                this.populate__BookSentence(null);
+            }
+        }
+
+        /// <summary>
+        /// The language word of the current sentence's translation selected in its grid.
+        /// </summary>
+        private void bindingSource__Sentence_LanguageLanguageWord_CurrentChanged(Object sender, EventArgs e)
+        {
+            if(this.DoNotTriggerCurrentChangedEvent) return;
+
+            if(this.bindingSource__Sentence_LanguageLanguageWord.Current != null)
+            {
+                this.Current__Sentence_LanguageLanguageWord = (BabebiDataSet.Sentence_LanguageLanguageWordRow)((DataRowView)this.bindingSource__Sentence_LanguageLanguageWord.Current).Row;
+            }
+            else
+            {
+                this.Current__Sentence_LanguageLanguageWord = null;
+            }
+        }
+
+        /// <summary>
+        /// Keeps the current sentence word in step with the word grid of the current sentence,
+        /// together with its link to a language word of the sentence in the current language (the
+        /// first one, or null when it has none).
+        /// </summary>
+        private void bindingSource__SentenceWord_LanguageWord__CurrentChanged(Object sender, EventArgs e)
+        {
+            this.Current__SentenceWord_LanguageWord = null;
+
+            if(this.bindingSource__SentenceWord.Current != null && this.Current__Sentence != null)
+            {
+                DataRow Row = ((DataRowView)this.bindingSource__SentenceWord.Current).Row;
+
+                if(Row.RowState == DataRowState.Detached) return;
+
+                Int16 Index = Row.Field<Int16>(this.guiTable__SentenceWord.SentenceWordIndex);
+
+                this.Current__SentenceWord = this.DataSet.SentenceWord.FindBySentenceIdIndex(this.Current__Sentence.Id, Index);
+
+                foreach(BabebiDataSet.SentenceWord_LanguageWordRow SentenceWord_LanguageWord in this.Current__SentenceWord.GetSentenceWord_LanguageWordRows())
+                {
+                    if(SentenceWord_LanguageWord.LanguageCode == this.Current__Language.Code)
+                    {
+                        this.Current__SentenceWord_LanguageWord = SentenceWord_LanguageWord;
+
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                this.Current__SentenceWord = null;
+            }
         }
 
         #endregion

@@ -206,6 +206,79 @@ namespace Velleren
                 "DerivatedWordTypeId = '" + this.Current__DerivatedWordType.Id.ToString() + "'";
         }
 
+        /// <summary>
+        /// Keeps Current__DerivatingWordType_DerivatedWordType in step with the link grid and lists
+        /// the derivatings of that link; with no link the derivating list is emptied. Skipped while
+        /// the grid is being populated.
+        /// </summary>
+        private void bindingSource__DerivatingWordType_DerivatedWordType__CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            if (this.BindingSource__DerivatingWordType_DerivatedWordType.Current != null)
+            {
+                DataRow dataRow =
+                    ((DataRowView)this.BindingSource__DerivatingWordType_DerivatedWordType.Current).Row;
+
+                // Raised before the row data are removed, as for the other grids.
+                if (dataRow.RowState == DataRowState.Detached) return;
+
+                this.Current__DerivatingWordType_DerivatedWordType =
+                    DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(
+                        guiTable__DerivatingWordType_DerivatedWordType.GetValue__DerivatingWordTypeId(dataRow),
+                        guiTable__DerivatingWordType_DerivatedWordType.GetValue__DerivatedWordTypeId(dataRow));
+            }
+            else
+            {
+                this.Current__DerivatingWordType_DerivatedWordType = null;
+            }
+
+            filter__Derivating_Language();
+        }
+
+        /// <summary>
+        /// A link added to the grid one at a time (not by Populate, which raises
+        /// DoNotTriggerCurrentChangedEvent) is the one just created: it becomes the current link,
+        /// and its (still empty) derivating list is shown, even when focusing its grid row raises
+        /// no CurrentChanged.
+        /// </summary>
+        private void GuiTable__DerivatingWordType_DerivatedWordType__RowChanged(object sender, DataRowChangeEventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            if (e.Action == DataRowAction.Add)
+            {
+                this.Current__DerivatingWordType_DerivatedWordType =
+                    DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(
+                        guiTable__DerivatingWordType_DerivatedWordType.GetValue__DerivatingWordTypeId(e.Row),
+                        guiTable__DerivatingWordType_DerivatedWordType.GetValue__DerivatedWordTypeId(e.Row));
+
+                filter__Derivating_Language();
+            }
+        }
+
+        /// <summary>
+        /// Lists the derivatings of the current link in the current language, with the same three
+        /// keys as the restoring in MainForm_Load; with no link the list is emptied.
+        /// </summary>
+        private void filter__Derivating_Language()
+        {
+            if (this.Current__DerivatingWordType_DerivatedWordType != null && this.Current__Language != null)
+            {
+                string filterString = "";
+                filterString += "DerivatingWordTypeId = '" + this.Current__DerivatingWordType_DerivatedWordType.DerivatingWordTypeId.ToString() + "'";
+                filterString += " AND ";
+                filterString += "DerivatedWordTypeId = '" + this.Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId.ToString() + "'";
+                filterString += " AND ";
+                filterString += "LanguageCode = '" + this.Current__Language.Code + "'";
+                this.bindingSource__Derivating_Language.Filter = filterString;
+            }
+            else
+            {
+                this.bindingSource__Derivating_Language.Filter = "FALSE";
+            }
+        }
+
         private void button__LanguageWord__Find__Click(object sender, EventArgs e)
         {
             Form__LanguageWord__Find formLanguageWord__Find = new Form__LanguageWord__Find(this);
@@ -437,6 +510,41 @@ namespace Velleren
             filter__Word_LanguageWord__of__LanguageWord();
         }
 
+        /// <summary>
+        /// Lists the words linked to the current language word; with no language word the list is
+        /// emptied. The string is quoted, so its single quotes are doubled.
+        /// </summary>
+        private void filter__Word_LanguageWord__of__LanguageWord()
+        {
+            if (this.Current__LanguageWord != null)
+            {
+                this.bindingSource__Word_LanguageWord__of__LanguageWord.Filter =
+                    "LanguageCode = '" + this.Current__LanguageWord.LanguageCode + "' AND LanguageWordString = '" +
+                    escapeFilterValue(this.Current__LanguageWord.String) + "'";
+            }
+            else
+            {
+                this.bindingSource__Word_LanguageWord__of__LanguageWord.Filter = "FALSE";
+            }
+        }
+
+        /// <summary>
+        /// Lists the language words of the current word in the current language; with no word (or
+        /// no language) the list is emptied.
+        /// </summary>
+        private void filter__Word_LanguageWord__of__Word()
+        {
+            if (this.Current__Word != null && this.Current__Language != null)
+            {
+                this.bindingSource__Word_LanguageWord__of__Word.Filter =
+                    "WordId = '" + this.Current__Word.Id.ToString() + "' AND LanguageCode = '" + this.Current__Language.Code + "'";
+            }
+            else
+            {
+                this.bindingSource__Word_LanguageWord__of__Word.Filter = "FALSE";
+            }
+        }
+
         private void display__no__Pattern()
         {
             if (label__Pattern__Extension.Visible)
@@ -592,6 +700,108 @@ namespace Velleren
                 button__PatternByInsertion__of__Current__Pattern__Delete.Visible = true;
                 button__PatternByInsertion__of__Current__Pattern__Focus.Visible = true;
             }
+        }
+
+        /// <summary>
+        /// Fills the word panel from Current__Word and Current__Word_Language, which must both be
+        /// set: the header, the extension of the word's mode, its derivating extension, its child
+        /// lists and its language words (Current__LanguageWord is kept as the caller left it).
+        /// </summary>
+        private void populate__Word()
+        {
+            // The cached word-or-pattern row is reloaded when it is missing or belongs to another
+            // word.
+            if (Current__WordOrPattern__of__Word == null
+                || Current__WordOrPattern__of__Word.SubscriberId != Current__Word.Id)
+            {
+                Current__WordOrPattern__of__Word = Current__Word.WordOrPatternRowParent;
+            }
+
+            this.textBox__Word__Id.Text =
+                Current__Word.Id.ToString();
+
+            this.textBox__Word__String.Text =
+                Current__Word.UniqueKeyString;
+
+            this.textBox__Word_Language__Meaning.Text =
+                this.Current__Word_Language.Meaning;
+
+            this.textBox__Word_Language__WordType_LanguageName.Text =
+                this.Current__Word_Language.WordType_LanguageRowParent.Name;
+
+            // Disabled while no word is shown.
+            if (comboBox__Word__Extension.Enabled == false)
+                comboBox__Word__Extension.Enabled = true;
+
+            string indexName;
+
+            // Maps the combo's present index to a mode code before it is changed, so that a no-op
+            // change can be detected below. The items follow the order of the extension pages.
+            switch (comboBox__Word__Extension.SelectedIndex)
+            {
+                case -1:
+                    indexName = null;
+                    break;
+                case 0:
+                    indexName = "";
+                    break;
+                case 1:
+                    indexName = "P";
+                    break;
+                case 2:
+                    indexName = "I";
+                    break;
+                case 3:
+                    indexName = "D";
+                    break;
+                case 4:
+                    indexName = "C";
+                    break;
+                default:
+                    throw new Exception();
+            }
+
+            // Selects the combo entry for the word's mode; any other mode throws. A new index
+            // raises SelectedIndexChanged, which refreshes the extension panel.
+            switch (Current__Word.ModeCode)
+            {
+                case "":
+                    comboBox__Word__Extension.SelectedIndex = 0;
+                    break;
+                case "P":
+                    comboBox__Word__Extension.SelectedIndex = 1;
+                    break;
+                case "I":
+                    comboBox__Word__Extension.SelectedIndex = 2;
+                    break;
+                case "D":
+                    comboBox__Word__Extension.SelectedIndex = 3;
+                    break;
+                case "C":
+                    comboBox__Word__Extension.SelectedIndex = 4;
+                    break;
+                default:
+                    throw new Exception(Current__Word.ModeCode);
+            }
+
+            // If the index was already right, setting it raises no event, so the handler is called
+            // directly to still refresh the panel.
+            if (Current__Word.ModeCode == indexName)
+            {
+                this.comboBox__Word__Extension__SelectedIndexChanged();
+            }
+
+            // The derivating extension is looked up here only, from the word; it is null for a word
+            // that has none. populate__WordDerivating also fills the list of derivated words.
+            Current__WordDerivating = DataSet.WordDerivating.FindByWordId(Current__Word.Id);
+            this.populate__WordDerivating();
+
+            this.populate__WordByInsertion__of__Current__Word();
+            this.populate__PatternByInsertion__of__Current__Word();
+            this.populate__WordConcatenating(Current__Word.GetWordConcatenatedComponentRows());
+
+            filter__Word_LanguageWord__of__Word();
+            this.populate__LanguageWord();
         }
 
         /// <summary>
@@ -795,6 +1005,236 @@ namespace Velleren
             DataSet.WordOrPattern.RemoveWordOrPatternRow(pattern.WordOrPatternRowParent);
 
             return true;
+        }
+
+        /// <summary>
+        /// Removes the word and returns true, or shows what still depends on it and returns false.
+        /// Every relation cascades, so the word is refused while it is the parent of patterns or
+        /// words by insertion, the origin of derivated words, a component of concatenated words, or
+        /// a word of a sentence; the checks stop at the first kind that has any. Its own extension
+        /// goes with it, together with what the cascades would leave behind: its FromPattern, its
+        /// LetterCluster and the Language Words that no other word is linked to.
+        /// </summary>
+        internal bool DeleteWord(BabebiDataSet.WordRow word)
+        {
+            string ids = "", uks = "", meanings = "";
+
+            BabebiDataSet.PatternByInsertionRow[] patternByInsertion__Subscribers =
+                word.WordOrPatternRowParent.GetPatternByInsertionRows();
+
+            if (patternByInsertion__Subscribers.Length != 0)
+            {
+                foreach (BabebiDataSet.PatternByInsertionRow patternByInsertion__Subscriber in
+                         patternByInsertion__Subscribers)
+                {
+                    append__Id_UniqueKeyString_Meaning(false, patternByInsertion__Subscriber.Id, ref ids, ref uks, ref meanings);
+                }
+
+                MessageBox.Show(DeleteWord__abortMessage("the parent of " + patternByInsertion__Subscribers.Length + " 'Patterns (By insertion)'", ids, uks, meanings),
+                    "Has child Patterns (By insertion).",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+            BabebiDataSet.WordByInsertionRow[] wordByInsertion__Subscribers =
+                word.GetWordByInsertionRowsByWordByInsertion__Word__Origin();
+
+            if (wordByInsertion__Subscribers.Length != 0)
+            {
+                foreach (BabebiDataSet.WordByInsertionRow wordByInsertion__Subscriber in wordByInsertion__Subscribers)
+                {
+                    append__Id_UniqueKeyString_Meaning(true, wordByInsertion__Subscriber.Id, ref ids, ref uks, ref meanings);
+                }
+
+                MessageBox.Show(DeleteWord__abortMessage("the parent of " + wordByInsertion__Subscribers.Length + " 'Words (By insertion)'", ids, uks, meanings),
+                    "Has child Words (By insertion).",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+            // A derivating extension alone goes with the word; the words derivated from it do not.
+            int nb__WordDerivated = 0;
+
+            foreach (BabebiDataSet.WordDerivatingRow wordDerivating in word.GetWordDerivatingRows())
+            {
+                foreach (BabebiDataSet.WordDerivatedRow wordDerivated__Subscriber in wordDerivating.GetWordDerivatedRows())
+                {
+                    nb__WordDerivated++;
+
+                    append__Id_UniqueKeyString_Meaning(true, wordDerivated__Subscriber.Id, ref ids, ref uks, ref meanings);
+                }
+            }
+
+            if (nb__WordDerivated != 0)
+            {
+                MessageBox.Show(DeleteWord__abortMessage("the parent of " + nb__WordDerivated + " 'Words (Derivated)'", ids, uks, meanings),
+                    "Has child Words (Derivated).",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+            // A word can be a component of the same concatenated word more than once; it is listed
+            // once.
+            List<int> wordConcatenated__Ids = new List<int>();
+
+            foreach (BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent in word.GetWordConcatenatedComponentRows())
+            {
+                if (!wordConcatenated__Ids.Contains(wordConcatenatedComponent.WordConcatenatedId))
+                {
+                    wordConcatenated__Ids.Add(wordConcatenatedComponent.WordConcatenatedId);
+
+                    append__Id_UniqueKeyString_Meaning(true, wordConcatenatedComponent.WordConcatenatedId, ref ids, ref uks, ref meanings);
+                }
+            }
+
+            if (wordConcatenated__Ids.Count != 0)
+            {
+                MessageBox.Show(DeleteWord__abortMessage("a component of " + wordConcatenated__Ids.Count + " 'Words (Concatenated)'", ids, uks, meanings),
+                    "Is a component of concatenated Words.",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+            List<long> sentence__Ids = new List<long>();
+            string sentences = "";
+
+            foreach (BabebiDataSet.SentenceWordRow sentenceWord in word.GetSentenceWordRows())
+            {
+                if (!sentence__Ids.Contains(sentenceWord.SentenceId))
+                {
+                    sentence__Ids.Add(sentenceWord.SentenceId);
+
+                    ids += (ids == "" ? "" : ", ") + sentenceWord.SentenceId;
+                    sentences += (sentences == "" ? "" : ", ") + "'" + DataSet.Sentence.FindById(sentenceWord.SentenceId).String + "'";
+                }
+            }
+
+            if (sentence__Ids.Count != 0)
+            {
+                MessageBox.Show("This DELETE command aborts because this Word cannot be deleted due to the fact " +
+                                "that it is still used in " + sentence__Ids.Count + " 'Sentences', the Ids and " +
+                                "Strings of which are :\n\n   - Ids = { " + ids +
+                                " },\n\n   - Strings = { " + sentences + " }.",
+                    "Is used in Sentences.",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                return false;
+            }
+
+
+            // A from-pattern extension is removed through its FromPattern row, which the word does
+            // not own and so would stay behind.
+            if (word.ModeCode == "P")
+            {
+                BabebiDataSet.WordFromPatternRow currentWordFromPatternRow =
+                    DataSet.WordFromPattern.FindById(word.Id);
+                DataSet.FromPattern.RemoveFromPatternRow(currentWordFromPatternRow.FromPatternRowParent);
+            }
+
+            // An insertion word's letter cluster is removed only when no other word or derivating
+            // uses it.
+            if (word.ModeCode == "I")
+            {
+                BabebiDataSet.WordByInsertionRow currentWordByInsertionRow =
+                    DataSet.WordByInsertion.FindById(word.Id);
+                if (currentWordByInsertionRow.LetterClusterRow.GetWordByInsertionRows().Length == 1
+                    && currentWordByInsertionRow.LetterClusterRow.GetDerivatingRows().Length == 0)
+                {
+                    DataSet.LetterCluster.RemoveLetterClusterRow(currentWordByInsertionRow.LetterClusterRow);
+                }
+            }
+
+            // As when a meaning is updated, a Language Word that only this word is linked to is
+            // removed with its link.
+            foreach (BabebiDataSet.Word_LanguageRow word_Language in word.GetWord_LanguageRows())
+            {
+                foreach (BabebiDataSet.Word_LanguageWordRow w_l__w in word_Language.GetWord_LanguageWordRows().ToArray())
+                {
+                    BabebiDataSet.LanguageWordRow languageWord = w_l__w.LanguageWordRowParent;
+
+                    if (languageWord.GetWord_LanguageWordRows().Length == 1)
+                    {
+                        if (languageWord == this.Current__LanguageWord)
+                        {
+                            this.Current__LanguageWord = null;
+                            this.textBox__LanguageWord__String.Text = null;
+                        }
+
+                        DataSet.LanguageWord.RemoveLanguageWordRow(languageWord);
+                    }
+                }
+            }
+
+            bool isTheCurrentWord = (word == this.Current__Word);
+
+            // The word itself goes through its word-or-pattern parent row.
+            DataSet.WordOrPattern.RemoveWordOrPatternRow(word.WordOrPatternRowParent);
+
+            // When the word shown on the Word tab is the one removed, its cached rows and fields
+            // are cleared so nothing refers to the removed rows.
+            if (isTheCurrentWord)
+            {
+                this.Current__WordOrPattern__of__Word = null;
+
+                this.Current__Word = null;
+                this.Current__Word_Language = null;
+                this.Current__WordDerivating = null;
+
+                textBox__Word__Id.Text = null;
+                this.textBox__Word__String.Text = null;
+                textBox__Word_Language__Meaning.Text = null;
+                textBox__Word_Language__WordType_LanguageName.Text = null;
+
+                // As in populate__Pattern, a combo already on "(not defined)" raises no event, so
+                // its handler is called directly to still clear the extension panel.
+                bool isAlreadyNotDefined = (string)this.comboBox__Word__Extension.SelectedItem == ModeName_NotDefined;
+                this.comboBox__Word__Extension.SelectedItem = ModeName_NotDefined;
+                if (isAlreadyNotDefined)
+                {
+                    this.comboBox__Word__Extension__SelectedIndexChanged();
+                }
+                this.comboBox__Word__Extension.Enabled = false;
+                this.button__WordDerivating__Append.Enabled = false;
+                this.button__WordDerivating__Remove.Enabled = false;
+
+                filter__Word_LanguageWord__of__Word();
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Appends a word (t_for_W__f_for_P true) or a pattern to the Id, key string and meaning
+        /// lists of a DeleteWord message, with its meaning in the current language; the first item
+        /// gets no leading ", ".
+        /// </summary>
+        private void append__Id_UniqueKeyString_Meaning(bool t_for_W__f_for_P, int id, ref string ids, ref string uks, ref string meanings)
+        {
+            string subscriberName = (t_for_W__f_for_P ? SubscriberName_Word : SubscriberName_Pattern);
+
+            DataRow dataRow = DataSet.Tables[subscriberName].Rows.Find(id);
+            DataRow dataRow_Language = DataSet.Tables[subscriberName + "_Language"].Rows.Find(new object[] { id, Current__Language.Code });
+
+            ids += (ids == "" ? "" : ", ") + id;
+            uks += (uks == "" ? "" : ", ") + dataRow.Field<string>("UniqueKeyString");
+            meanings += (meanings == "" ? "" : ", ") + "'" + dataRow_Language.Field<string>("Meaning") + "'";
+        }
+
+        /// <summary>
+        /// The message of DeleteWord when the word is still stillWhat, in the words of the
+        /// DeletePattern messages.
+        /// </summary>
+        private static string DeleteWord__abortMessage(string stillWhat, string ids, string uks, string meanings)
+        {
+            return "This DELETE command aborts because this Word cannot be deleted due to the fact " +
+                   "that it is still " + stillWhat + ", the Ids, " +
+                   "'Unique Key String's, and Meanings of which are :\n\n   - Ids = { " + ids +
+                   " },\n\n   - UKSs = { " + uks +
+                   " },\n\n   - Meanings = { " + meanings + " }.";
         }
 
         private void button__Pattern__Find_Click(object sender, EventArgs e)
@@ -1100,6 +1540,136 @@ namespace Velleren
         }
 
         /// <summary>
+        /// Word twin of comboBox__Pattern__Extension__SelectedIndexChanged: shows the extension page
+        /// of the chosen mode. A mode the word does not have yet is created at once (its prior
+        /// extension being removed), the mode it has is only displayed, and "(not defined)" removes
+        /// its extension. With no current word only the pages are hidden.
+        /// </summary>
+        private void comboBox__Word__Extension__SelectedIndexChanged()
+        {
+            string new__mode_name =
+                (string)this.comboBox__Word__Extension.SelectedItem;
+
+            string new_mode_name__no_grammatical_function;
+
+            if (new__mode_name.StartsWith(ModeName_NotDefined))
+                new_mode_name__no_grammatical_function = ModeName_NotDefined;
+            else if (new__mode_name.StartsWith(ModeName_FromPattern))
+                new_mode_name__no_grammatical_function = ModeName_FromPattern;
+            else if (new__mode_name.StartsWith(ModeName_ByInsertion))
+                new_mode_name__no_grammatical_function = ModeName_ByInsertion;
+            else if (new__mode_name.StartsWith(ModeName_Derivated))
+                new_mode_name__no_grammatical_function = ModeName_Derivated;
+            else if (new__mode_name.StartsWith(ModeName_Concatenated))
+                new_mode_name__no_grammatical_function = ModeName_Concatenated;
+            else
+                throw new Exception(new__mode_name);
+
+            switch (new_mode_name__no_grammatical_function)
+            {
+                case ModeName_NotDefined:
+                    ShowSelectedTabPageInTabControl(tabControl__Word__Extension, null,
+                        new TabPage[] {tabPage__Word__Extension__FromPattern, tabPage__Word__Extension__ByInsertion,
+                            tabPage__Word__Extension__Derivated, tabPage__Word__Extension__Concatenated});
+
+                    // Extension rows kept for another word are cleared first so their fields do not
+                    // show for this one.
+                    if (Current__WordFromPattern != null && (Current__Word == null || Current__WordFromPattern.Id != Current__Word.Id))
+                    {
+                        this.populate__WordFromPattern(PopulatingType.Cleaning);
+                    }
+                    if (Current__WordByInsertion != null && (Current__Word == null || Current__WordByInsertion.Id != Current__Word.Id))
+                    {
+                        this.populate__WordByInsertion(PopulatingType.Cleaning);
+                    }
+                    if (Current__WordDerivated != null && (Current__Word == null || Current__WordDerivated.Id != Current__Word.Id))
+                    {
+                        this.populate__WordDerivated(PopulatingType.Cleaning);
+                    }
+                    if (Current__WordConcatenated != null && (Current__Word == null || Current__WordConcatenated.Id != Current__Word.Id))
+                    {
+                        this.populate__WordConcatenated(PopulatingType.Cleaning);
+                    }
+
+                    // Choosing no mode removes the extension of the current word.
+                    if (Current__Word != null)
+                    {
+                        this.RemovePriorWordExtensionIfAny();
+                    }
+                    return;
+
+                case ModeName_FromPattern:
+                    ShowSelectedTabPageInTabControl(tabControl__Word__Extension,
+                        tabPage__Word__Extension__FromPattern,
+                        new TabPage[] {tabPage__Word__Extension__ByInsertion, tabPage__Word__Extension__Derivated, tabPage__Word__Extension__Concatenated});
+
+                    // The dialog removes the prior extension itself when it creates this one.
+                    if (Current__Word.ModeCode != "P")
+                    {
+                        button__WordFromPattern__CreateUpdate.Text = "CREATE";
+
+                        button__WordFromPattern__CreateUpdate__Click();
+                    }
+                    else
+                    {
+                        this.populate__WordFromPattern(PopulatingType.FindingRowsAndSettingFields);
+                    }
+                    return;
+
+                case ModeName_ByInsertion:
+                    ShowSelectedTabPageInTabControl(tabControl__Word__Extension,
+                        tabPage__Word__Extension__ByInsertion,
+                        new TabPage[] {tabPage__Word__Extension__FromPattern, tabPage__Word__Extension__Derivated, tabPage__Word__Extension__Concatenated});
+
+                    if (Current__Word.ModeCode != "I")
+                    {
+                        button__Word__ByInsertion__CreateUpdate.Text = "CREATE";
+
+                        button__WordByInsertion__CreateUpdate__Click();
+                    }
+                    else
+                    {
+                        this.populate__WordByInsertion(PopulatingType.FindingRowsAndSettingFields);
+                    }
+                    return;
+
+                case ModeName_Derivated:
+                    ShowSelectedTabPageInTabControl(tabControl__Word__Extension,
+                        tabPage__Word__Extension__Derivated,
+                        new TabPage[] {tabPage__Word__Extension__FromPattern, tabPage__Word__Extension__ByInsertion, tabPage__Word__Extension__Concatenated});
+
+                    if (Current__Word.ModeCode != "D")
+                    {
+                        button__WordDerivated__CreateUpdate__Click(true);
+                    }
+                    else
+                    {
+                        this.populate__WordDerivated(PopulatingType.FindingRowsAndSettingFields);
+                    }
+                    return;
+
+                case ModeName_Concatenated:
+                    ShowSelectedTabPageInTabControl(tabControl__Word__Extension,
+                        tabPage__Word__Extension__Concatenated,
+                        new TabPage[] {tabPage__Word__Extension__FromPattern, tabPage__Word__Extension__ByInsertion, tabPage__Word__Extension__Derivated});
+
+                    // No dialog here: populating a word that is not concatenated yet creates its
+                    // (still empty) concatenation, so the prior extension is removed first.
+                    if (Current__Word.ModeCode != "C")
+                    {
+                        this.RemovePriorWordExtensionIfAny();
+                    }
+                    this.populate__WordConcatenated(PopulatingType.FindingRowsAndSettingFields);
+                    return;
+            }
+        }
+
+        private void comboBox__Word__Extension__SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox__Word__Extension__SelectedIndexChanged();
+        }
+
+        /// <summary>
         /// Removes the current pattern's "P" or "I" extension; a null or empty mode has none. Any
         /// other code, "X" included, throws.
         /// </summary>
@@ -1117,6 +1687,40 @@ namespace Velleren
                         return;
                     default:
                         throw new Exception(Current__Pattern.ModeCode);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Removes the current word's "P", "I", "D" or "C" extension; a null or empty mode has
+        /// none, and any other code throws. The extension rows are looked up again from the current
+        /// word first, since the ones kept for the panel may belong to a word shown earlier.
+        /// </summary>
+        internal void RemovePriorWordExtensionIfAny()
+        {
+            if (string.IsNullOrEmpty(this.Current__Word.ModeCode) == false)
+            {
+                switch (this.Current__Word.ModeCode)
+                {
+                    case "P":
+                        this.Current__WordFromPattern = DataSet.WordFromPattern.FindById(this.Current__Word.Id);
+                        this.Current__FromPattern__of__WordFromPattern = this.Current__WordFromPattern.FromPatternRowParent;
+                        this.remove__WordFromPattern();
+                        return;
+                    case "I":
+                        this.Current__WordByInsertion = DataSet.WordByInsertion.FindById(this.Current__Word.Id);
+                        this.remove__WordByInsertion();
+                        return;
+                    case "D":
+                        this.Current__WordDerivated = DataSet.WordDerivated.FindById(this.Current__Word.Id);
+                        this.remove__WordDerivated();
+                        return;
+                    case "C":
+                        this.Current__WordConcatenated = DataSet.WordConcatenated.FindById(this.Current__Word.Id);
+                        this.remove__WordConcatenated();
+                        return;
+                    default:
+                        throw new Exception(Current__Word.ModeCode);
                 }
             }
         }
@@ -1146,6 +1750,36 @@ namespace Velleren
             {
                 selected__Pattern = null;
                 selected__Pattern_Language = null;
+            }
+
+            return found;
+        }
+
+        /// <summary>
+        /// Wraps the generic unique-key search for words, with the same return convention as the
+        /// pattern one above.
+        /// </summary>
+        internal bool? textBox__Word__UniqueKeyString__TextChanged(
+            TextBox textBox__Word__UniqueKeyString, TextBox textBox__Word__Meaning, DataTable guiTable__Word,
+            string hide_this_Word__UniqueKeyString,
+            out BabebiDataSet.WordRow selected__Word, out BabebiDataSet.Word_LanguageRow selected__Word_Language)
+        {
+            bool? found;
+
+            found = this.textBox__Search__UniqueKeyString__TextChanged(
+                true, textBox__Word__UniqueKeyString, textBox__Word__Meaning, guiTable__Word,
+                hide_this_Word__UniqueKeyString,
+                out DataRow current__Row, out DataRow current__Row1);
+
+            if (found != null)
+            {
+                selected__Word = (BabebiDataSet.WordRow)current__Row;
+                selected__Word_Language = (BabebiDataSet.Word_LanguageRow)current__Row1;
+            }
+            else
+            {
+                selected__Word = null;
+                selected__Word_Language = null;
             }
 
             return found;
