@@ -41,6 +41,7 @@ namespace Velleren.Tests
             var dataSet = new BabebiDataSet();
             BabebiDataSet.LanguageRow english = dataSet.Language.AddLanguageRow("en", "English", 0, 0);
             BabebiDataSet.WordTypeRow noun = dataSet.WordType.AddWordTypeRow(1, "noun");
+            dataSet.WordType_Language.AddWordType_LanguageRow(noun, english, "noun");
             dataSet.WordOrPattern.AddWordOrPatternRow("W", 7);
             dataSet.Word.AddWordRow(7, "baba", noun, "", false, "W");
             BabebiDataSet.Word_LanguageRow meaning = dataSet.Word_Language.AddWord_LanguageRow(7, english, 1, "father");

@@ -21,9 +21,10 @@ namespace Velleren.Tests
 
         /// <summary>
         /// Copies the data folder (or the given data file alone) to a new temporary folder, makes
-        /// the working directory two levels below it, resets the user settings and shows MainForm.
+        /// the working directory two levels below it, resets the user settings (then lets the
+        /// caller set the remembered ones) and shows MainForm.
         /// </summary>
-        internal static MainForm Open(out string xmls, string dataFile = null)
+        internal static MainForm Open(out string xmls, string dataFile = null, Action remember = null)
         {
             string root = Path.Combine(Path.GetTempPath(), "Velleren_" + Guid.NewGuid().ToString("N"));
             xmls = Path.Combine(root, "Xmls");
@@ -38,6 +39,7 @@ namespace Velleren.Tests
             Environment.CurrentDirectory = workingDirectory;
 
             Properties.Settings.Default.Reset();
+            remember?.Invoke();
             var mainForm = new MainForm();
             mainForm.Show();
             Pump();
@@ -45,11 +47,20 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// Closes MainForm, answering its "save?" question with the button of the given text.
+        /// Closes MainForm, answering its "save?" question (asked when the DataSet has changes)
+        /// with the button of the given text.
         /// </summary>
         internal static void Close(MainForm mainForm, string answer = "No")
         {
-            Run(() => mainForm.Close(), Button(answer));
+            if (mainForm.DataSet.HasChanges())
+            {
+                Run(() => mainForm.Close(), Button(answer));
+            }
+            else
+            {
+                mainForm.Close();
+                Pump();
+            }
             mainForm.Dispose();
         }
 
