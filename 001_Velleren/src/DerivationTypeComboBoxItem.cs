@@ -98,8 +98,7 @@ namespace Velleren
     }
 
     /// <summary>
-    /// Wraps a language-specific derivated word type row; it does not override Equals, so items
-    /// compare by reference.
+    /// Wraps a language-specific derivated word type row; items compare by the row they hold.
     /// </summary>
     internal class DerivatedWordTypeComboBoxItem
     {
@@ -113,6 +112,26 @@ namespace Velleren
         public override string ToString()
         {
             return Row.Name;
+        }
+
+        /// <summary>
+        /// Two items are equal when they wrap the same row reference, so a freshly built item can
+        /// match the combobox's current selection.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is DerivatedWordTypeComboBoxItem))
+                return false;
+            else
+                return Row == ((DerivatedWordTypeComboBoxItem)obj).Row;
+        }
+
+        /// <summary>
+        /// Hashes the wrapped row so equal items hash alike, matching Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return Row.GetHashCode();
         }
 
         /// <summary>

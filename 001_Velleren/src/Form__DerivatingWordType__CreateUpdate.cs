@@ -91,15 +91,15 @@ public class Form__DerivatingWordType__CreateUpdate : Form
 
 			// Max throws on an empty table, so create mode needs at least one existing row. The
 			// proposed id is the largest plus one: ids 1, 4 and 7 give 8.
-			derivatingWordTypeId = table__DerivatingWordType.Max(derivatingWordTypeRow => derivatingWordTypeRow.Id);
+			derivatingWordTypeId = table__DerivatingWordType.Max(derivatingWordTypeRow => (short?)derivatingWordTypeRow.Id) ?? 0;
 			// A short wraps past 32767 to -32768 here without an error.
 			derivatingWordTypeId++;
 			textBox__DerivatingWordTypeId.Text = derivatingWordTypeId.ToString();
 
 			// The "###" suffix makes the copied name differ from the existing row's name.
-			textBox__Name.Text = current__DerivatingWordType_Language.Name + "###";
+			textBox__Name.Text = current__DerivatingWordType_Language?.Name + "###";
 
-			textBox__DerivatingWordTypeName.Text = current__DerivatingWordType.Name + "###";
+			textBox__DerivatingWordTypeName.Text = current__DerivatingWordType?.Name + "###";
 		}
 		else
 		{
@@ -189,7 +189,7 @@ public class Form__DerivatingWordType__CreateUpdate : Form
 		// KeyPress limits the keys, but short.Parse still throws on values outside -32768..32767
 		// or on pasted non-digits.
 		derivatingWordTypeId = short.Parse(text);
-		if (current__DerivatingWordType != null)
+		if (current__DerivatingWordType != null && !trueForCreate__falseForUpdate)
 		{
 			// Keeping the edited row's own id is not a clash.
 			if (derivatingWordTypeId == current__DerivatingWordType.Id)

@@ -348,7 +348,7 @@ namespace Velleren
 
                 // An id equal to the row being updated is its own id, not a clash; in create mode
                 // there is no current row to compare against.
-                if ((current__Derivating == null) || (derivatingId != current__Derivating.Id))
+                if (trueForCreate__falseForUpdate || (current__Derivating == null) || (derivatingId != current__Derivating.Id))
                 {
                     BabebiDataSet.DerivatingRow x = table__Derivating.FindById(derivatingId);
                     if (x != null)

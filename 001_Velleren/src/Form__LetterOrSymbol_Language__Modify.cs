@@ -25,6 +25,7 @@ public class Form__LetterOrSymbol_Language__Modify : Form
 		letterTable = this.mainForm.DataSet.Letter;
 		letterOrSymbol_LanguageTable = this.mainForm.DataSet.LetterOrSymbol_Language;
 		letterOrSymbol_Language = this.mainForm.Current__LetterOrSymbol_Language;
+		textBox__Current.Text = letterOrSymbol_Language.LetterOrSymbolString;
 	}
 
 

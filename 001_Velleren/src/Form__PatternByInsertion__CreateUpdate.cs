@@ -45,7 +45,9 @@ namespace Velleren
     BabebiDataSet.Word_LanguageRow    selected__Parent__Word_Language = null;
 
 
-    string selectedSubscriberCode_;
+    // Starts on the code of "Pattern", the type the constructor selects: selecting it clears the
+    // search boxes, whose TextChanged handlers need a code.
+    string selectedSubscriberCode_ = "P";
 
     short selected__InsertionIndex = -1;
 

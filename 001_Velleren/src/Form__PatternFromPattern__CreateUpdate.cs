@@ -598,10 +598,10 @@ namespace Velleren
                 this.guiTable__FromPatternLetter
             );
 
-            // The computed string is refreshed here only when more than one substitution exists.
-            // With zero or one, the text box keeps its previous content until a letter is chosen
-            // or the ranks are restored.
-            if (this.ranks__letters.Count > 1)
+            // The computed string is refreshed here only when a substitution exists. With none,
+            // the text box keeps its previous content until a letter is chosen or the ranks are
+            // restored.
+            if (this.ranks__letters.Count > 0)
             {
                 this.compute__ComputedString();
             }

@@ -174,9 +174,9 @@ namespace Velleren
 
             MainForm.FromPatternLetter__fill__dataGridView(this.ranks__letters, guiTable__FromPatternLetter);
 
-            // The computed string is built only when there is more than one rank. With zero or one
-            // rank, the computed-string box keeps whatever Ctor__CreateUpdate__Pattern put there.
-            if (this.ranks__letters.Count > 1)
+            // The computed string is built only when there is a rank. With none, the
+            // computed-string box keeps whatever Ctor__CreateUpdate__Pattern put there.
+            if (this.ranks__letters.Count > 0)
             {
                 this.compute__ComputedString();
             }

@@ -184,7 +184,8 @@ namespace Velleren
                         break;
                     }
                 }
-                if (vowelsAndConsonantsOnly)  // This pattern contains only Vowels and Consonants
+                // A pattern that is already ex nihilo (or has another mode) keeps its rows on update.
+                if (vowelsAndConsonantsOnly && mainForm.Current__Pattern.ModeCode == "")  // This pattern contains only Vowels and Consonants
                 {
                     mainForm.Current__Pattern.ModeCode = "X";
                     // New id is the highest existing id plus one. Ids 3 and 7 give 8; an empty

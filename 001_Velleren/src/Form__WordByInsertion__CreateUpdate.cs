@@ -497,6 +497,7 @@ namespace Velleren {
                 // extension updating
                 current__Word__of__WordByInsertion__Parent = selected__Parent__Word;
                 current__Word_Language__of__WordByInsertion__Parent = selected__Parent__Word_Language;
+                mainForm.Current__LetterCluster__of__WordByInsertion = selected__LetterCluster;
 
                 mainForm.button__Word__ByInsertion__CreateUpdate.Text = "UPDATE";
 
@@ -521,6 +522,7 @@ namespace Velleren {
 
                 // watch it !!
                 mainForm.Set_LetterCluster_and_remove_prior_if_not_used_by_other(selected__LetterCluster, current__WordByInsertion);
+                mainForm.Current__LetterCluster__of__WordByInsertion = selected__LetterCluster;
             }
 
             // Refreshes the main form's fields from the saved row before the word string is

@@ -377,8 +377,8 @@ namespace Velleren
                 // primary key of the gui table.
                 MainForm.FromPatternLetter__fill__dataGridView(ranks__letters, guiTable__FromPatternLetter);
 
-                // The key string is computed here only when there is more than one letter.
-                if (ranks__letters.Count > 1)
+                // The key string is computed here only when there is a letter.
+                if (ranks__letters.Count > 0)
                 {
                     this.compute__ComputedString();
                 }

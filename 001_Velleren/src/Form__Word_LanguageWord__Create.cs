@@ -53,8 +53,8 @@ namespace Velleren
                 }
 
                 // One link is added for every language, even when the language word already
-                // existed.
-                BabebiDataSet.Word_LanguageWordRow newData = table__Word_LanguageWord.AddWord_LanguageWordRow(mainForm.Current__Word.Id, lr.Code, languageWordString);
+                // existed; a link that already exists is reused.
+                BabebiDataSet.Word_LanguageWordRow newData = table__Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(mainForm.Current__Word.Id, lr.Code, languageWordString) ?? table__Word_LanguageWord.AddWord_LanguageWordRow(mainForm.Current__Word.Id, lr.Code, languageWordString);
                 // Only the link in the current language becomes current in the main form.
                 if (lr == mainForm.Current__Language)
                 {

@@ -191,7 +191,7 @@ namespace Velleren
 			if (dataRow == null) return;
 
 			string indices1 = dataRow.Field<string>(SentenceLanguageWordIndices);
-			string indices2 = compute__sentenceLanguagewordIndices(sentenceWord_LanguageWordRow.SentenceWordRowParent);
+			string indices2 = compute__sentenceLanguagewordIndices(sentenceWord_LanguageWordRow.SentenceWordRowParent, e.Action == DataRowAction.Delete ? e.Row : null);
 			// Writing only on a difference avoids raising change events for an unchanged value.
 			if (indices1 != indices2)
 				dataRow.SetField<string>(SentenceLanguageWordIndices, indices2);
@@ -203,8 +203,8 @@ namespace Velleren
 			if (e.Action == DataRowAction.Add)	SentenceWord_LanguageWord__Row___(e);
 		}
 		/// <summary>
-		/// During RowDeleting the row is still attached to its parent, so the recomputed list can
-		/// still include the index being deleted.
+		/// During RowDeleting the row is still attached to its parent, so the recomputed list
+		/// leaves it out by hand.
 		/// </summary>
 		private void SentenceWord_LanguageWord__RowDeleting(object sender, DataRowChangeEventArgs e) 
 		{
@@ -243,11 +243,12 @@ namespace Velleren
 		/// Joins the sorted language-word indices with ", " and braces them only when there are two
 		/// or more, e.g. {3,1} gives "{ 1, 3 }", {5} gives "5", and none gives "".
 		/// </summary>
-		private static string compute__sentenceLanguagewordIndices(BabebiDataSet.SentenceWordRow sentenceWord)
+		private static string compute__sentenceLanguagewordIndices(BabebiDataSet.SentenceWordRow sentenceWord, DataRow deleted = null)
 		{						
 			List<Int16> langWordIndices = new List<Int16>();
 			foreach (BabebiDataSet.SentenceWord_LanguageWordRow sentenceWord_LanguageWordRow in sentenceWord.GetSentenceWord_LanguageWordRows())
-				langWordIndices.Add(sentenceWord_LanguageWordRow.Sentence_LanguageLanguageWordIndex);
+				if (sentenceWord_LanguageWordRow != deleted)
+					langWordIndices.Add(sentenceWord_LanguageWordRow.Sentence_LanguageLanguageWordIndex);
 			langWordIndices.Sort(); 
 			string result = "";
 			int counter = 0;

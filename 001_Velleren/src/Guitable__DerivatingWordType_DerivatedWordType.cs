@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Velleren {
 	/// <summary>
 	/// Grid-side copy of the derivation table, kept in step with the database table through its
-	/// RowChanged and RowDeleted events and shown with names in the current language.
+	/// RowChanged and RowDeleting events and shown with names in the current language.
 	/// </summary>
 	public class GuiTable__DerivatingWordType_DerivatedWordType : DataTable {
 		private MainForm mainForm;
@@ -50,7 +50,7 @@ namespace Velleren {
 			PrimaryKey = new DataColumn[] { DerivatingWordTypeId, DerivatedWordTypeId };
 
 			dataSet.DerivatingWordType_DerivatedWordType.RowChanged += DerivatingWordType_DerivatedWordType_RowChanged;
-			dataSet.DerivatingWordType_DerivatedWordType.RowDeleted += DerivatingWordType_DerivatedWordType_RowDeleted;
+			dataSet.DerivatingWordType_DerivatedWordType.RowDeleting += DerivatingWordType_DerivatedWordType_RowDeleted;
 		}
 
 		public Int16 GetValue__DerivatingWordTypeId(DataRow dataRow) {
@@ -96,10 +96,10 @@ namespace Velleren {
 
 		private void DerivatingWordType_DerivatedWordType_RowDeleted(object sender, DataRowChangeEventArgs e) {
 			if (e.Action == DataRowAction.Delete) {
-				// A deleted row only keeps its Original version, so the key has to be read from
-				// there; reading the Current version would throw.
-				var derivatingWordTypeId = (Int16)e.Row[mainForm.DataSet.DerivatingWordType_DerivatedWordType.DerivatingWordTypeIdColumn, DataRowVersion.Original];
-				var derivatedWordTypeId = (Int16)e.Row[mainForm.DataSet.DerivatingWordType_DerivatedWordType.DerivatedWordTypeIdColumn, DataRowVersion.Original];
+				// A row added since the loading keeps no version once deleted, so the key is read
+				// while the row is being deleted.
+				var derivatingWordTypeId = (Int16)e.Row[mainForm.DataSet.DerivatingWordType_DerivatedWordType.DerivatingWordTypeIdColumn, DataRowVersion.Current];
+				var derivatedWordTypeId = (Int16)e.Row[mainForm.DataSet.DerivatingWordType_DerivatedWordType.DerivatedWordTypeIdColumn, DataRowVersion.Current];
 				var guiDataRow = Find(derivatingWordTypeId, derivatedWordTypeId);
 				this.Rows.Remove(guiDataRow);
 			}

@@ -144,6 +144,8 @@ namespace Velleren
             // Only Cancel counts as an abort. Any other result goes on to focus the new row.
             if (dialog.ShowDialog() == DialogResult.Cancel)
             {
+                // The row the grid still shows becomes current again.
+                bindingSource__WordDerivated__of__WordDerivating__CurrentChanged(sender, e);
                 return;
             }
             DataRow inserted_datarow = guiTable__WordDerivated__of__WordDerivating.Find(Current__WordDerivated__of__WordDerivating.Id);
@@ -540,6 +542,7 @@ namespace Velleren
         {
             // SubscriberCode "W" points SubscriberId at a Word and "P" at a Pattern. Any other
             // code throws.
+            this.enable__ToolStrip__Hierarchy(wordOrPattern.SubscriberCode);
             if (wordOrPattern.SubscriberCode == "W")
             {
                 Current__WordOrPattern__of__Word = wordOrPattern;
@@ -612,9 +615,9 @@ namespace Velleren
             }
             TreeNode parent = treeNode.Parent;
             // treeNode.Parent is null for a root node, so a root without WordOrPattern children
-            // makes this line throw.
-            TreeViewNodeTag parentTag = (TreeViewNodeTag)parent.Tag;
-            children = parentTag.GetChildren();
+            // has no sibling lines either and the panel is cleared.
+            TreeViewNodeTag parentTag = (TreeViewNodeTag)parent?.Tag;
+            children = parentTag == null ? new TreeViewNodeTag[0] : parentTag.GetChildren();
             Ieme = -1;
             foreach (TreeViewNodeTag child in children)
             {
@@ -784,8 +787,8 @@ namespace Velleren
             bindingSource__WordType_Language.Filter = filteringExpression__Language;
         }
         /// <summary>
-        /// DoNotTriggerCurrentChangedEvent lets bulk updates skip this handler. Current is cast
-        /// without a null check, so an empty filtered list with the flag off would throw.
+        /// DoNotTriggerCurrentChangedEvent lets bulk updates skip this handler. With an empty
+        /// filtered list both current rows are cleared.
         /// </summary>
         private void bindingSource__WordType_Language__CurrentChanged(object sender, EventArgs e)
         {
@@ -793,8 +796,44 @@ namespace Velleren
             {
                 return;
             }
+            if (bindingSource__WordType_Language.Current == null)
+            {
+                Current__WordType_Language = null;
+                Current__WordType = null;
+                return;
+            }
             Current__WordType_Language = (BabebiDataSet.WordType_LanguageRow)((DataRowView)bindingSource__WordType_Language.Current).Row;
             Current__WordType = Current__WordType_Language.WordTypeRow;
+        }
+        /// <summary>
+        /// The letter grid's CurrentChanged: the selected row becomes Current__LetterOrSymbol_Language,
+        /// which MainForm_FormClosing remembers; it is cleared when the grid lists no letter.
+        /// </summary>
+        private void bindingSource__LetterOrSymbol_Language__CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent)
+            {
+                return;
+            }
+            if (bindingSource__LetterOrSymbol_Language.Current == null)
+            {
+                Current__LetterOrSymbol_Language = null;
+                return;
+            }
+            Current__LetterOrSymbol_Language = (BabebiDataSet.LetterOrSymbol_LanguageRow)((DataRowView)bindingSource__LetterOrSymbol_Language.Current).Row;
+        }
+        /// <summary>
+        /// Opens the dialog checking a new spelling for the current letter; it leaves the DataSet
+        /// unchanged.
+        /// </summary>
+        private void button_Letter_Modify_Click(object sender, EventArgs e)
+        {
+            if (Current__LetterOrSymbol_Language == null)
+            {
+                return;
+            }
+            Form__LetterOrSymbol_Language__Modify dialog = new Form__LetterOrSymbol_Language__Modify(this);
+            dialog.ShowDialog(this);
         }
         /// <summary>
         /// The language grid's CurrentChanged: the selected row becomes Current__Language, which is

@@ -309,6 +309,7 @@ namespace Velleren {
 
       Word.SetUniqueKeyString(Current__Word, newString);
       textBox__Word__String.Text = Current__Word.UniqueKeyString;
+      Compute__ConcatenatedString();
     }
 
     private void button__WordConcatenated__CreateUpdate__Click(object sender, EventArgs e) {

@@ -88,13 +88,13 @@ namespace Velleren {
     // Previous Derivated Word
 
     private void button__WordDerivated__PriorDerivated_Click(object sender, System.EventArgs e) {
-      // True asks the shared helper for the previous derived word and false, below, for the next;
-      // the word view is not repopulated here.
+      // True asks the shared helper for the previous derived word and false, below, for the next.
       BabebiDataSet.WordDerivatedRow wordDerivated = button__WordDerivated___Derivated_Click_(true);
 
       Current__Word = wordDerivated.WordRowParent;
       Current__Word_Language = (BabebiDataSet.Word_LanguageRow) DataRow__Language(Current__Word);
       Current__WordDerivated = wordDerivated;
+      populate__Word();
     }
 
 
@@ -107,6 +107,7 @@ namespace Velleren {
       Current__Word = wordDerivated.WordRowParent;
       Current__Word_Language = (BabebiDataSet.Word_LanguageRow) DataRow__Language(Current__Word);
       Current__WordDerivated = wordDerivated;
+      populate__Word();
     }
 
 

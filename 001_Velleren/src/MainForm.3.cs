@@ -250,8 +250,9 @@ namespace Velleren
             this.bindingSource__SentenceWord.CurrentChanged += new EventHandler(bindingSource__SentenceWord_LanguageWord__CurrentChanged);
 
             this.dataGridView__Book__SentenceWord.DataSource = bindingSource__SentenceWord;
-            // Sentence words are sorted on the second column, chosen by position.
-            dataGridView__Book__SentenceWord.Sort(dataGridView__Book__SentenceWord.Columns[1], ListSortDirection.Ascending);
+            // Sentence words are sorted on the second column, chosen by position. The sort is the
+            // binding source's, so that a word moves in the grid when its index changes.
+            bindingSource__SentenceWord.Sort = dataGridView__Book__SentenceWord.Columns[1].DataPropertyName;
             #endregion
 
             #region Attempts to restore data saved in settings and located selections.
@@ -610,6 +611,9 @@ namespace Velleren
 
                 this.treeView__Hierarchy.Nodes.Add(newNode);
             }
+
+            // No node is selected yet, so neither toolbar side has a word or pattern to act on.
+            this.enable__ToolStrip__Hierarchy(null);
             #endregion
             #endregion
 

@@ -268,6 +268,9 @@ namespace Velleren
                 {
                     tabControl.TabPages.Add(selectedTabPage);
                 }
+                // Selected before the others go, so it is shown even when the page removed was
+                // the selected one.
+                tabControl.SelectedTab = selectedTabPage;
             }
 
             foreach (TabPage tabPage in tabPages__toBeRemoved)
@@ -291,7 +294,7 @@ namespace Velleren
         {
             #region Checking the '*Not Null' requirement...
             // Empty is refused only for a non-nullable column whose DefaultValue is null.
-            if (!dataColumn.AllowDBNull && string.IsNullOrEmpty(value) && dataColumn.DefaultValue == null)
+            if (!dataColumn.AllowDBNull && string.IsNullOrEmpty(value) && dataColumn.DefaultValue is DBNull)
             {
                 MessageBox.Show("The '" + dataColumn.ColumnName + "' of a '" + dataColumn.Table.TableName + "' can not be empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
@@ -736,7 +739,7 @@ namespace Velleren
                         throw new System.Exception();
                     }
 
-                    return insertionIndex;
+                    return --insertionIndex;
             }
         }
 

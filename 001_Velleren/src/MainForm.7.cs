@@ -33,23 +33,23 @@ namespace Velleren
                 TreeNode ParentNode = this.treeView__Hierarchy.SelectedNode.Parent;
 
                 // Re-selecting the parent repopulates its children; the selected node is then
-                // looked up again among the new children. This assumes a word or pattern node
-                // always has a parent; a root-level one would make ParentNode null and fail in the
-                // loop.
-                this.treeView__Hierarchy__AfterSelect(ParentNode);
+                // looked up again among the new children. A root-level node has no parent: it is
+                // re-selected itself and looked up again among the roots. A folder parent keeps
+                // the children it was built with, so they are refreshed first.
+                (ParentNode?.Tag as TreeViewNodeTag__Folder)?.RefreshChildren();
+                this.treeView__Hierarchy__AfterSelect(ParentNode ?? this.treeView__Hierarchy.SelectedNode);
 
                 // looking for the fellow WordOrPattern (to refind the selected one) :
                 
-                TreeNode FoundNode = null;
+                TreeNode FoundNode = ParentNode;
 
-                foreach(TreeNode node in ParentNode.Nodes)
+                foreach(TreeNode node in ParentNode?.Nodes ?? this.treeView__Hierarchy.Nodes)
                 {
-                    // Every sibling tag is cast and its WordOrPattern read, so a parent holding a
-                    // folder tag among word or pattern siblings would need that member to resolve
-                    // too.
+                    // Every sibling tag is cast and its WordOrPattern compared with the selected
+                    // one's row itself, whose fields can no longer be read once it is deleted.
                     TreeViewNodeTag TreeNodeTag__Child = (TreeViewNodeTag)node.Tag;
 
-                    if(TreeNodeTag__Child.WordOrPattern.SubscriberCode == tag__WordOrPattern.WordOrPattern.SubscriberCode && TreeNodeTag__Child.WordOrPattern.SubscriberId == tag__WordOrPattern.WordOrPattern.SubscriberId)
+                    if(TreeNodeTag__Child.WordOrPattern == Reference__WordOrPatternRow)
                     {
                         FoundNode = node;
 
@@ -58,7 +58,7 @@ namespace Velleren
                 }
 
                 // If the item is no longer under the parent (for example it was deleted or moved),
-                // the selection stays on the parent after its refresh.
+                // the parent is selected again after its refresh.
                 if(FoundNode != null)
                 {
                     this.treeView__Hierarchy.SelectedNode = FoundNode;
@@ -86,6 +86,90 @@ namespace Velleren
         }
 
         /// <summary>
+        /// The Word buttons act on the current word and the Pattern buttons on the current
+        /// pattern, so only the side of the selected node's word or pattern is enabled; with no
+        /// node selected (null) both sides are disabled.
+        /// </summary>
+        private void enable__ToolStrip__Hierarchy(string subscriberCode)
+        {
+            bool word = subscriberCode == "W", pattern = subscriberCode == "P";
+
+            this.toolStrip__Word__Update.Enabled = word;
+            this.toolStrip__Word__Delete.Enabled = word;
+            this.toolStrip__Word__Add__WordDerivated.Enabled = word;
+            this.toolStrip__Word__Add__WordByInsertion.Enabled = word;
+            this.toolStrip__Word__Add__PatternByInsertion.Enabled = word;
+            this.toolStrip__Word__Refresh.Enabled = word;
+
+            this.toolStrip__Pattern__Update.Enabled = pattern;
+            this.toolStrip__Pattern__Delete.Enabled = pattern;
+            this.toolStrip__Pattern__Add__WordFromPattern.Enabled = pattern;
+            this.toolStrip__Pattern__Add__PatternFromPattern.Enabled = pattern;
+            this.toolStrip__Pattern__Add__PatternByInsertion.Enabled = pattern;
+            this.toolStrip__Pattern__Refresh.Enabled = pattern;
+        }
+
+        private void toolStrip__Word__Update__Click(object sender, EventArgs e)
+        {
+            this.button__Word__Update__Click(sender, e);
+        }
+
+        private void toolStrip__Word__Delete__Click(object sender, EventArgs e)
+        {
+            this.button__Word__Delete__Click(sender, e);
+        }
+
+        private void toolStrip__Word__Add__WordDerivated__Click(object sender, EventArgs e)
+        {
+            this.button__WordDerivated__of__WordDerivating__Create__Click(sender, e);
+        }
+
+        private void toolStrip__Word__Add__WordByInsertion__Click(object sender, EventArgs e)
+        {
+            this.button__WordByInsertion__of__Current__Word__Create__Click(sender, e);
+        }
+
+        private void toolStrip__Word__Add__PatternByInsertion__Click(object sender, EventArgs e)
+        {
+            this.button__PatternByInsertion__of__Current__Word__Create__Click(sender, e);
+        }
+
+        private void toolStrip__Word__Refresh__Click(object sender, EventArgs e)
+        {
+            this.ToolStrip__Refresh__SelectedTreeNode();
+        }
+
+        private void toolStrip__Pattern__Update__Click(object sender, EventArgs e)
+        {
+            this.button__Pattern__Update_Click(sender, e);
+        }
+
+        private void toolStrip__Pattern__Delete__Click(object sender, EventArgs e)
+        {
+            this.button__Pattern__Delete_Click(sender, e);
+        }
+
+        private void toolStrip__Pattern__Add__WordFromPattern__Click(object sender, EventArgs e)
+        {
+            this.button__Pattern__Children__WordFromPattern__Create__Click(sender, e);
+        }
+
+        private void toolStrip__Pattern__Add__PatternFromPattern__Click(object sender, EventArgs e)
+        {
+            this.button__Pattern__Children__PatternFromPattern__Create__Click(sender, e);
+        }
+
+        private void toolStrip__Pattern__Add__PatternByInsertion__Click(object sender, EventArgs e)
+        {
+            this.button__PatternByInsertion__of__Current__Pattern__Create__Click(sender, e);
+        }
+
+        private void toolStrip__Pattern__Refresh__Click(object sender, EventArgs e)
+        {
+            this.ToolStrip__Refresh__SelectedTreeNode();
+        }
+
+        /// <summary>
         /// The form's context menu has no item at design time: on opening it gets the two "add a
         /// child word" items while a word is shown on the Word tab, and it is not opened otherwise.
         /// </summary>
@@ -103,6 +187,16 @@ namespace Velleren
             {
                 e.Cancel = true;
             }
+        }
+
+        private void toolStripMenuItem__Add_child_WordDerivated__Click(object sender, EventArgs e)
+        {
+            this.button__WordDerivated__of__WordDerivating__Create__Click(sender, e);
+        }
+
+        private void toolStripMenuItem__Add_child_WordByInsertion__Click(object sender, EventArgs e)
+        {
+            this.button__WordByInsertion__of__Current__Word__Create__Click(sender, e);
         }
 
         #endregion
@@ -578,6 +672,239 @@ namespace Velleren
             {
                 this.Current__SentenceWord = null;
             }
+        }
+
+        /// <summary>
+        /// Shows the book whose ISBN is typed in the ISBN box. An ISBN that is no book's is said so,
+        /// and the book shown stays as it is.
+        /// </summary>
+        private void button__Book__Find__Click(Object sender, EventArgs e)
+        {
+            // Single quotes are doubled so the ISBN stays inside the quoted filter literal.
+            BabebiDataSet.BookRow[] Books = (BabebiDataSet.BookRow[])this.DataSet.Book.Select("ISBN = '" + this.textBox__Book__ISBN.Text.Replace("'", "''") + "'");
+
+            if(Books.Length == 0)
+            {
+                MessageBox.Show("'" + this.textBox__Book__ISBN.Text + "' is not the ISBN of an existing Book.", "Not existing ISBN", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+
+                return;
+            }
+
+            this.populate__Book(Books[0].Id, 0, 0, 0);
+        }
+
+        /// <summary>
+        /// The dialog adds the sentence after the last one of the current book and makes it the
+        /// current one, which is then shown.
+        /// </summary>
+        private void button__Book__Sentence__Create__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__Book == null) return;
+
+            // Dialog.
+            Form__BookSentence__CreateUpdate Form = new Form__BookSentence__CreateUpdate(this, true);
+
+            DialogResult dR = Form.ShowDialog(this);
+
+            if(dR == DialogResult.OK)
+            {
+                this.populate__Book(this.Current__Book.Id, this.Current__BookSentence.Index, 0, 0);
+            }
+        }
+
+        /// <summary>
+        /// The dialog reads the current sentence without null checks, so there must be one. The
+        /// sentence may be another row afterwards, so the book is shown again.
+        /// </summary>
+        private void button__Book__Sentence__Update__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__BookSentence == null) return;
+
+            // Dialog.
+            Form__BookSentence__CreateUpdate Form = new Form__BookSentence__CreateUpdate(this, false);
+
+            DialogResult dR = Form.ShowDialog(this);
+
+            if(dR == DialogResult.OK)
+            {
+                this.populate__Book(this.Current__Book.Id, this.Current__BookSentence.Index, 0, 0);
+            }
+        }
+
+        /// <summary>
+        /// Removes the current sentence from the book, and the sentence itself when no book uses it
+        /// any more (as the sentence dialog does). The sentences after it move up one place, so
+        /// the indexes stay contiguous.
+        /// </summary>
+        private void button__Book__Sentence__Delete__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__BookSentence == null)
+            {
+                MessageBox.Show("There is no 'Sentence' to delete.", "Empty", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                return;
+            }
+
+            DialogResult dR = MessageBox.Show("Do you really want to delete the 'Sentence' (" + this.Current__BookSentence.Index.ToString() + ") ?", "Deleting", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+            if(dR == DialogResult.No) return;
+
+            Int32 Index = this.Current__BookSentence.Index;
+
+            BabebiDataSet.BookSentenceRow BookSentence__Removed = this.Current__BookSentence;
+
+            BabebiDataSet.SentenceRow Sentence = this.Current__Sentence;
+
+            // The sentence leaves the screen first, so no grid handler reads it while it goes.
+            this.populate__BookSentence(null);
+
+            this.DataSet.BookSentence.RemoveBookSentenceRow(BookSentence__Removed);
+
+            if(Sentence.GetBookSentenceRows().Length == 0)
+            {
+                this.DataSet.Sentence.RemoveSentenceRow(Sentence);
+            }
+
+            // In index order, each following sentence takes the place freed just before it; e.g.
+            // removing 2 of 1..4 turns 3 into 2, then 4 into 3.
+            foreach(BabebiDataSet.BookSentenceRow BookSentence in this.Current__Book.GetBookSentenceRows().OrderBy(Row => Row.Index))
+            {
+                if(BookSentence.Index > Index) BookSentence.Index = BookSentence.Index - 1;
+            }
+
+            // The sentence grid mirrors additions only, so the book is shown again, at the sentence
+            // now in the freed place, or at the new last one.
+            this.populate__Book(this.Current__Book.Id, Math.Min(Index, this.Current__Book.GetBookSentenceRows().Length), 0, 0);
+        }
+
+        /// <summary>
+        /// The dialog appends the word to the current sentence and makes it the current one, which
+        /// is then focused.
+        /// </summary>
+        private void button__Book__Word__Append__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__Sentence == null) return;
+
+            // Dialog.
+            Form__SentenceWord Form = new Form__SentenceWord(this);
+
+            DialogResult dR = Form.ShowDialog(this);
+
+            if(dR == DialogResult.OK)
+            {
+                DataRow Row__Focused = this.guiTable__SentenceWord.Find(this.Current__SentenceWord.Index);
+
+                FocusGridRow(this.bindingSource__SentenceWord, Row__Focused);
+            }
+        }
+
+        /// <summary>
+        /// Removes the current word from the sentence, with its links. The words after it move up
+        /// one place, so the indexes stay contiguous.
+        /// </summary>
+        private void button__Book__Word__Remove__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__SentenceWord == null) return;
+
+            Int16 Index = this.Current__SentenceWord.Index;
+
+            this.DataSet.SentenceWord.RemoveSentenceWordRow(this.Current__SentenceWord);
+
+            // In index order, as for the sentences of a book.
+            foreach(BabebiDataSet.SentenceWordRow SentenceWord in this.Current__Sentence.GetSentenceWordRows().OrderBy(Row => Row.Index))
+            {
+                if(SentenceWord.Index > Index) SentenceWord.Index = Convert.ToInt16(SentenceWord.Index - 1);
+            }
+
+            Word.Compute_Sentence__String(this.Current__Sentence);
+        }
+
+        private void button__Book__Word__Up__Click(Object sender, EventArgs e)
+        {
+            this.move__SentenceWord(true);
+        }
+
+        private void button__Book__Word__Down__Click(Object sender, EventArgs e)
+        {
+            this.move__SentenceWord(false);
+        }
+
+        /// <summary>
+        /// Swaps the indexes of the current word and of the word just before it (up) or just after
+        /// it (down), then focuses the moved word. Nothing moves past either end.
+        /// </summary>
+        private void move__SentenceWord(Boolean trueForUp__falseForDown)
+        {
+            if(this.Current__SentenceWord == null) return;
+
+            List<BabebiDataSet.SentenceWordRow> SentenceWords = this.Current__Sentence.GetSentenceWordRows().OrderBy(Row => Row.Index).ToList();
+
+            BabebiDataSet.SentenceWordRow SentenceWord__Moved = this.Current__SentenceWord;
+
+            Int32 Position = SentenceWords.IndexOf(SentenceWord__Moved) + (trueForUp__falseForDown ? -1 : 1);
+
+            if(Position < 0 || Position >= SentenceWords.Count) return;
+
+            BabebiDataSet.SentenceWordRow SentenceWord__Other = SentenceWords[Position];
+
+            Int16 Index__Moved = SentenceWord__Moved.Index;
+
+            Int16 Index__Other = SentenceWord__Other.Index;
+
+            // The moved word is parked past the last index first, so that two words never share an
+            // index, neither here nor in the grid, which re-keys its row at each change.
+            SentenceWord__Moved.Index = Convert.ToInt16(SentenceWords[SentenceWords.Count - 1].Index + 1);
+
+            SentenceWord__Other.Index = Index__Moved;
+
+            SentenceWord__Moved.Index = Index__Other;
+
+            Word.Compute_Sentence__String(this.Current__Sentence);
+
+            FocusGridRow(this.bindingSource__SentenceWord, this.guiTable__SentenceWord.Find(Index__Other));
+        }
+
+        /// <summary>
+        /// Links the current word of the sentence to the current language word of its translation.
+        /// The keys refuse a link the word has already, or one to a language word that is not one
+        /// of the word's (Word_LanguageWord); the refusal is shown and nothing is added.
+        /// </summary>
+        private void button__Book__Word__Link__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__SentenceWord == null || this.Current__Sentence_LanguageLanguageWord == null) return;
+
+            try
+            {
+                this.Current__SentenceWord_LanguageWord = this.DataSet.SentenceWord_LanguageWord.AddSentenceWord_LanguageWordRow(
+                    this.Current__Sentence.Id
+                    , this.Current__Language.Code
+                    , this.Current__SentenceWord.Index
+                    , this.Current__Sentence_LanguageLanguageWord.Index
+                    , this.Current__SentenceWord.WordId
+                    , this.Current__Sentence_LanguageLanguageWord.LanguageWordString);
+            }
+            catch(DataException Exception__Data)
+            {
+                MessageBox.Show("The 'Word' (" + this.Current__SentenceWord.WordRow.UniqueKeyString + ") can not be linked to the 'Language Word' (" + this.Current__Sentence_LanguageLanguageWord.LanguageWordString + ").\n\n" + Exception__Data.Message, "Not linked", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+        }
+
+        /// <summary>
+        /// Removes the link between the current word of the sentence and the current language word
+        /// of its translation, when there is one.
+        /// </summary>
+        private void button__Book__Word__Unlink__Click(Object sender, EventArgs e)
+        {
+            if(this.Current__SentenceWord == null || this.Current__Sentence_LanguageLanguageWord == null) return;
+
+            BabebiDataSet.SentenceWord_LanguageWordRow SentenceWord_LanguageWord = this.DataSet.SentenceWord_LanguageWord.FindBySentenceIdLanguageCodeSentenceWordIndexSentence_LanguageLanguageWordIndex(
+                this.Current__Sentence.Id, this.Current__Language.Code, this.Current__SentenceWord.Index, this.Current__Sentence_LanguageLanguageWord.Index);
+
+            if(SentenceWord_LanguageWord == null) return;
+
+            if(this.Current__SentenceWord_LanguageWord == SentenceWord_LanguageWord) this.Current__SentenceWord_LanguageWord = null;
+
+            this.DataSet.SentenceWord_LanguageWord.RemoveSentenceWord_LanguageWordRow(SentenceWord_LanguageWord);
         }
 
         #endregion

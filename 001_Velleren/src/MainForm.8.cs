@@ -325,7 +325,7 @@ namespace Velleren {
                   selected__DataRow_Language = table_L.Rows.Find(new object[] { selected__DataRow.Field<int>("Id"), Current__Language.Code });
                   // On a single hit the grid is left empty, and the caller gets its selection
                   // through the out rows.
-                  textBox__Pattern__UniqueKeyString.Text = null;
+                  textBox__Meaning.Text = null;
                   return true;
                } else {
                   DataRow row__ExactMatch = null;

@@ -77,10 +77,8 @@ namespace Velleren
             if (current__WordByInsertion.LetterClusterRow.GetWordByInsertionRows().Length == 1
                 && current__WordByInsertion.LetterClusterRow.GetDerivatingRows().Length == 0)
             {
-                // The cluster to remove is read from Current__WordByInsertion__of__Current__Word,
-                // not from the parameter, so the two are expected to be the same row.
                 selected__LetterCluster__to__remove =
-                    Current__WordByInsertion__of__Current__Word.LetterClusterRow;
+                    current__WordByInsertion.LetterClusterRow;
             }
             else
                 selected__LetterCluster__to__remove = null;
@@ -143,6 +141,20 @@ namespace Velleren
             formDerivatedWordType__CreateUpdate.ShowDialog(this);
         }
 
+        private void button__DerivatingWordType__Create_Click(object sender, EventArgs e)
+        {
+            Form__DerivatingWordType__CreateUpdate formDerivatingWordType__CreateUpdate =
+                new Form__DerivatingWordType__CreateUpdate(this, true);
+            formDerivatingWordType__CreateUpdate.ShowDialog(this);
+        }
+
+        private void button__DerivatingWordType__Update_Click(object sender, EventArgs e)
+        {
+            Form__DerivatingWordType__CreateUpdate formDerivatingWordType__CreateUpdate =
+                new Form__DerivatingWordType__CreateUpdate(this, false);
+            formDerivatingWordType__CreateUpdate.ShowDialog(this);
+        }
+
         /// <summary>
         /// Refuses the delete while any derivating word type still links to this derivated word
         /// type, then asks for confirmation.
@@ -182,6 +194,55 @@ namespace Velleren
             DataSet.DerivatedWordType.RemoveDerivatedWordTypeRow(this.Current__DerivatedWordType);
         }
 
+        /// <summary>
+        /// Refuses the delete while any derivated word type is still linked to this derivating
+        /// word type, or while words derivate through it, then asks for confirmation.
+        /// </summary>
+        private void button__DerivatingWordType__Delete_Click(object sender, EventArgs e)
+        {
+            if (this.Current__DerivatingWordType == null)
+            {
+                MessageBox.Show("There is no 'Derivating Word Type' to delete.", "Empty",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            int nb__DerivatingWordType__WordType = this.Current__DerivatingWordType.
+                GetDerivatingWordType_DerivatedWordTypeRows().Length;
+
+            if (nb__DerivatingWordType__WordType > 0)
+            {
+                MessageBox.Show("Deleting is not possible because the " +
+                                "'Derivating Word Type' is linked to " +
+                                nb__DerivatingWordType__WordType + " 'Derivated Word Type(s)'.", "Already linked",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            int nb__DerivatingWordType__Word = this.Current__DerivatingWordType.
+                GetWordDerivatingRows().Length;
+
+            if (nb__DerivatingWordType__Word > 0)
+            {
+                MessageBox.Show("Deleting is not possible because the " +
+                                "'Derivating Word Type' is linked to " +
+                                nb__DerivatingWordType__Word + " 'Word Derivating(s)'.", "Already linked",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            DialogResult dialogResult;
+            dialogResult = MessageBox.Show(
+                "Do you really want to delete the 'Derivating Word Type' : [" +
+                Current__DerivatingWordType_Language.Name + "].", "Deleting", MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question);
+
+            if (dialogResult == DialogResult.No)
+                return;
+
+            DataSet.DerivatingWordType.RemoveDerivatingWordTypeRow(this.Current__DerivatingWordType);
+        }
+
         private void filter__DerivatedWordType_Language()
         {
             this.bindingSource__DerivatedWordType_Language.Filter = filteringExpression__Language;
@@ -195,6 +256,13 @@ namespace Velleren
         {
             if (DoNotTriggerCurrentChangedEvent) return;
 
+            if (this.bindingSource__DerivatedWordType_Language.Current == null)
+            {
+                this.Current__DerivatedWordType_Language = null;
+                this.Current__DerivatedWordType = null;
+                return;
+            }
+
             this.Current__DerivatedWordType_Language =
                 (BabebiDataSet.DerivatedWordType_LanguageRow)(
                     ((DataRowView)this.bindingSource__DerivatedWordType_Language.Current).Row);
@@ -204,6 +272,31 @@ namespace Velleren
             // filter as a quoted string.
             BindingSource__DerivatingWordType_DerivatedWordType.Filter =
                 "DerivatedWordTypeId = '" + this.Current__DerivatedWordType.Id.ToString() + "'";
+        }
+
+        /// <summary>
+        /// Skipped while DoNotTriggerCurrentChangedEvent is set, as its derivated twin; with no row
+        /// left in the grid both current rows are cleared.
+        /// </summary>
+        private void bindingSource__DerivatingWordType_Language_CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            if (this.bindingSource__DerivatingWordType_Language.Current == null)
+            {
+                this.Current__DerivatingWordType_Language = null;
+                this.Current__DerivatingWordType = null;
+                return;
+            }
+
+            this.Current__DerivatingWordType_Language =
+                (BabebiDataSet.DerivatingWordType_LanguageRow)(
+                    ((DataRowView)this.bindingSource__DerivatingWordType_Language.Current).Row);
+            this.Current__DerivatingWordType = this.Current__DerivatingWordType_Language.DerivatingWordTypeRowParent;
+
+            // Only derivated links of the selected derivating type are shown, as in MainForm_Load.
+            BindingSource__DerivatingWordType_DerivatedWordType.Filter =
+                "DerivatingWordTypeId = '" + this.Current__DerivatingWordType.Id.ToString() + "'";
         }
 
         /// <summary>
@@ -277,6 +370,99 @@ namespace Velleren
             {
                 this.bindingSource__Derivating_Language.Filter = "FALSE";
             }
+
+            // A list emptied by the filter raises no CurrentChanged, so the current derivating is
+            // taken from the list here.
+            bindingSource__Derivating_Language_CurrentChanged(this, EventArgs.Empty);
+        }
+
+        private void button__DerivatingWordType_DerivatedWordType__Create_Click(object sender, EventArgs e)
+        {
+            Form__DerivatingWordType_DerivatedWordType__CreateDelete formDerivatingWordType_DerivatedWordType__CreateDelete =
+                new Form__DerivatingWordType_DerivatedWordType__CreateDelete(this, true);
+            formDerivatingWordType_DerivatedWordType__CreateDelete.ShowDialog(this);
+        }
+
+        private void button_DerivatingWordType_DerivatedWordType__Delete_Click(object sender, EventArgs e)
+        {
+            Form__DerivatingWordType_DerivatedWordType__CreateDelete formDerivatingWordType_DerivatedWordType__CreateDelete =
+                new Form__DerivatingWordType_DerivatedWordType__CreateDelete(this, false);
+            formDerivatingWordType_DerivatedWordType__CreateDelete.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Keeps Current__Derivating_Language and Current__Derivating in step with the derivating
+        /// grid; with no derivating listed both are cleared.
+        /// </summary>
+        private void bindingSource__Derivating_Language_CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            if (this.bindingSource__Derivating_Language.Current != null)
+            {
+                this.Current__Derivating_Language =
+                    (BabebiDataSet.Derivating_LanguageRow)(
+                        ((DataRowView)this.bindingSource__Derivating_Language.Current).Row);
+                this.Current__Derivating = this.Current__Derivating_Language.DerivatingRowParent;
+            }
+            else
+            {
+                this.Current__Derivating_Language = null;
+                this.Current__Derivating = null;
+            }
+        }
+
+        private void button__Derivating__Create_Click(object sender, EventArgs e)
+        {
+            Form__Derivating__CreateUpdate formDerivating__CreateUpdate =
+                new Form__Derivating__CreateUpdate(this, true);
+            formDerivating__CreateUpdate.ShowDialog(this);
+
+            // The first derivating added to an empty list raises no CurrentChanged.
+            bindingSource__Derivating_Language_CurrentChanged(this, EventArgs.Empty);
+        }
+
+        private void button__Derivating__Update_Click(object sender, EventArgs e)
+        {
+            Form__Derivating__CreateUpdate formDerivating__CreateUpdate =
+                new Form__Derivating__CreateUpdate(this, false);
+            formDerivating__CreateUpdate.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Refuses the delete while any derivated word is still built by this derivating, then
+        /// asks for confirmation.
+        /// </summary>
+        private void button__Derivating__Delete_Click(object sender, EventArgs e)
+        {
+            if (this.Current__Derivating == null)
+            {
+                MessageBox.Show("There is no 'Derivating' to delete.", "Empty",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            int nb__Derivating__WordDerivated = this.Current__Derivating.GetWordDerivatedRows().Length;
+
+            if (nb__Derivating__WordDerivated > 0)
+            {
+                MessageBox.Show("Deleting is not possible because the " +
+                                "'Derivating' is used by " +
+                                nb__Derivating__WordDerivated + " 'Word Derivated(s)'.", "Already used",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            DialogResult dialogResult;
+            dialogResult = MessageBox.Show(
+                "Do you really want to delete the 'Derivating' : [" +
+                Current__Derivating_Language.Name + "].", "Deleting", MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question);
+
+            if (dialogResult == DialogResult.No)
+                return;
+
+            DataSet.Derivating.RemoveDerivatingRow(this.Current__Derivating);
         }
 
         private void button__LanguageWord__Find__Click(object sender, EventArgs e)
@@ -304,6 +490,8 @@ namespace Velleren
             {
                 // refreshing data
                 populate__LanguageWord();
+                // The link the dialog made current is also the one selected in the word's list.
+                FocusGridRow(this.bindingSource__Word_LanguageWord__of__Word, this.Current__Word_LanguageWord__of__Word);
             }
 
             return;
@@ -543,6 +731,111 @@ namespace Velleren
             {
                 this.bindingSource__Word_LanguageWord__of__Word.Filter = "FALSE";
             }
+        }
+
+        /// <summary>
+        /// The link selected in the word's list becomes Current__Word_LanguageWord__of__Word; an
+        /// empty list leaves none.
+        /// </summary>
+        private void bindingSource__Word_LanguageWord__of__Word__CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            if (this.bindingSource__Word_LanguageWord__of__Word.Current != null)
+            {
+                this.Current__Word_LanguageWord__of__Word =
+                    (BabebiDataSet.Word_LanguageWordRow)((DataRowView)this.bindingSource__Word_LanguageWord__of__Word.Current).Row;
+            }
+            else
+            {
+                this.Current__Word_LanguageWord__of__Word = null;
+            }
+        }
+
+        /// <summary>
+        /// The link selected in the language word's list becomes
+        /// Current__Word_LanguageWord__of__LanguageWord; an empty list leaves none.
+        /// </summary>
+        private void bindingSource__Word_LanguageWord__of__LanguageWord__CurrentChanged(object sender, EventArgs e)
+        {
+            if (DoNotTriggerCurrentChangedEvent) return;
+
+            if (this.bindingSource__Word_LanguageWord__of__LanguageWord.Current != null)
+            {
+                this.Current__Word_LanguageWord__of__LanguageWord =
+                    (BabebiDataSet.Word_LanguageWordRow)((DataRowView)this.bindingSource__Word_LanguageWord__of__LanguageWord.Current).Row;
+            }
+            else
+            {
+                this.Current__Word_LanguageWord__of__LanguageWord = null;
+            }
+        }
+
+        /// <summary>
+        /// Links the current word to the current language word (the dialog needs both), then
+        /// focuses the new link in both lists.
+        /// </summary>
+        private void button__Word_LanguageWord__Create__Click(object sender, EventArgs e)
+        {
+            if (this.Current__Word == null || this.Current__LanguageWord == null)
+                return;
+
+            Form__Word_LanguageWord__Create formWord_LanguageWord__Create =
+                new Form__Word_LanguageWord__Create(this);
+            formWord_LanguageWord__Create.ShowDialog(this);
+
+            FocusGridRow(this.bindingSource__Word_LanguageWord__of__Word, this.Current__Word_LanguageWord__of__Word);
+            FocusGridRow(this.bindingSource__Word_LanguageWord__of__LanguageWord, this.Current__Word_LanguageWord__of__LanguageWord);
+        }
+
+        /// <summary>
+        /// Removes the link selected in the word's list, after confirmation; the language word
+        /// itself stays.
+        /// </summary>
+        private void button__Word_LanguageWord__Delete__Click(object sender, EventArgs e)
+        {
+            if (this.Current__Word_LanguageWord__of__Word == null)
+            {
+                MessageBox.Show("There is no link between the 'Word' and a 'Language Word' to delete.", "Empty",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            DialogResult dialogResult;
+            dialogResult = MessageBox.Show("Do you really want to delete the link between the 'Word' : [" +
+                                           this.Current__Word.UniqueKeyString + "] and the 'Language Word' : [" +
+                                           this.Current__Word_LanguageWord__of__Word.LanguageWordString + "].", "Deleting",
+                MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question);
+
+            if (dialogResult == DialogResult.No)
+                return;
+
+            this.DataSet.Word_LanguageWord.RemoveWord_LanguageWordRow(this.Current__Word_LanguageWord__of__Word);
+        }
+
+        private void button__Word_LanguageWord__of__Word__Focus__Click(object sender, EventArgs e)
+        {
+            if (Current__Word_LanguageWord__of__Word == null)
+                return;
+
+            Current__LanguageWord = Current__Word_LanguageWord__of__Word.LanguageWordRowParent;
+            populate__LanguageWord();
+        }
+
+        /// <summary>
+        /// Shows the word of the link selected in the language word's list; the language word stays
+        /// the current one.
+        /// </summary>
+        private void button__Word_LanguageWord__of__LanguageWord__Focus__Click(object sender, EventArgs e)
+        {
+            if (Current__Word_LanguageWord__of__LanguageWord == null)
+                return;
+
+            Current__Word_Language = Current__Word_LanguageWord__of__LanguageWord.Word_LanguageRowParent;
+            Current__Word = Current__Word_Language.WordRowParent;
+            Current__WordOrPattern__of__Word = Current__Word.WordOrPatternRowParent;
+            populate__Word();
         }
 
         private void display__no__Pattern()
@@ -1436,6 +1729,127 @@ namespace Velleren
                 this.textBox__Pattern__UniqueKeyString.Text = null;
                 textBox__Pattern_Language__Meaning.Text = null;
             }
+        }
+
+        private void button__Word__Find__Click(object sender, EventArgs e)
+        {
+            Form__Word__Find formWord__Find = new Form__Word__Find(this);
+
+            // Anything other than Cancel counts as a chosen word and reloads the panel.
+            DialogResult dialogResult = formWord__Find.ShowDialog();
+            if (dialogResult == DialogResult.Cancel)
+                return;
+
+            // populating all data
+            populate__Word();
+        }
+
+        private void button__Word__Create__Click(object sender, EventArgs e)
+        {
+            Form__Word__CreateUpdate formWord__Create =
+                new Form__Word__CreateUpdate(this, true);
+
+            DialogResult dialogResult = formWord__Create.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // populating all data
+                populate__Word();
+            }
+        }
+
+        private void button__Word__Update__Click(object sender, EventArgs e)
+        {
+            Form__Word__CreateUpdate formWord__Update =
+                new Form__Word__CreateUpdate(this, false);
+
+            DialogResult dialogResult = formWord__Update.ShowDialog(this);
+            if (dialogResult == DialogResult.OK)
+            {
+                // populating all data
+                populate__Word();
+            }
+        }
+
+        /// <summary>
+        /// Asks for confirmation, then leaves the delete to DeleteWord, which refuses it while
+        /// other rows still depend on the word and otherwise clears the word panel.
+        /// </summary>
+        private void button__Word__Delete__Click(object sender, EventArgs e)
+        {
+            if (this.Current__Word == null)
+            {
+                MessageBox.Show("There is no 'Word' to delete.", "Empty", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            DialogResult dialogResult;
+            dialogResult = MessageBox.Show(
+                "Do you really want to delete the 'Word' : [" + Current__Word.UniqueKeyString +
+                "] that means : '" + Current__Word_Language.Meaning + "'.", "Deleting",
+                MessageBoxButtons.YesNo,
+                MessageBoxIcon.Question);
+
+            if (dialogResult == DialogResult.No)
+                return;
+
+            DeleteWord(this.Current__Word);
+        }
+
+        /// <summary>
+        /// Shows the word of the nearest higher Id (t_for_Next__f_for_Prior true) or lower Id, among
+        /// the words of the current word's type only when sameWordType. Nothing happens without a
+        /// current word, nor at the first or last one.
+        /// </summary>
+        private void button__Word__PriorNext_Click(bool t_for_Next__f_for_Prior, bool sameWordType)
+        {
+            if (Current__Word == null)
+                return;
+
+            BabebiDataSet.WordRow bestWordCandidate = null;
+
+            foreach (BabebiDataSet.WordRow word in DataSet.Word)
+            {
+                if (word.RowState == DataRowState.Deleted || word.RowState == DataRowState.Detached)
+                    continue;
+
+                if (sameWordType && word.WordTypeId != Current__Word.WordTypeId)
+                    continue;
+
+                if (t_for_Next__f_for_Prior
+                        ? word.Id > Current__Word.Id && (bestWordCandidate == null || word.Id < bestWordCandidate.Id)
+                        : word.Id < Current__Word.Id && (bestWordCandidate == null || word.Id > bestWordCandidate.Id))
+                {
+                    bestWordCandidate = word;
+                }
+            }
+
+            if (bestWordCandidate == null)
+                return;
+
+            Current__Word = bestWordCandidate;
+            Current__Word_Language = DataSet.Word_Language.FindByWordIdLanguageCode(Current__Word.Id, Current__Language.Code);
+            Current__WordOrPattern__of__Word = Current__Word.WordOrPatternRowParent;
+            populate__Word();
+        }
+
+        private void button__Word__Prior__Click(object sender, EventArgs e)
+        {
+            button__Word__PriorNext_Click(false, false);
+        }
+
+        private void button__Word__Next__Click(object sender, EventArgs e)
+        {
+            button__Word__PriorNext_Click(true, false);
+        }
+
+        private void button__Word__Prior__SameWordType__Click(object sender, EventArgs e)
+        {
+            button__Word__PriorNext_Click(false, true);
+        }
+
+        private void button__Word__Next__SameWordType__Click(object sender, EventArgs e)
+        {
+            button__Word__PriorNext_Click(true, true);
         }
 
         /// <summary>

@@ -481,6 +481,8 @@ namespace Velleren
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource__Sentence_LanguageLanguageWord)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView__Book__Sentence)).BeginInit();
             this.tabPage__Hierarchy.SuspendLayout();
+            this.toolStrip__Hierarchy = new System.Windows.Forms.ToolStrip();
+            this.toolStrip__Hierarchy.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer__Hierarchy)).BeginInit();
             this.splitContainer__Hierarchy.Panel1.SuspendLayout();
             this.splitContainer__Hierarchy.SuspendLayout();
@@ -542,6 +544,7 @@ namespace Velleren
             this.button_Letter_Modify.TabIndex = 3;
             this.button_Letter_Modify.Text = "MODIFY";
             this.button_Letter_Modify.UseVisualStyleBackColor = true;
+            this.button_Letter_Modify.Click += new System.EventHandler(this.button_Letter_Modify_Click);
             // 
             // dataGridView__LetterOrSymbol_Language
             // 
@@ -592,6 +595,7 @@ namespace Velleren
             // 
             this.bindingSource__LetterOrSymbol_Language.DataMember = "LetterOrSymbol_Language";
             this.bindingSource__LetterOrSymbol_Language.DataSource = this.babebiDataSet;
+            this.bindingSource__LetterOrSymbol_Language.CurrentChanged += new System.EventHandler(this.bindingSource__LetterOrSymbol_Language__CurrentChanged);
             // 
             // babebiDataSet
             // 
@@ -668,6 +672,7 @@ namespace Velleren
             // 
             this.bindingSource__Language.DataMember = "Language";
             this.bindingSource__Language.DataSource = this.babebiDataSet;
+            this.bindingSource__Language.CurrentChanged += new System.EventHandler(this.bindingSource__Language__CurrentChanged);
             // 
             // tabPage__Derivating
             // 
@@ -801,6 +806,7 @@ namespace Velleren
             this.button__Derivating__Delete.TabIndex = 18;
             this.button__Derivating__Delete.Text = "DELETE";
             this.button__Derivating__Delete.UseVisualStyleBackColor = true;
+            this.button__Derivating__Delete.Click += new System.EventHandler(this.button__Derivating__Delete_Click);
             // 
             // button__Derivating__Update
             // 
@@ -811,6 +817,7 @@ namespace Velleren
             this.button__Derivating__Update.TabIndex = 17;
             this.button__Derivating__Update.Text = "UPDATE";
             this.button__Derivating__Update.UseVisualStyleBackColor = true;
+            this.button__Derivating__Update.Click += new System.EventHandler(this.button__Derivating__Update_Click);
             // 
             // button__Derivating__Create
             // 
@@ -821,6 +828,7 @@ namespace Velleren
             this.button__Derivating__Create.TabIndex = 16;
             this.button__Derivating__Create.Text = "CREATE";
             this.button__Derivating__Create.UseVisualStyleBackColor = true;
+            this.button__Derivating__Create.Click += new System.EventHandler(this.button__Derivating__Create_Click);
             // 
             // dataGridView__Derivating
             // 
@@ -941,6 +949,7 @@ namespace Velleren
             // 
             this.bindingSource__Derivating_Language.DataMember = "Derivating_Language";
             this.bindingSource__Derivating_Language.DataSource = this.babebiDataSet;
+            this.bindingSource__Derivating_Language.CurrentChanged += new System.EventHandler(this.bindingSource__Derivating_Language_CurrentChanged);
             // 
             // button_DerivatingWordType_DerivatedWordType__Delete
             // 
@@ -951,6 +960,7 @@ namespace Velleren
             this.button_DerivatingWordType_DerivatedWordType__Delete.TabIndex = 14;
             this.button_DerivatingWordType_DerivatedWordType__Delete.Text = "DELETE";
             this.button_DerivatingWordType_DerivatedWordType__Delete.UseVisualStyleBackColor = true;
+            this.button_DerivatingWordType_DerivatedWordType__Delete.Click += new System.EventHandler(this.button_DerivatingWordType_DerivatedWordType__Delete_Click);
             // 
             // button__DerivatingWordType_DerivatedWordType__Create
             // 
@@ -961,6 +971,7 @@ namespace Velleren
             this.button__DerivatingWordType_DerivatedWordType__Create.TabIndex = 13;
             this.button__DerivatingWordType_DerivatedWordType__Create.Text = "CREATE";
             this.button__DerivatingWordType_DerivatedWordType__Create.UseVisualStyleBackColor = true;
+            this.button__DerivatingWordType_DerivatedWordType__Create.Click += new System.EventHandler(this.button__DerivatingWordType_DerivatedWordType__Create_Click);
             // 
             // dataGridView__DerivatingWordType_DerivatedWordType
             // 
@@ -1130,6 +1141,7 @@ namespace Velleren
             this.button__DerivatingWordType__Delete.TabIndex = 7;
             this.button__DerivatingWordType__Delete.Text = "DELETE";
             this.button__DerivatingWordType__Delete.UseVisualStyleBackColor = true;
+            this.button__DerivatingWordType__Delete.Click += new System.EventHandler(this.button__DerivatingWordType__Delete_Click);
             // 
             // button__DerivatingWordType__Update
             // 
@@ -1140,6 +1152,7 @@ namespace Velleren
             this.button__DerivatingWordType__Update.TabIndex = 6;
             this.button__DerivatingWordType__Update.Text = "UPDATE";
             this.button__DerivatingWordType__Update.UseVisualStyleBackColor = true;
+            this.button__DerivatingWordType__Update.Click += new System.EventHandler(this.button__DerivatingWordType__Update_Click);
             // 
             // button__DerivatingWordType__Create
             // 
@@ -1150,6 +1163,7 @@ namespace Velleren
             this.button__DerivatingWordType__Create.TabIndex = 5;
             this.button__DerivatingWordType__Create.Text = "CREATE";
             this.button__DerivatingWordType__Create.UseVisualStyleBackColor = true;
+            this.button__DerivatingWordType__Create.Click += new System.EventHandler(this.button__DerivatingWordType__Create_Click);
             // 
             // dataGridView__DerivatingWordType_Language
             // 
@@ -1219,6 +1233,7 @@ namespace Velleren
             // 
             this.bindingSource__DerivatingWordType_Language.DataMember = "DerivatingWordType_Language";
             this.bindingSource__DerivatingWordType_Language.DataSource = this.babebiDataSet;
+            this.bindingSource__DerivatingWordType_Language.CurrentChanged += new System.EventHandler(this.bindingSource__DerivatingWordType_Language_CurrentChanged);
         }
 
         /// <summary>
@@ -2553,6 +2568,7 @@ namespace Velleren
             this.comboBox__Word__Extension.Name = "comboBox__Word__Extension";
             this.comboBox__Word__Extension.Size = new System.Drawing.Size(300, 33);
             this.comboBox__Word__Extension.TabIndex = 35;
+            this.comboBox__Word__Extension.SelectedIndexChanged += new System.EventHandler(this.comboBox__Word__Extension__SelectedIndexChanged);
             // 
             // button__Word_LanguageWord__Delete
             // 
@@ -2563,6 +2579,7 @@ namespace Velleren
             this.button__Word_LanguageWord__Delete.TabIndex = 33;
             this.button__Word_LanguageWord__Delete.Text = "DELETE LINK";
             this.button__Word_LanguageWord__Delete.UseVisualStyleBackColor = true;
+            this.button__Word_LanguageWord__Delete.Click += new System.EventHandler(this.button__Word_LanguageWord__Delete__Click);
             // 
             // groupBox__Word__LanguageWord
             // 
@@ -2592,6 +2609,7 @@ namespace Velleren
             this.button__Word_LanguageWord__of__LanguageWord__Focus.TabIndex = 8;
             this.button__Word_LanguageWord__of__LanguageWord__Focus.Text = "FOCUS";
             this.button__Word_LanguageWord__of__LanguageWord__Focus.UseVisualStyleBackColor = true;
+            this.button__Word_LanguageWord__of__LanguageWord__Focus.Click += new System.EventHandler(this.button__Word_LanguageWord__of__LanguageWord__Focus__Click);
             // 
             // dataGridView__Word_LanguageWord__of__LanguageWord
             // 
@@ -2654,6 +2672,7 @@ namespace Velleren
             // 
             this.bindingSource__Word_LanguageWord__of__LanguageWord.DataMember = "Word_LanguageWord";
             this.bindingSource__Word_LanguageWord__of__LanguageWord.DataSource = this.babebiDataSet;
+            this.bindingSource__Word_LanguageWord__of__LanguageWord.CurrentChanged += new System.EventHandler(this.bindingSource__Word_LanguageWord__of__LanguageWord__CurrentChanged);
             // 
             // button__LanguageWord__Delete
             // 
@@ -2756,6 +2775,7 @@ namespace Velleren
             this.button__Word_LanguageWord__of__Word__Focus.TabIndex = 18;
             this.button__Word_LanguageWord__of__Word__Focus.Text = "FOCUS";
             this.button__Word_LanguageWord__of__Word__Focus.UseVisualStyleBackColor = true;
+            this.button__Word_LanguageWord__of__Word__Focus.Click += new System.EventHandler(this.button__Word_LanguageWord__of__Word__Focus__Click);
             // 
             // dataGridView__Word_LanguageWord__of__Word
             // 
@@ -2808,6 +2828,7 @@ namespace Velleren
             // 
             this.bindingSource__Word_LanguageWord__of__Word.DataMember = "Word_LanguageWord";
             this.bindingSource__Word_LanguageWord__of__Word.DataSource = this.babebiDataSet;
+            this.bindingSource__Word_LanguageWord__of__Word.CurrentChanged += new System.EventHandler(this.bindingSource__Word_LanguageWord__of__Word__CurrentChanged);
             // 
             // button__Word__Next__SameWordType
             // 
@@ -2818,6 +2839,7 @@ namespace Velleren
             this.button__Word__Next__SameWordType.TabIndex = 16;
             this.button__Word__Next__SameWordType.Text = "NEXT (same type)";
             this.button__Word__Next__SameWordType.UseVisualStyleBackColor = true;
+            this.button__Word__Next__SameWordType.Click += new System.EventHandler(this.button__Word__Next__SameWordType__Click);
             // 
             // button__Word__Prior__SameWordType
             // 
@@ -2828,6 +2850,7 @@ namespace Velleren
             this.button__Word__Prior__SameWordType.TabIndex = 15;
             this.button__Word__Prior__SameWordType.Text = "PRIOR (same type)";
             this.button__Word__Prior__SameWordType.UseVisualStyleBackColor = true;
+            this.button__Word__Prior__SameWordType.Click += new System.EventHandler(this.button__Word__Prior__SameWordType__Click);
             // 
             // button__Word__Next
             // 
@@ -2838,6 +2861,7 @@ namespace Velleren
             this.button__Word__Next.TabIndex = 14;
             this.button__Word__Next.Text = "NEXT";
             this.button__Word__Next.UseVisualStyleBackColor = true;
+            this.button__Word__Next.Click += new System.EventHandler(this.button__Word__Next__Click);
             // 
             // button__Word__Prior
             // 
@@ -2848,6 +2872,7 @@ namespace Velleren
             this.button__Word__Prior.TabIndex = 13;
             this.button__Word__Prior.Text = "PRIOR";
             this.button__Word__Prior.UseVisualStyleBackColor = true;
+            this.button__Word__Prior.Click += new System.EventHandler(this.button__Word__Prior__Click);
             // 
             // button__Word__Find
             // 
@@ -2858,6 +2883,7 @@ namespace Velleren
             this.button__Word__Find.TabIndex = 9;
             this.button__Word__Find.Text = "FIND";
             this.button__Word__Find.UseVisualStyleBackColor = true;
+            this.button__Word__Find.Click += new System.EventHandler(this.button__Word__Find__Click);
             // 
             // button__Word__Delete
             // 
@@ -2868,6 +2894,7 @@ namespace Velleren
             this.button__Word__Delete.TabIndex = 12;
             this.button__Word__Delete.Text = "DELETE";
             this.button__Word__Delete.UseVisualStyleBackColor = true;
+            this.button__Word__Delete.Click += new System.EventHandler(this.button__Word__Delete__Click);
             // 
             // button__Word__Update
             // 
@@ -2878,6 +2905,7 @@ namespace Velleren
             this.button__Word__Update.TabIndex = 11;
             this.button__Word__Update.Text = "UPDATE";
             this.button__Word__Update.UseVisualStyleBackColor = true;
+            this.button__Word__Update.Click += new System.EventHandler(this.button__Word__Update__Click);
             // 
             // button__Word__Create
             // 
@@ -2888,6 +2916,7 @@ namespace Velleren
             this.button__Word__Create.TabIndex = 10;
             this.button__Word__Create.Text = "CREATE";
             this.button__Word__Create.UseVisualStyleBackColor = true;
+            this.button__Word__Create.Click += new System.EventHandler(this.button__Word__Create__Click);
             // 
             // textBox__Word_Language__WordType_LanguageName
             // 
@@ -2975,12 +3004,13 @@ namespace Velleren
             this.button__Word_LanguageWord__Create.TabIndex = 32;
             this.button__Word_LanguageWord__Create.Text = "CREATE LINK";
             this.button__Word_LanguageWord__Create.UseVisualStyleBackColor = true;
+            this.button__Word_LanguageWord__Create.Click += new System.EventHandler(this.button__Word_LanguageWord__Create__Click);
         }
 
         /// <summary>
-        /// The Book tab and the Hierarchy tab. No Book button is wired yet, and the grids fed by
-        /// the GuiTables are bound in MainForm_Load; only the language-word grid of the sentence
-        /// is bound here, to its BindingSource.
+        /// The Book tab and the Hierarchy tab. The Book Search, Author Search and Last buttons are
+        /// not wired, and the grids fed by the GuiTables are bound in MainForm_Load; only the
+        /// language-word grid of the sentence is bound here, to its BindingSource.
         /// </summary>
         private void InitializeComponentPart5()
         {
@@ -3101,13 +3131,13 @@ namespace Velleren
             this.button__Book__Find.TabIndex = 2;
             this.button__Book__Find.Text = "FIND";
             this.button__Book__Find.UseVisualStyleBackColor = true;
+            this.button__Book__Find.Click += new System.EventHandler(this.button__Book__Find__Click);
             // 
             // textBox__Book__ISBN
             // 
             this.textBox__Book__ISBN.Location = new System.Drawing.Point(300, 20);
             this.textBox__Book__ISBN.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
             this.textBox__Book__ISBN.Name = "textBox__Book__ISBN";
-            this.textBox__Book__ISBN.ReadOnly = true;
             this.textBox__Book__ISBN.Size = new System.Drawing.Size(381, 31);
             this.textBox__Book__ISBN.TabIndex = 1;
             // 
@@ -3206,6 +3236,7 @@ namespace Velleren
             this.button__Book__Word__Down.TabIndex = 25;
             this.button__Book__Word__Down.Text = "DOWN";
             this.button__Book__Word__Down.UseVisualStyleBackColor = true;
+            this.button__Book__Word__Down.Click += new System.EventHandler(this.button__Book__Word__Down__Click);
             // 
             // button__Book__Word__Up
             // 
@@ -3216,6 +3247,7 @@ namespace Velleren
             this.button__Book__Word__Up.TabIndex = 24;
             this.button__Book__Word__Up.Text = "UP";
             this.button__Book__Word__Up.UseVisualStyleBackColor = true;
+            this.button__Book__Word__Up.Click += new System.EventHandler(this.button__Book__Word__Up__Click);
             // 
             // button__Book__Word__Remove
             // 
@@ -3226,6 +3258,7 @@ namespace Velleren
             this.button__Book__Word__Remove.TabIndex = 23;
             this.button__Book__Word__Remove.Text = "REMOVE";
             this.button__Book__Word__Remove.UseVisualStyleBackColor = true;
+            this.button__Book__Word__Remove.Click += new System.EventHandler(this.button__Book__Word__Remove__Click);
             // 
             // button__Book__Word__Append
             // 
@@ -3236,6 +3269,7 @@ namespace Velleren
             this.button__Book__Word__Append.TabIndex = 22;
             this.button__Book__Word__Append.Text = "APPEND";
             this.button__Book__Word__Append.UseVisualStyleBackColor = true;
+            this.button__Book__Word__Append.Click += new System.EventHandler(this.button__Book__Word__Append__Click);
             // 
             // button__Book__Word__Unlink
             // 
@@ -3246,6 +3280,7 @@ namespace Velleren
             this.button__Book__Word__Unlink.TabIndex = 20;
             this.button__Book__Word__Unlink.Text = "UNLINK";
             this.button__Book__Word__Unlink.UseVisualStyleBackColor = true;
+            this.button__Book__Word__Unlink.Click += new System.EventHandler(this.button__Book__Word__Unlink__Click);
             // 
             // button__Book__Word__Link
             // 
@@ -3256,6 +3291,7 @@ namespace Velleren
             this.button__Book__Word__Link.TabIndex = 19;
             this.button__Book__Word__Link.Text = "LINK";
             this.button__Book__Word__Link.UseVisualStyleBackColor = true;
+            this.button__Book__Word__Link.Click += new System.EventHandler(this.button__Book__Word__Link__Click);
             // 
             // button__Book__Sentence__Last
             // 
@@ -3276,6 +3312,7 @@ namespace Velleren
             this.button__Book__Sentence__Delete.TabIndex = 16;
             this.button__Book__Sentence__Delete.Text = "DELETE";
             this.button__Book__Sentence__Delete.UseVisualStyleBackColor = true;
+            this.button__Book__Sentence__Delete.Click += new System.EventHandler(this.button__Book__Sentence__Delete__Click);
             // 
             // button__Book__Sentence__Update
             // 
@@ -3286,6 +3323,7 @@ namespace Velleren
             this.button__Book__Sentence__Update.TabIndex = 15;
             this.button__Book__Sentence__Update.Text = "UPDATE";
             this.button__Book__Sentence__Update.UseVisualStyleBackColor = true;
+            this.button__Book__Sentence__Update.Click += new System.EventHandler(this.button__Book__Sentence__Update__Click);
             // 
             // button__Book__Sentence__Create
             // 
@@ -3296,6 +3334,7 @@ namespace Velleren
             this.button__Book__Sentence__Create.TabIndex = 14;
             this.button__Book__Sentence__Create.Text = "CREATE";
             this.button__Book__Sentence__Create.UseVisualStyleBackColor = true;
+            this.button__Book__Sentence__Create.Click += new System.EventHandler(this.button__Book__Sentence__Create__Click);
             // 
             // dataGridView__Book__SentenceLanguageWord
             // 
@@ -3420,6 +3459,7 @@ namespace Velleren
             // tabPage__Hierarchy
             // 
             this.tabPage__Hierarchy.Controls.Add(this.splitContainer__Hierarchy);
+            this.tabPage__Hierarchy.Controls.Add(this.toolStrip__Hierarchy);
             this.tabPage__Hierarchy.Location = new System.Drawing.Point(8, 39);
             this.tabPage__Hierarchy.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.tabPage__Hierarchy.Name = "tabPage__Hierarchy";
@@ -3431,7 +3471,7 @@ namespace Velleren
             // splitContainer__Hierarchy
             // 
             this.splitContainer__Hierarchy.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer__Hierarchy.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer__Hierarchy.Location = new System.Drawing.Point(0, 39);
             this.splitContainer__Hierarchy.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.splitContainer__Hierarchy.Name = "splitContainer__Hierarchy";
             // 
@@ -3442,7 +3482,7 @@ namespace Velleren
             // splitContainer__Hierarchy.Panel2
             // 
             this.splitContainer__Hierarchy.Panel2.AutoScroll = true;
-            this.splitContainer__Hierarchy.Size = new System.Drawing.Size(2420, 1382);
+            this.splitContainer__Hierarchy.Size = new System.Drawing.Size(2420, 1343);
             this.splitContainer__Hierarchy.SplitterDistance = 806;
             this.splitContainer__Hierarchy.SplitterWidth = 8;
             this.splitContainer__Hierarchy.TabIndex = 0;
@@ -3453,9 +3493,36 @@ namespace Velleren
             this.treeView__Hierarchy.Location = new System.Drawing.Point(0, 0);
             this.treeView__Hierarchy.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
             this.treeView__Hierarchy.Name = "treeView__Hierarchy";
-            this.treeView__Hierarchy.Size = new System.Drawing.Size(806, 1382);
+            this.treeView__Hierarchy.Size = new System.Drawing.Size(806, 1343);
             this.treeView__Hierarchy.TabIndex = 0;
             this.treeView__Hierarchy.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView__Hierarchy__AfterSelect);
+            // 
+            // toolStrip__Hierarchy
+            // 
+            this.toolStrip__Hierarchy.ImageScalingSize = new System.Drawing.Size(28, 28);
+            this.toolStrip__Hierarchy.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStrip__Word__Update,
+            this.toolStrip__Word__Separator__1,
+            this.toolStrip__Word__Delete,
+            this.toolStrip__Word__Separator__2,
+            this.toolStrip__Word__Add__WordDerivated,
+            this.toolStrip__Word__Add__WordByInsertion,
+            this.toolStrip__Word__Add__PatternByInsertion,
+            this.toolStrip__Word__Separator__3,
+            this.toolStrip__Word__Refresh,
+            this.toolStrip__Pattern__Update,
+            this.toolStrip__Pattern__Separator__1,
+            this.toolStrip__Pattern__Delete,
+            this.toolStrip__Pattern__Separator__2,
+            this.toolStrip__Pattern__Add__WordFromPattern,
+            this.toolStrip__Pattern__Add__PatternFromPattern,
+            this.toolStrip__Pattern__Add__PatternByInsertion,
+            this.toolStrip__Pattern__Separator__3,
+            this.toolStrip__Pattern__Refresh});
+            this.toolStrip__Hierarchy.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip__Hierarchy.Name = "toolStrip__Hierarchy";
+            this.toolStrip__Hierarchy.Size = new System.Drawing.Size(2420, 39);
+            this.toolStrip__Hierarchy.TabIndex = 1;
             // 
             // toolStrip__Word__Update
             // 
@@ -3463,6 +3530,7 @@ namespace Velleren
             this.toolStrip__Word__Update.Name = "toolStrip__Word__Update";
             this.toolStrip__Word__Update.Size = new System.Drawing.Size(134, 36);
             this.toolStrip__Word__Update.Text = "Update Word";
+            this.toolStrip__Word__Update.Click += new System.EventHandler(this.toolStrip__Word__Update__Click);
             // 
             // toolStrip__Word__Separator__1
             // 
@@ -3475,6 +3543,7 @@ namespace Velleren
             this.toolStrip__Word__Delete.Name = "toolStrip__Word__Delete";
             this.toolStrip__Word__Delete.Size = new System.Drawing.Size(134, 36);
             this.toolStrip__Word__Delete.Text = "Delete Word";
+            this.toolStrip__Word__Delete.Click += new System.EventHandler(this.toolStrip__Word__Delete__Click);
             // 
             // toolStrip__Word__Separator__2
             // 
@@ -3487,6 +3556,7 @@ namespace Velleren
             this.toolStrip__Word__Add__WordDerivated.Name = "toolStrip__Word__Add__WordDerivated";
             this.toolStrip__Word__Add__WordDerivated.Size = new System.Drawing.Size(209, 36);
             this.toolStrip__Word__Add__WordDerivated.Text = "+ Word (Derivated)";
+            this.toolStrip__Word__Add__WordDerivated.Click += new System.EventHandler(this.toolStrip__Word__Add__WordDerivated__Click);
             // 
             // toolStrip__Word__Add__WordByInsertion
             // 
@@ -3494,6 +3564,7 @@ namespace Velleren
             this.toolStrip__Word__Add__WordByInsertion.Name = "toolStrip__Word__Add__WordByInsertion";
             this.toolStrip__Word__Add__WordByInsertion.Size = new System.Drawing.Size(241, 36);
             this.toolStrip__Word__Add__WordByInsertion.Text = "+ Word (By insertion)";
+            this.toolStrip__Word__Add__WordByInsertion.Click += new System.EventHandler(this.toolStrip__Word__Add__WordByInsertion__Click);
             // 
             // toolStrip__Word__Add__PatternByInsertion
             // 
@@ -3501,6 +3572,7 @@ namespace Velleren
             this.toolStrip__Word__Add__PatternByInsertion.Name = "toolStrip__Word__Add__PatternByInsertion";
             this.toolStrip__Word__Add__PatternByInsertion.Size = new System.Drawing.Size(273, 36);
             this.toolStrip__Word__Add__PatternByInsertion.Text = "+ Pattern (By insertion)";
+            this.toolStrip__Word__Add__PatternByInsertion.Click += new System.EventHandler(this.toolStrip__Word__Add__PatternByInsertion__Click);
             // 
             // toolStrip__Word__Separator__3
             // 
@@ -3513,6 +3585,7 @@ namespace Velleren
             this.toolStrip__Word__Refresh.Name = "toolStrip__Word__Refresh";
             this.toolStrip__Word__Refresh.Size = new System.Drawing.Size(91, 36);
             this.toolStrip__Word__Refresh.Text = "Refresh";
+            this.toolStrip__Word__Refresh.Click += new System.EventHandler(this.toolStrip__Word__Refresh__Click);
             // 
             // toolStrip__Pattern__Update
             // 
@@ -3520,6 +3593,7 @@ namespace Velleren
             this.toolStrip__Pattern__Update.Name = "toolStrip__Pattern__Update";
             this.toolStrip__Pattern__Update.Size = new System.Drawing.Size(166, 36);
             this.toolStrip__Pattern__Update.Text = "Update Pattern";
+            this.toolStrip__Pattern__Update.Click += new System.EventHandler(this.toolStrip__Pattern__Update__Click);
             // 
             // toolStrip__Pattern__Separator__1
             // 
@@ -3532,6 +3606,7 @@ namespace Velleren
             this.toolStrip__Pattern__Delete.Name = "toolStrip__Pattern__Delete";
             this.toolStrip__Pattern__Delete.Size = new System.Drawing.Size(166, 36);
             this.toolStrip__Pattern__Delete.Text = "Delete Pattern";
+            this.toolStrip__Pattern__Delete.Click += new System.EventHandler(this.toolStrip__Pattern__Delete__Click);
             // 
             // toolStrip__Pattern__Separator__2
             // 
@@ -3544,6 +3619,7 @@ namespace Velleren
             this.toolStrip__Pattern__Add__WordFromPattern.Name = "toolStrip__Pattern__Add__WordFromPattern";
             this.toolStrip__Pattern__Add__WordFromPattern.Size = new System.Drawing.Size(241, 36);
             this.toolStrip__Pattern__Add__WordFromPattern.Text = "+ Word (From Pattern)";
+            this.toolStrip__Pattern__Add__WordFromPattern.Click += new System.EventHandler(this.toolStrip__Pattern__Add__WordFromPattern__Click);
             // 
             // toolStrip__Pattern__Add__PatternFromPattern
             // 
@@ -3551,6 +3627,7 @@ namespace Velleren
             this.toolStrip__Pattern__Add__PatternFromPattern.Name = "toolStrip__Pattern__Add__PatternFromPattern";
             this.toolStrip__Pattern__Add__PatternFromPattern.Size = new System.Drawing.Size(273, 36);
             this.toolStrip__Pattern__Add__PatternFromPattern.Text = "+ Pattern (From Pattern)";
+            this.toolStrip__Pattern__Add__PatternFromPattern.Click += new System.EventHandler(this.toolStrip__Pattern__Add__PatternFromPattern__Click);
             // 
             // toolStrip__Pattern__Add__PatternByInsertion
             // 
@@ -3558,6 +3635,7 @@ namespace Velleren
             this.toolStrip__Pattern__Add__PatternByInsertion.Name = "toolStrip__Pattern__Add__PatternByInsertion";
             this.toolStrip__Pattern__Add__PatternByInsertion.Size = new System.Drawing.Size(273, 36);
             this.toolStrip__Pattern__Add__PatternByInsertion.Text = "+ Pattern (By insertion)";
+            this.toolStrip__Pattern__Add__PatternByInsertion.Click += new System.EventHandler(this.toolStrip__Pattern__Add__PatternByInsertion__Click);
             // 
             // toolStrip__Pattern__Separator__3
             // 
@@ -3570,6 +3648,7 @@ namespace Velleren
             this.toolStrip__Pattern__Refresh.Name = "toolStrip__Pattern__Refresh";
             this.toolStrip__Pattern__Refresh.Size = new System.Drawing.Size(91, 36);
             this.toolStrip__Pattern__Refresh.Text = "Refresh";
+            this.toolStrip__Pattern__Refresh.Click += new System.EventHandler(this.toolStrip__Pattern__Refresh__Click);
         }
 
         private void InitializeComponentPart6()
@@ -3708,12 +3787,14 @@ namespace Velleren
             this.toolStripMenuItem__Add_child_WordDerivated.Name = "toolStripMenuItem__Add_child_WordDerivated";
             this.toolStripMenuItem__Add_child_WordDerivated.Size = new System.Drawing.Size(383, 34);
             this.toolStripMenuItem__Add_child_WordDerivated.Text = "add a child \'Word (Derivated)\'";
+            this.toolStripMenuItem__Add_child_WordDerivated.Click += new System.EventHandler(this.toolStripMenuItem__Add_child_WordDerivated__Click);
             // 
             // toolStripMenuItem__Add_child_WordByInsertion
             // 
             this.toolStripMenuItem__Add_child_WordByInsertion.Name = "toolStripMenuItem__Add_child_WordByInsertion";
             this.toolStripMenuItem__Add_child_WordByInsertion.Size = new System.Drawing.Size(383, 34);
             this.toolStripMenuItem__Add_child_WordByInsertion.Text = "Add a child \'Word (By insertion)\'";
+            this.toolStripMenuItem__Add_child_WordByInsertion.Click += new System.EventHandler(this.toolStripMenuItem__Add_child_WordByInsertion__Click);
             // 
             // button__System__1800
             // 
@@ -3816,9 +3897,12 @@ namespace Velleren
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource__Sentence_LanguageLanguageWord)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView__Book__Sentence)).EndInit();
             this.tabPage__Hierarchy.ResumeLayout(false);
+            this.tabPage__Hierarchy.PerformLayout();
             this.splitContainer__Hierarchy.Panel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer__Hierarchy)).EndInit();
             this.splitContainer__Hierarchy.ResumeLayout(false);
+            this.toolStrip__Hierarchy.ResumeLayout(false);
+            this.toolStrip__Hierarchy.PerformLayout();
             this.tabPage__System.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource__WordConcatenated)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource__WordDerivated)).EndInit();

@@ -99,13 +99,13 @@ namespace Velleren
                 this.Text = "Create a new 'Derivated Word Type' :";
                 // The new id is the current maximum plus one. Max throws on an empty table, and if
                 // the maximum is short.MaxValue, the increment wraps to a negative value.
-                derivatedWordTypeId = table__DerivatedWordType.Max(derivatedWordTypeRow => derivatedWordTypeRow.Id);
+                derivatedWordTypeId = table__DerivatedWordType.Max(derivatedWordTypeRow => (short?)derivatedWordTypeRow.Id) ?? 0;
                 derivatedWordTypeId++;
                 this.textBox__DerivatedWordTypeId.Text = derivatedWordTypeId.ToString();
                 // The suffix marks prefilled names so that the user sees they are copies of the
                 // current entry.
-                this.textBox__Name.Text = current__DerivatedWordType_Language.Name + "###";
-                this.textBox__DerivatedWordTypeName.Text = current__DerivatedWordType.Name + "###";
+                this.textBox__Name.Text = current__DerivatedWordType_Language?.Name + "###";
+                this.textBox__DerivatedWordTypeName.Text = current__DerivatedWordType?.Name + "###";
             }
             else
             {
@@ -190,7 +190,7 @@ namespace Velleren
             // Parse can still throw on text the key filter lets through, such as a value beyond
             // the short range or pasted text.
             derivatedWordTypeId = short.Parse(s);
-            if (this.current__DerivatedWordType != null && derivatedWordTypeId == this.current__DerivatedWordType.Id)
+            if (this.current__DerivatedWordType != null && !this.trueForCreate__falseForUpdate && derivatedWordTypeId == this.current__DerivatedWordType.Id)
             {
                 hasError__DerivatedWordTypeId = false;
                 return;

@@ -584,5 +584,9 @@ namespace Velleren
         private ToolStripButton toolStrip__Pattern__Add__PatternByInsertion;
         private ToolStripSeparator toolStrip__Pattern__Separator__3;
         private ToolStripButton toolStrip__Pattern__Refresh;
+        /// <summary>
+        /// Holds the Word and Pattern toolbar items above the Hierarchy tree.
+        /// </summary>
+        private ToolStrip toolStrip__Hierarchy;
     }
 }

@@ -1,0 +1,413 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Velleren.Tests
+{
+    /// <summary>
+    /// The Book tab's jobs: open a book, edit its sentences and the words of a sentence.
+    /// </summary>
+    public class BookTabTests
+    {
+        const string Isbn = "9782253006329";
+
+        /// <summary>
+        /// Opens MainForm on the Book tab with English as the current language, showing the shipped
+        /// book when book is true. With sentences, a newer data file adds, through the typed API
+        /// (making them through the dialogs would be long; the Create and Append tests do that):
+        /// word type 9, which Form__SentenceWord gives the words it creates; the book's sentences 1
+        /// "Phileas Fogg was a gentleman", 2 "He lived in London" and 3 "Passepartout was his
+        /// servant"; and, in sentence 1, the words 0 "filea" (linked to "Phileas"), 1 "fog" (linked
+        /// to "Fogg") and 2 "jentelman" (a word of "gentleman", not linked).
+        /// </summary>
+        static MainForm Open(bool book = true, bool sentences = true)
+        {
+            return Ui.Open(out string xmls, remember: () =>
+            {
+                Properties.Settings.Default.FocusedTabPage = "Book";
+                Properties.Settings.Default.PK__Language__Code = "en";
+                Properties.Settings.Default.PK__Book__Id = book ? 1 : 0;
+                Properties.Settings.Default.PK__BookSentence__Index = 1;
+                var dataSet = new BabebiDataSet();
+                dataSet.ReadXml(Directory.GetFiles(Ui.ShippedXmls, "BabebiDataSet*.xml").Max());
+                BabebiDataSet.LanguageRow en = dataSet.Language.FindByCode("en");
+                BabebiDataSet.WordTypeRow noun = dataSet.WordType.AddWordTypeRow(9, "noun");
+                dataSet.WordType_Language.AddWordType_LanguageRow(noun, en, "noun");
+                dataSet.WordType_Language.AddWordType_LanguageRow(noun, dataSet.Language.FindByCode("fr"), "nom");
+                if (sentences)
+                {
+                    string[] texts = { "Phileas Fogg was a gentleman", "He lived in London", "Passepartout was his servant" };
+                    for (int id = 1; id <= texts.Length; id++)
+                    {
+                        BabebiDataSet.SentenceRow sentence = dataSet.Sentence.AddSentenceRow(id, id == 1 ? "filea fog jentelman" : "");
+                        dataSet.Sentence_Language.AddSentence_LanguageRow(sentence, en, texts[id - 1]);
+                        string[] strings = texts[id - 1].Split(' ');
+                        for (short i = 0; i < strings.Length; i++)
+                        {
+                            if (dataSet.LanguageWord.FindByLanguageCodeString("en", strings[i]) == null)
+                            {
+                                dataSet.LanguageWord.AddLanguageWordRow(en, strings[i]);
+                            }
+                            dataSet.Sentence_LanguageLanguageWord.AddSentence_LanguageLanguageWordRow(id, "en", i, strings[i]);
+                        }
+                        dataSet.BookSentence.AddBookSentenceRow(dataSet.Book.FindById(1), id, sentence);
+                    }
+                    string[] keys = { "filea", "fog", "jentelman" };
+                    string[] meanings = { "Phileas", "Fogg", "gentleman" };
+                    short[] places = { 0, 1, 4 };
+                    for (short id = 0; id < keys.Length; id++)
+                    {
+                        dataSet.WordOrPattern.AddWordOrPatternRow("W", id);
+                        BabebiDataSet.WordRow word = dataSet.Word.AddWordRow(id, keys[id], noun, "", false, "W");
+                        dataSet.Word_Language.AddWord_LanguageRow(id, en, 9, meanings[id]);
+                        dataSet.Word_LanguageWord.AddWord_LanguageWordRow(id, "en", meanings[id]);
+                        dataSet.SentenceWord.AddSentenceWordRow(dataSet.Sentence.FindById(1), id, word);
+                        if (id < 2)
+                        {
+                            dataSet.SentenceWord_LanguageWord.AddSentenceWord_LanguageWordRow(1, "en", id, places[id], id, meanings[id]);
+                        }
+                    }
+                }
+                dataSet.WriteXml(Path.Combine(Environment.CurrentDirectory, "..", "..", "Xmls", "BabebiDataSet_2099_01_01_000000.xml"));
+            });
+        }
+
+        /// <summary>
+        /// Clicks the grid's row whose column (by data name) holds the value.
+        /// </summary>
+        static void Choose(MainForm form, string grid, string column, object value)
+        {
+            DataGridView view = Ui.Find<DataGridView>(form, grid);
+            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)[column], value));
+            view.CurrentCell = row.Cells[0];
+            Ui.Pump();
+        }
+
+        /// <summary>
+        /// The values of that column (by data name) in the grid, row by row.
+        /// </summary>
+        static object[] Column(MainForm form, string grid, string column)
+        {
+            return Ui.Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)[column]).ToArray();
+        }
+
+        /// <summary>
+        /// Clicks the button, which opens dialogs or message boxes, answered one after the other;
+        /// returns the texts of the message boxes.
+        /// </summary>
+        static System.Collections.Generic.List<string> Clicking(MainForm form, string button, params Action<Form>[] answers)
+        {
+            return Ui.Run(() => Ui.Find<Button>(form, button).PerformClick(), answers);
+        }
+
+        [Fact]
+        public void Find_shows_the_book_of_the_typed_ISBN_which_is_remembered_on_closing()
+        {
+            MainForm form = Open(book: false);
+            try
+            {
+                Assert.Null(form.Current__Book);
+
+                Ui.Type(form, "textBox__Book__ISBN", Isbn);
+                Ui.Click(form, "button__Book__Find");
+
+                Assert.Equal(1, form.Current__Book.Id);
+                Assert.Equal("Around the World in 80 Days", Ui.Find<TextBox>(form, "textBox__Book__Title__Language").Text);
+                Assert.Equal("Le Tour du monde en 80 jours", Ui.Find<TextBox>(form, "textBox__Book__Title__Babebi").Text);
+                Assert.Equal("Jules Verne", Ui.Find<TextBox>(form, "textBox__Book__Author__Language").Text);
+                Assert.Equal(new object[] { 1, 2, 3 }, Column(form, "dataGridView__Book__Sentence", "BookSentenceIndex"));
+                Assert.Equal("He lived in London", Column(form, "dataGridView__Book__Sentence", "LanguageString")[1]);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+            Assert.Equal(1, Properties.Settings.Default.PK__Book__Id);
+        }
+
+        [Fact]
+        public void Find_of_an_ISBN_of_no_book_says_so_and_changes_nothing()
+        {
+            MainForm form = Open();
+            try
+            {
+                Ui.Type(form, "textBox__Book__ISBN", "9780000000000");
+
+                var messages = Clicking(form, "button__Book__Find", Ui.Button("OK"));
+
+                Assert.Contains("'9780000000000' is not the ISBN of an existing Book.", messages.Single());
+                Assert.Equal(1, form.Current__Book.Id);
+                Assert.Equal("Around the World in 80 Days", Ui.Find<TextBox>(form, "textBox__Book__Title__Language").Text);
+                Assert.Equal(3, Column(form, "dataGridView__Book__Sentence", "BookSentenceIndex").Length);
+                Assert.False(form.DataSet.HasChanges());
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Choosing_a_sentence_shows_its_translated_words_and_its_Babebi_words()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__Sentence", "BookSentenceIndex", 3);
+
+                Assert.Equal(3, form.Current__Sentence.Id);
+                Assert.Equal(new object[] { "Passepartout", "was", "his", "servant" }, Column(form, "dataGridView__Book__SentenceLanguageWord", "LanguageWordString"));
+                Assert.Empty(Column(form, "dataGridView__Book__SentenceWord", "WordId"));
+
+                Choose(form, "dataGridView__Book__Sentence", "BookSentenceIndex", 1);
+
+                Assert.Equal(1, form.Current__Sentence.Id);
+                Assert.Equal(5, Column(form, "dataGridView__Book__SentenceLanguageWord", "LanguageWordString").Length);
+                Assert.Equal(new object[] { "filea", "fog", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Choosing_a_translated_word_makes_it_the_current_one()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)3);
+
+                Assert.Equal("a", form.Current__Sentence_LanguageLanguageWord.LanguageWordString);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Choosing_a_Babebi_word_makes_it_and_its_link_the_current_ones()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)1);
+
+                Assert.Equal("fog", form.Current__SentenceWord.WordRow.UniqueKeyString);
+                Assert.Equal("Fogg", form.Current__SentenceWord_LanguageWord.LanguageWordString);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Create_adds_each_sentence_after_the_last_one_with_its_translated_words()
+        {
+            MainForm form = Open(sentences: false);
+            try
+            {
+                Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "Phileas Fogg was a gentleman"));
+                Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "He lived in London"));
+
+                Assert.Equal(new[] { 1, 2 }, form.Current__Book.GetBookSentenceRows().Select(r => r.Index).OrderBy(i => i));
+                Assert.Equal(new object[] { "Phileas Fogg was a gentleman", "He lived in London" }, Column(form, "dataGridView__Book__Sentence", "LanguageString"));
+                Assert.Equal(2, form.Current__BookSentence.Index);
+                Assert.Equal("He lived in London", form.Current__Sentence_Language.String);
+                Assert.Equal(new object[] { "He", "lived", "in", "London" }, Column(form, "dataGridView__Book__SentenceLanguageWord", "LanguageWordString"));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Update_rewrites_the_current_sentence_and_its_translated_words()
+        {
+            MainForm form = Open();
+            try
+            {
+                Clicking(form, "button__Book__Sentence__Update", Ui.Fill("button", "textBox", "Phileas Fogg was an English gentleman"));
+
+                Assert.Equal("Phileas Fogg was an English gentleman", form.DataSet.Sentence_Language.FindBySentenceIdLanguageCode(1, "en").String);
+                Assert.Equal("Phileas Fogg was an English gentleman", Column(form, "dataGridView__Book__Sentence", "LanguageString")[0]);
+                Assert.Equal(new object[] { "Phileas", "Fogg", "was", "an", "English", "gentleman" }, Column(form, "dataGridView__Book__SentenceLanguageWord", "LanguageWordString"));
+                Assert.Equal(3, Column(form, "dataGridView__Book__Sentence", "LanguageString").Length);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Delete_removes_the_current_sentence_and_renumbers_the_ones_after_it()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__Sentence", "BookSentenceIndex", 2);
+
+                var messages = Clicking(form, "button__Book__Sentence__Delete", Ui.Button("Yes"));
+
+                Assert.Contains("Do you really want to delete the 'Sentence' (2) ?", messages.Single());
+                Assert.Equal(new[] { "1:1", "2:3" }, form.Current__Book.GetBookSentenceRows().OrderBy(r => r.Index).Select(r => r.Index + ":" + r.SentenceId));
+                Assert.Null(form.DataSet.Sentence.FindById(2));
+                Assert.Equal(new object[] { 1, 2 }, Column(form, "dataGridView__Book__Sentence", "BookSentenceIndex"));
+                Assert.Equal(new object[] { 1L, 3L }, Column(form, "dataGridView__Book__Sentence", "SentenceId"));
+                Assert.Equal(3, form.Current__Sentence.Id);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Append_adds_each_word_after_the_last_one_linked_to_the_current_translated_word()
+        {
+            MainForm form = Open(sentences: false);
+            try
+            {
+                Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "Phileas Fogg"));
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)0);
+                Clicking(form, "button__Book__Word__Append", Ui.Fill("button__OK", "textBox__WordExNihilo__String", "filea"));
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)1);
+                Clicking(form, "button__Book__Word__Append", Ui.Fill("button__OK", "textBox__WordExNihilo__String", "fog"));
+
+                Assert.Equal(new[] { "0:filea:9", "1:fog:9" }, form.Current__Sentence.GetSentenceWordRows().OrderBy(r => r.Index).Select(r => r.Index + ":" + r.WordRow.UniqueKeyString + ":" + r.WordRow.WordTypeId));
+                Assert.Equal(new[] { "0:0:Phileas", "1:1:Fogg" }, form.DataSet.SentenceWord_LanguageWord.Select(r => r.SentenceWordIndex + ":" + r.Sentence_LanguageLanguageWordIndex + ":" + r.LanguageWordString));
+                Assert.Equal(new object[] { "filea", "fog" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+                Assert.Equal(new object[] { "0", "1" }, Column(form, "dataGridView__Book__SentenceWord", "SentenceLanguageWordIndex"));
+                Assert.Equal("fog", form.Current__SentenceWord.WordRow.UniqueKeyString);
+                Assert.Equal("filea fog", Column(form, "dataGridView__Book__Sentence", "BabebiString").Single());
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Remove_takes_the_current_word_out_and_renumbers_the_ones_after_it()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)1);
+
+                Ui.Click(form, "button__Book__Word__Remove");
+
+                Assert.Equal(new[] { "0:filea", "1:jentelman" }, form.Current__Sentence.GetSentenceWordRows().OrderBy(r => r.Index).Select(r => r.Index + ":" + r.WordRow.UniqueKeyString));
+                // The link of the removed word is deleted with it.
+                Assert.Equal(0, form.DataSet.SentenceWord_LanguageWord.Single(r => r.RowState != DataRowState.Deleted).WordId);
+                Assert.Equal(new object[] { "filea", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+                Assert.Equal(new object[] { (short)0, (short)1 }, Column(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex"));
+                Assert.Equal("filea jentelman", form.Current__Sentence.String);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Down_and_Up_swap_the_current_word_with_the_next_and_the_prior_one()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)0);
+
+                Ui.Click(form, "button__Book__Word__Down");
+
+                Assert.Equal(new[] { "0:fog", "1:filea", "2:jentelman" }, form.Current__Sentence.GetSentenceWordRows().OrderBy(r => r.Index).Select(r => r.Index + ":" + r.WordRow.UniqueKeyString));
+                Assert.Equal((short)1, form.DataSet.SentenceWord_LanguageWord.Single(r => r.WordId == 0).SentenceWordIndex);
+                Assert.Equal(new object[] { "fog", "filea", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+                Assert.Equal("filea", form.Current__SentenceWord.WordRow.UniqueKeyString);
+                Assert.Equal("fog filea jentelman", form.Current__Sentence.String);
+
+                Ui.Click(form, "button__Book__Word__Up");
+
+                Assert.Equal(new object[] { "filea", "fog", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+                Assert.Equal((short)0, form.Current__SentenceWord.Index);
+                Assert.Equal("filea fog jentelman", form.Current__Sentence.String);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Link_links_the_current_Babebi_word_to_the_current_translated_word()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)2);
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)4);
+
+                Ui.Click(form, "button__Book__Word__Link");
+
+                BabebiDataSet.SentenceWord_LanguageWordRow link = form.DataSet.SentenceWord_LanguageWord.FindBySentenceIdLanguageCodeSentenceWordIndexSentence_LanguageLanguageWordIndex(1, "en", 2, 4);
+                Assert.Equal("gentleman", link.LanguageWordString);
+                Assert.Equal(2, link.WordId);
+                Assert.Equal("4", Column(form, "dataGridView__Book__SentenceWord", "SentenceLanguageWordIndex")[2]);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Link_to_a_translated_word_that_is_not_one_of_the_word_is_refused()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)2);
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)2);
+
+                var messages = Clicking(form, "button__Book__Word__Link", Ui.Button("OK"));
+
+                Assert.Contains("The 'Word' (jentelman) can not be linked to the 'Language Word' (was).", messages.Single());
+                Assert.Equal(2, form.DataSet.SentenceWord_LanguageWord.Rows.Count);
+                Assert.Equal("", Column(form, "dataGridView__Book__SentenceWord", "SentenceLanguageWordIndex")[2]);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Unlink_removes_the_link_of_the_current_Babebi_word_and_translated_word()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)1);
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)1);
+
+                Ui.Click(form, "button__Book__Word__Unlink");
+
+                Assert.Equal(0, form.DataSet.SentenceWord_LanguageWord.Single().WordId);
+                Assert.Null(form.Current__SentenceWord_LanguageWord);
+                Assert.Equal(new object[] { "0", "" }, Column(form, "dataGridView__Book__SentenceWord", "SentenceLanguageWordIndex").Take(2));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+    }
+}
