@@ -15,13 +15,14 @@ namespace Velleren.Tests
         const string Isbn = "9782253006329";
 
         /// <summary>
-        /// Opens MainForm on the Book tab with English as the current language, showing the shipped
-        /// book when book is true. With sentences, a newer data file adds, through the typed API
-        /// (making them through the dialogs would be long; the Create and Append tests do that):
-        /// word type 9, which Form__SentenceWord gives the words it creates; the book's sentences 1
-        /// "Phileas Fogg was a gentleman", 2 "He lived in London" and 3 "Passepartout was his
-        /// servant"; and, in sentence 1, the words 0 "filea" (linked to "Phileas"), 1 "fog" (linked
-        /// to "Fogg") and 2 "jentelman" (a word of "gentleman", not linked).
+        /// Opens MainForm on the Book tab with English as the remembered language, showing the
+        /// shipped book (remembered) when book is true. A newer data file adds, through the typed
+        /// API (making them through the dialogs would be long; the Create and Append tests do so for
+        /// sentences and words): word type 9, which Form__SentenceWord gives the words it creates;
+        /// with sentences, the book's sentences 1 "Phileas Fogg was a gentleman", 2 "He lived in
+        /// London" and 3 "Passepartout was his servant", and in sentence 1 the words 0 "filea"
+        /// (linked to "Phileas"), 1 "fog" (linked to "Fogg") and 2 "jentelman" (a word of
+        /// "gentleman", not linked).
         /// </summary>
         static MainForm Open(bool book = true, bool sentences = true)
         {
