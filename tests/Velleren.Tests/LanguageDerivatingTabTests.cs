@@ -82,23 +82,6 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// The values of the named column in the rows the grid shows.
-        /// </summary>
-        static List<string> Column(MainForm form, string grid, string column)
-        {
-            return Ui.Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
-        }
-
-        /// <summary>
-        /// An answer that acts on a dialog once Run has handed it over, so that Run also answers
-        /// the message boxes the act opens.
-        /// </summary>
-        static Action<Form> Later(Action<Form> act)
-        {
-            return dialog => dialog.BeginInvoke((MethodInvoker)(() => act(dialog)));
-        }
-
-        /// <summary>
         /// Types into the named controls of a dialog, one after the other, and clicks its named
         /// button; focus moves as it does for a user, so the dialog's Leave and Validating checks
         /// run.
@@ -123,7 +106,7 @@ namespace Velleren.Tests
         /// </summary>
         static Action<Form> Enter(string buttonName, params string[] nameTextPairs)
         {
-            return Later(dialog => Type(dialog, buttonName, nameTextPairs));
+            return Ui.Later(dialog => Type(dialog, buttonName, nameTextPairs));
         }
 
         /// <summary>
@@ -142,14 +125,14 @@ namespace Velleren.Tests
             MainForm form = Open(language: "en", tab: "Language");
             try
             {
-                Assert.Equal(Enumerable.Repeat("en", 15), Column(form, "dataGridView__LetterOrSymbol_Language", "languageCodeDataGridViewTextBoxColumn"));
+                Assert.Equal(Enumerable.Repeat("en", 15), Ui.Column(form, "dataGridView__LetterOrSymbol_Language", "languageCodeDataGridViewTextBoxColumn"));
 
                 Pick(form, "dataGridView__Language", 1);
 
                 Assert.Equal("fr", form.Current__Language.Code);
                 Assert.Equal("FR", Ui.Find<TabPage>(form, "tabPage__Language").Text.Trim());
-                Assert.Equal(Enumerable.Repeat("fr", 15), Column(form, "dataGridView__LetterOrSymbol_Language", "languageCodeDataGridViewTextBoxColumn"));
-                Assert.Equal(Enumerable.Repeat("fr", 3), Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__LanguageCode"));
+                Assert.Equal(Enumerable.Repeat("fr", 15), Ui.Column(form, "dataGridView__LetterOrSymbol_Language", "languageCodeDataGridViewTextBoxColumn"));
+                Assert.Equal(Enumerable.Repeat("fr", 3), Ui.Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__LanguageCode"));
                 Assert.Equal("fr", form.Current__DerivatingWordType_Language.LanguageCode);
             }
             finally
@@ -177,7 +160,7 @@ namespace Velleren.Tests
             {
                 Pick(form, "dataGridView__LetterOrSymbol_Language", 1);
                 string current = null;
-                Ui.Run(() => Ui.Click(form, "button_Letter_Modify"), Later(dialog =>
+                Ui.Run(() => Ui.Click(form, "button_Letter_Modify"), Ui.Later(dialog =>
                 {
                     current = Ui.Find<TextBox>(dialog, "textBox__Current").Text;
                     Type(dialog, "button__Modify", "textBox__Modified", "z");
@@ -200,7 +183,7 @@ namespace Velleren.Tests
             try
             {
                 Pick(form, "dataGridView__LetterOrSymbol_Language", 1);
-                var messages = Ui.Run(() => Ui.Click(form, "button_Letter_Modify"), Later(dialog =>
+                var messages = Ui.Run(() => Ui.Click(form, "button_Letter_Modify"), Ui.Later(dialog =>
                 {
                     Type(dialog, "button__Modify", "textBox__Modified", "a");
                     dialog.Close();
@@ -245,7 +228,7 @@ namespace Velleren.Tests
                 Assert.Equal("**fr**adverbe", form.DataSet.WordType.FindById(4).Name);
                 Assert.Equal("adverbe", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(4, "fr").Name);
                 Assert.Equal("**fr**adverbe", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(4, "en").Name);
-                Assert.Equal(new[] { "nom", "verbe", "adjectif", "adverbe" }, Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
+                Assert.Equal(new[] { "nom", "verbe", "adjectif", "adverbe" }, Ui.Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
             }
             finally
             {
@@ -265,7 +248,7 @@ namespace Velleren.Tests
 
                 Assert.Equal("action", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(2, "fr").Name);
                 Assert.Equal("verbe", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(2, "en").Name);
-                Assert.Equal(new[] { "nom", "action", "adjectif" }, Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
+                Assert.Equal(new[] { "nom", "action", "adjectif" }, Ui.Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
             }
             finally
             {
@@ -284,7 +267,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button3"), Ui.Button("Yes"));
 
                 Assert.Null(form.DataSet.WordType.FindById(3));
-                Assert.Equal(new[] { "nom", "verbe" }, Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
+                Assert.Equal(new[] { "nom", "verbe" }, Ui.Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
             }
             finally
             {
@@ -317,13 +300,13 @@ namespace Velleren.Tests
             MainForm form = Open();
             try
             {
-                Assert.Equal(new[] { "nom d'agent", "nom d'action" }, Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
+                Assert.Equal(new[] { "nom d'agent", "nom d'action" }, Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
 
                 Pick(form, "dataGridView__DerivatingWordType_Language", 1);
 
                 Assert.Equal(2, form.Current__DerivatingWordType.Id);
                 Assert.Equal("action", form.Current__DerivatingWordType_Language.Name);
-                Assert.Equal(new[] { "nom d'action" }, Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
+                Assert.Equal(new[] { "nom d'action" }, Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
             }
             finally
             {
@@ -342,7 +325,7 @@ namespace Velleren.Tests
                 Assert.Equal("**fr**lieu", form.DataSet.DerivatingWordType.FindById(4).Name);
                 Assert.Equal(2, form.DataSet.DerivatingWordType.FindById(4).WordTypeId);
                 Assert.Equal("**fr**lieu", form.DataSet.DerivatingWordType_Language.FindByDerivatingWordTypeIdLanguageCode(4, "en").Name);
-                Assert.Equal(new[] { "agent", "action", "patient", "lieu" }, Column(form, "dataGridView__DerivatingWordType_Language", "nameDataGridViewTextBoxColumn1"));
+                Assert.Equal(new[] { "agent", "action", "patient", "lieu" }, Ui.Column(form, "dataGridView__DerivatingWordType_Language", "nameDataGridViewTextBoxColumn1"));
                 Assert.Equal(4, form.Current__DerivatingWordType.Id);
             }
             finally
@@ -357,7 +340,7 @@ namespace Velleren.Tests
             MainForm form = Open();
             try
             {
-                var messages = Ui.Run(() => Ui.Click(form, "button__DerivatingWordType__Create"), Later(dialog =>
+                var messages = Ui.Run(() => Ui.Click(form, "button__DerivatingWordType__Create"), Ui.Later(dialog =>
                 {
                     Type(dialog, "button__CreateUpdate", "textBox__DerivatingWordTypeId", "1", "textBox__Name", "lieu");
                     dialog.Close();
@@ -383,7 +366,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__DerivatingWordType__Update"), Enter("button__CreateUpdate", "textBox__Name", "acte"));
 
                 Assert.Equal("acte", form.DataSet.DerivatingWordType_Language.FindByDerivatingWordTypeIdLanguageCode(2, "fr").Name);
-                Assert.Equal(new[] { "agent", "acte", "patient" }, Column(form, "dataGridView__DerivatingWordType_Language", "nameDataGridViewTextBoxColumn1"));
+                Assert.Equal(new[] { "agent", "acte", "patient" }, Ui.Column(form, "dataGridView__DerivatingWordType_Language", "nameDataGridViewTextBoxColumn1"));
             }
             finally
             {
@@ -401,7 +384,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__DerivatingWordType__Delete"), Ui.Button("Yes"));
 
                 Assert.Null(form.DataSet.DerivatingWordType.FindById(3));
-                Assert.Equal(new[] { "agent", "action" }, Column(form, "dataGridView__DerivatingWordType_Language", "nameDataGridViewTextBoxColumn1"));
+                Assert.Equal(new[] { "agent", "action" }, Ui.Column(form, "dataGridView__DerivatingWordType_Language", "nameDataGridViewTextBoxColumn1"));
             }
             finally
             {
@@ -435,7 +418,7 @@ namespace Velleren.Tests
                 Pick(form, "dataGridView__DerivatedWordType_Language", 1);
 
                 Assert.Equal(2, form.Current__DerivatedWordType.Id);
-                Assert.Equal(new[] { "agent", "action" }, Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatingWordType_LanguageName"));
+                Assert.Equal(new[] { "agent", "action" }, Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatingWordType_LanguageName"));
             }
             finally
             {
@@ -452,7 +435,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__DerivatedWordType__Create"), Enter("button__CreateUpdate", "textBox__Name", "nom d'outil", "textBox__DerivatedWordTypeName", "..."));
 
                 Assert.Equal("**fr**nom d'outil", form.DataSet.DerivatedWordType.FindById(4).Name);
-                Assert.Equal(new[] { "nom d'agent", "nom d'action", "nom de lieu", "nom d'outil" }, Column(form, "dataGridView__DerivatedWordType_Language", "nameDataGridViewTextBoxColumn2"));
+                Assert.Equal(new[] { "nom d'agent", "nom d'action", "nom de lieu", "nom d'outil" }, Ui.Column(form, "dataGridView__DerivatedWordType_Language", "nameDataGridViewTextBoxColumn2"));
                 Assert.Equal(4, form.Current__DerivatedWordType.Id);
             }
             finally
@@ -471,7 +454,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__DerivatedWordType__Update"), Enter("button__CreateUpdate", "textBox__Name", "nom d'endroit"));
 
                 Assert.Equal("nom d'endroit", form.DataSet.DerivatedWordType_Language.FindByDerivatedWordTypeIdLanguageCode(3, "fr").Name);
-                Assert.Equal(new[] { "nom d'agent", "nom d'action", "nom d'endroit" }, Column(form, "dataGridView__DerivatedWordType_Language", "nameDataGridViewTextBoxColumn2"));
+                Assert.Equal(new[] { "nom d'agent", "nom d'action", "nom d'endroit" }, Ui.Column(form, "dataGridView__DerivatedWordType_Language", "nameDataGridViewTextBoxColumn2"));
             }
             finally
             {
@@ -489,7 +472,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__DerivatedWordType__Delete"), Ui.Button("Yes"));
 
                 Assert.Null(form.DataSet.DerivatedWordType.FindById(3));
-                Assert.Equal(new[] { "nom d'agent", "nom d'action" }, Column(form, "dataGridView__DerivatedWordType_Language", "nameDataGridViewTextBoxColumn2"));
+                Assert.Equal(new[] { "nom d'agent", "nom d'action" }, Ui.Column(form, "dataGridView__DerivatedWordType_Language", "nameDataGridViewTextBoxColumn2"));
             }
             finally
             {
@@ -522,12 +505,12 @@ namespace Velleren.Tests
             MainForm form = Open();
             try
             {
-                Assert.Equal(new[] { "eur", "ier" }, Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Equal(new[] { "eur", "ier" }, Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
 
                 Pick(form, "dataGridView__DerivatingWordType_DerivatedWordType", 1);
 
                 Assert.Equal(2, form.Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId);
-                Assert.Empty(Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Empty(Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
                 Assert.Null(form.Current__Derivating);
             }
             finally
@@ -546,7 +529,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__DerivatingWordType_DerivatedWordType__Create"), Enter("button__CreateDelete"));
 
                 Assert.NotNull(form.DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(2, 1));
-                Assert.Equal(new[] { "nom d'action", "nom d'agent" }, Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
+                Assert.Equal(new[] { "nom d'action", "nom d'agent" }, Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
                 Assert.Equal(2, form.Current__DerivatingWordType_DerivatedWordType.DerivatingWordTypeId);
             }
             finally
@@ -566,7 +549,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button_DerivatingWordType_DerivatedWordType__Delete"), Enter("button__CreateDelete"), Ui.Button("Yes"));
 
                 Assert.Null(form.DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(2, 1));
-                Assert.Equal(new[] { "nom d'action" }, Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
+                Assert.Equal(new[] { "nom d'action" }, Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
                 Assert.Equal(2, form.Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId);
             }
             finally
@@ -607,7 +590,7 @@ namespace Velleren.Tests
                 Assert.Equal(2, created.DerivatedWordTypeId);
                 Assert.Equal("ion", created.LetterClusterString);
                 Assert.Equal("**ion**", form.DataSet.Derivating_Language.FindByDerivatingIdLanguageCode(3, "en").Name);
-                Assert.Equal(new[] { "ion" }, Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Equal(new[] { "ion" }, Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
                 Assert.Equal(3, form.Current__Derivating.Id);
             }
             finally
@@ -626,7 +609,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__Derivating__Update"), Enter("button__Create", "textBox__Name", "ière"));
 
                 Assert.Equal("ière", form.DataSet.Derivating_Language.FindByDerivatingIdLanguageCode(2, "fr").Name);
-                Assert.Equal(new[] { "eur", "ière" }, Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Equal(new[] { "eur", "ière" }, Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
             }
             finally
             {
@@ -644,7 +627,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(form, "button__Derivating__Delete"), Ui.Button("Yes"));
 
                 Assert.Null(form.DataSet.Derivating.FindById(2));
-                Assert.Equal(new[] { "eur" }, Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Equal(new[] { "eur" }, Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
                 Assert.Equal(1, form.Current__Derivating.Id);
             }
             finally

@@ -107,7 +107,7 @@ namespace Velleren.Tests
         {
             return form =>
             {
-                Pick(form, "comboBox__WordType_LanguageName", "noun");
+                Ui.Pick(form, "comboBox__WordType_LanguageName", "noun");
                 Ui.Fill("button__CreateUpdate", nameTextPairs.Concat(new[] { "textBox__Word_Language__Meaning", meaning }).ToArray())(form);
             };
         }
@@ -120,45 +120,10 @@ namespace Velleren.Tests
         {
             return form =>
             {
-                Pick(form, "comboBox__WordType_LanguageName", "noun");
-                Pick(form, "comboBox__Derivating", "ka-");
+                Ui.Pick(form, "comboBox__WordType_LanguageName", "noun");
+                Ui.Pick(form, "comboBox__Derivating", "ka-");
                 Ui.Fill("button__CreateUpdate", "textBox__Word_Language__Meaning", meaning)(form);
             };
-        }
-
-        /// <summary>
-        /// Selects the item shown with that text in the named combo box of a dialog.
-        /// </summary>
-        static void Pick(Form form, string comboBoxName, string text)
-        {
-            ComboBox comboBox = Ui.Find<ComboBox>(form, comboBoxName);
-            comboBox.SelectedItem = comboBox.Items.Cast<object>().First(item => item.ToString() == text);
-            Application.DoEvents();
-        }
-
-        /// <summary>
-        /// An answer that acts on a dialog once the answering timer has returned, so that the
-        /// message box the act opens is answered by the next answer; the dialog is then closed.
-        /// </summary>
-        static Action<Form> Refused(Action<Form> act)
-        {
-            return form => form.BeginInvoke((Action)(() => { act(form); form.Close(); }));
-        }
-
-        /// <summary>
-        /// Clicks the row of that index in the named grid. Under Mono a grid filled again raises no
-        /// CurrentChanged for its first row, so the row is picked after another one.
-        /// </summary>
-        static void Row(MainForm f, string grid, int row)
-        {
-            DataGridView view = Ui.Find<DataGridView>(f, grid);
-            if (view.Rows.Count > 1)
-            {
-                view.CurrentCell = view.Rows[row == 0 ? 1 : 0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                Ui.Pump();
-            }
-            view.CurrentCell = view.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Ui.Pump();
         }
 
         /// <summary>
@@ -167,11 +132,6 @@ namespace Velleren.Tests
         static List<string> Strings(MainForm f, string grid)
         {
             return Ui.Find<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)).ToList();
-        }
-
-        static string Text(Control root, string name)
-        {
-            return Ui.Find<Control>(root, name).Text;
         }
 
         static string Meaning(MainForm f, BabebiDataSet.PatternRow pattern)
@@ -206,25 +166,25 @@ namespace Velleren.Tests
                 CreatePattern(f, "CV", "open");
                 CreatePattern(f, "CVC", "closed");
                 Assert.Equal("X", Pattern(f, "CVC").ModeCode);
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
 
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Update"), Ui.Fill("button__CreateUpdate", "textBox__Pattern_Language__Meaning", "closed syllable"));
                 Assert.Equal("closed syllable", Meaning(f, Pattern(f, "CVC")));
-                Assert.Equal("closed syllable", Text(f, "textBox__Pattern_Language__Meaning"));
+                Assert.Equal("closed syllable", Ui.Text(f, "textBox__Pattern_Language__Meaning"));
 
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Find"), Ui.Fill("button__OK", "textBox__Pattern__UniqueKeyString", "CV"));
-                Assert.Equal("open", Text(f, "textBox__Pattern_Language__Meaning"));
+                Assert.Equal("open", Ui.Text(f, "textBox__Pattern_Language__Meaning"));
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Find"), Ui.Fill("button__OK", "textBox__Pattern__Meaning", "syllable"));
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
                 Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Fill("button__OK", "textBox__Pattern__Id", "0"));
-                Assert.Equal("CV", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
 
                 var messages = Ui.Run(() => Ui.Click(f, "button__Pattern__Delete"), Ui.Button("Yes"));
                 Assert.Contains("[CV]", messages.Single());
                 Assert.Null(Pattern(f, "CV"));
                 Assert.Null(f.DataSet.Pattern_Language.FindByPatternIdLanguageCode(0, "en"));
                 Assert.Single(f.DataSet.PatternExNihilo.Rows);
-                Assert.Equal("", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
             }
             finally
             {
@@ -240,7 +200,7 @@ namespace Velleren.Tests
             {
                 CreatePattern(f, "CV", "open");
                 var messages = Ui.Run(() => Ui.Click(f, "button__Pattern__Create"),
-                    Refused(Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CV", "textBox__Pattern_Language__Meaning", "again")), Ui.Button("OK"));
+                    Ui.Refused(Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CV", "textBox__Pattern_Language__Meaning", "again")), Ui.Button("OK"));
 
                 Assert.Contains("(CV) is not valid because it is already associated", messages.Single());
                 Assert.Single(f.DataSet.Pattern.Rows);
@@ -258,7 +218,7 @@ namespace Velleren.Tests
             try
             {
                 var messages = Ui.Run(() => Ui.Click(f, "button__Pattern__Create"),
-                    Refused(Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CV")), Ui.Button("OK"));
+                    Ui.Refused(Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CV")), Ui.Button("OK"));
 
                 Assert.Contains("'Pattern Meaning' field is empty", messages.Single());
                 Assert.Empty(f.DataSet.Pattern.Rows);
@@ -283,7 +243,7 @@ namespace Velleren.Tests
 
                 Assert.Contains("still the parent of 1 'Pattern (From Pattern)' children", messages.Single());
                 Assert.NotNull(Pattern(f, "CV"));
-                Assert.Equal("CV", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
             }
             finally
             {
@@ -307,17 +267,17 @@ namespace Velleren.Tests
                     Ui.Run(() => combo.SelectedItem = "From Pattern", Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CVC"));
                 }
                 Assert.Equal("P", Pattern(f, "dVC").ModeCode);
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__FromPattern__PatternString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__FromPattern__PatternString"));
 
                 Ui.Run(() => Ui.Click(f, "button__Pattern__FromPattern__CreateUpdate"),
-                    Ui.With<Form>(form => { Pick(form, "comboBox__GuiHorizontalShift", "2"); Ui.Click(form, "button__CreateUpdate"); }));
+                    Ui.With<Form>(form => { Ui.Pick(form, "comboBox__GuiHorizontalShift", "2"); Ui.Click(form, "button__CreateUpdate"); }));
                 Assert.Equal(2, f.DataSet.FromPattern.FindBySubscriberCodeSubscriberId("P", 2).GuiHorizontalShift);
-                Assert.Equal("2", Text(f, "textBox__Pattern__FromPattern__GuiHorizontalShift"));
+                Assert.Equal("2", Ui.Text(f, "textBox__Pattern__FromPattern__GuiHorizontalShift"));
 
                 Ui.Click(f, "button__Pattern__FromPattern__Prior");
-                Assert.Equal("bVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("bVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
                 Ui.Click(f, "button__Pattern__FromPattern__Next");
-                Assert.Equal("dVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("dVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
 
                 combo.SelectedItem = "(not defined)";
                 Ui.Pump();
@@ -326,7 +286,7 @@ namespace Velleren.Tests
 
                 Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Fill("button__OK", "textBox__Pattern__Id", "1"));
                 Ui.Click(f, "button__Pattern__FromPattern__FOCUS_Pattern");
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
                 Tab(f, "tabControl__Pattern__Children", 1);
                 Assert.Equal(new[] { "bVC" }, Strings(f, "dataGridView__Pattern__Children__PatternFromPattern"));
             }
@@ -352,14 +312,14 @@ namespace Velleren.Tests
                 Assert.Equal("I", Pattern(f, "CVCa").ModeCode);
                 Assert.Equal(0, link.WordOrPatternSubscriberId);
                 Assert.Equal("a", link.LetterOrSymbolClusterRow.String);
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__ByInsertion__ParentUniqueKeyString"));
-                Assert.Equal("At the end", Text(f, "textBox__Pattern__ByInsertion__InsertionIndex"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__ByInsertion__ParentUniqueKeyString"));
+                Assert.Equal("At the end", Ui.Text(f, "textBox__Pattern__ByInsertion__InsertionIndex"));
 
                 Ui.Run(() => Ui.Click(f, "button__Pattern__ByInsertion__CreateUpdate"), Ui.Fill("button__CreateUpdate"));
                 Assert.Equal("CVCa", Pattern(f, "CVCa").UniqueKeyString);
 
                 Ui.Click(f, "button__Pattern__ByInsertion__FocusParent");
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
                 Assert.Equal(0, f.Current__Pattern.Id);
             }
             finally
@@ -385,16 +345,16 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Children__WordFromPattern__Update"), Ui.Fill("button__CreateUpdate", "textBox__Word_Language__Meaning", "hey"));
                 Assert.Equal("hey", f.DataSet.Word_Language.FindByWordIdLanguageCode(1, "en").Meaning);
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Assert.Equal("a", f.Current__Word__of__WordFromPattern__of__Current__Pattern.UniqueKeyString);
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Children__WordFromPattern__Delete"), Ui.Button("Yes"));
                 Assert.Null(WordRow(f, "a"));
                 Assert.Equal(new[] { "e" }, Strings(f, grid));
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Ui.Click(f, "button__Pattern__Children__WordFromPattern__Focus");
                 Assert.Equal("tabPage__Word", Ui.Find<TabControl>(f, "tabControl__Main").SelectedTab.Name);
-                Assert.Equal("e", Text(f, "textBox__Word__String"));
+                Assert.Equal("e", Ui.Text(f, "textBox__Word__String"));
             }
             finally
             {
@@ -417,20 +377,20 @@ namespace Velleren.Tests
                 Assert.Equal("P", Pattern(f, "e").ModeCode);
 
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Children__PatternFromPattern__Update"),
-                    Ui.With<Form>(form => { Pick(form, "comboBox__GuiHorizontalShift", "3"); Ui.Fill("button__CreateUpdate", "textBox__Pattern_Language__Meaning", "hey")(form); }));
+                    Ui.With<Form>(form => { Ui.Pick(form, "comboBox__GuiHorizontalShift", "3"); Ui.Fill("button__CreateUpdate", "textBox__Pattern_Language__Meaning", "hey")(form); }));
                 Assert.Equal("hey", Meaning(f, Pattern(f, "e")));
                 Assert.Equal(3, f.DataSet.FromPattern.FindBySubscriberCodeSubscriberId("P", 2).GuiHorizontalShift);
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Assert.Equal("a", f.Current__Pattern__of__PatternFromPattern__of__Current__Pattern.UniqueKeyString);
                 Ui.Run(() => Ui.Click(f, "button__Pattern__Children__PatternFromPattern__Delete"), Ui.Button("Yes"));
                 Assert.Null(Pattern(f, "a"));
                 Assert.Equal(new[] { "e" }, Strings(f, grid));
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Ui.Click(f, "button__Pattern__Children__PatternFromPattern__Focus");
-                Assert.Equal("e", Text(f, "textBox__Pattern__UniqueKeyString"));
-                Assert.Equal("hey", Text(f, "textBox__Pattern_Language__Meaning"));
+                Assert.Equal("e", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("hey", Ui.Text(f, "textBox__Pattern_Language__Meaning"));
             }
             finally
             {
@@ -456,16 +416,16 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(f, "button__PatternByInsertion__of__Current__Pattern__Update"), Ui.Fill("button__CreateUpdate", "textBox__Meaning", "closed"));
                 Assert.Equal("closed", Meaning(f, Pattern(f, "CVC")));
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Assert.Equal("CVs", f.Current__Pattern__of__PatternByInsertion__of__Current__Pattern.UniqueKeyString);
                 Ui.Run(() => Ui.Click(f, "button__PatternByInsertion__of__Current__Pattern__Delete"), Ui.Button("Yes"));
                 Assert.Null(Pattern(f, "CVs"));
                 Assert.Equal(new[] { "CVC" }, Strings(f, grid));
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Ui.Click(f, "button__PatternByInsertion__of__Current__Pattern__Focus");
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__UniqueKeyString"));
-                Assert.Equal("CV", Text(f, "textBox__Pattern__ByInsertion__ParentUniqueKeyString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CV", Ui.Text(f, "textBox__Pattern__ByInsertion__ParentUniqueKeyString"));
             }
             finally
             {
@@ -518,14 +478,14 @@ namespace Velleren.Tests
 
                 Select(f, 1);
                 Assert.Equal("CVC", f.Current__Pattern.UniqueKeyString);
-                Assert.Equal("CVC", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
                 // The patterns from CVC come in the order of their letters.
                 Assert.Equal(new[] { "[ bab ] : 'bone'", "[ bad ] : 'bed'" }, tree.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "bab", "bone", "bad", "bed" }, Lines(f).Where(l => !l.StartsWith("{")));
 
                 Select(f, 0, 1);
                 Assert.Equal("be", f.Current__Word.UniqueKeyString);
-                Assert.Equal("mother", Text(f, "textBox__Word_Language__Meaning"));
+                Assert.Equal("mother", Ui.Text(f, "textBox__Word_Language__Meaning"));
                 Assert.True(Tool(f, "toolStrip__Word__Update").Enabled);
                 Assert.False(Tool(f, "toolStrip__Pattern__Update").Enabled);
                 // A word without children shows its siblings.

@@ -120,6 +120,49 @@ namespace Velleren.Tests
         }
 
         /// <summary>
+        /// The text the named control shows.
+        /// </summary>
+        internal static string Text(Control root, string name)
+        {
+            return Find<Control>(root, name).Text;
+        }
+
+        /// <summary>
+        /// Selects the item shown with that text in the named combo box of a dialog.
+        /// </summary>
+        internal static void Pick(Form form, string comboBoxName, string text)
+        {
+            ComboBox comboBox = Find<ComboBox>(form, comboBoxName);
+            comboBox.SelectedItem = comboBox.Items.Cast<object>().First(item => item.ToString() == text);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks the row of that index in the named grid, as a user picks a row. Under Mono a grid
+        /// filled again raises no CurrentChanged for its first row, so the row is picked after
+        /// another one.
+        /// </summary>
+        internal static void Row(Control root, string grid, int row)
+        {
+            DataGridView view = Find<DataGridView>(root, grid);
+            if (view.Rows.Count > 1)
+            {
+                view.CurrentCell = view.Rows[row == 0 ? 1 : 0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Pump();
+            }
+            view.CurrentCell = view.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Pump();
+        }
+
+        /// <summary>
+        /// The values of one column of a grid, row by row.
+        /// </summary>
+        internal static string[] Column(Control root, string grid, string column)
+        {
+            return Find<DataGridView>(root, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        /// <summary>
         /// Runs the action, which opens modal forms one after the other (dialogs or message boxes),
         /// and answers the n-th of them with the n-th answer. Returns the texts of the message boxes
         /// met. Fails when a modal form stays unanswered or an answer is not used.
@@ -213,6 +256,24 @@ namespace Velleren.Tests
         internal static Action<Form> With<TForm>(Action<TForm> act) where TForm : Form
         {
             return form => act((TForm)form);
+        }
+
+        /// <summary>
+        /// An answer that acts on a dialog once the answering timer has returned, so that the
+        /// message boxes the act opens are answered by the next answers.
+        /// </summary>
+        internal static Action<Form> Later(Action<Form> act)
+        {
+            return form => form.BeginInvoke((Action)(() => act(form)));
+        }
+
+        /// <summary>
+        /// An answer that acts on a dialog once the answering timer has returned, so that the
+        /// message box the act opens is answered by the next answer; the dialog is then closed.
+        /// </summary>
+        internal static Action<Form> Refused(Action<Form> act)
+        {
+            return form => form.BeginInvoke((Action)(() => { act(form); form.Close(); }));
         }
 
         /// <summary>

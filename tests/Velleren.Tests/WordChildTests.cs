@@ -129,24 +129,14 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// Selects the item shown with that text in the named combo box of a dialog.
-        /// </summary>
-        static void Pick(Form form, string comboBoxName, string text)
-        {
-            ComboBox comboBox = Ui.Find<ComboBox>(form, comboBoxName);
-            comboBox.SelectedItem = comboBox.Items.Cast<object>().First(item => item.ToString() == text);
-            Application.DoEvents();
-        }
-
-        /// <summary>
         /// Answers the derivated-word dialog: the word type, the derivating and the meaning.
         /// </summary>
         static Action<Form> Derivated(string derivating, string meaning)
         {
             return Ui.With<Form>(form =>
             {
-                Pick(form, "comboBox__WordType_LanguageName", "noun");
-                Pick(form, "comboBox__Derivating", derivating);
+                Ui.Pick(form, "comboBox__WordType_LanguageName", "noun");
+                Ui.Pick(form, "comboBox__Derivating", derivating);
                 Ui.Type(form, "textBox__Word_Language__Meaning", meaning);
                 Ui.Click(form, "button__CreateUpdate");
             });
@@ -159,20 +149,11 @@ namespace Velleren.Tests
         {
             return form =>
             {
-                Pick(form, "comboBox__WordType_LanguageName", "noun");
+                Ui.Pick(form, "comboBox__WordType_LanguageName", "noun");
                 Ui.Type(form, "textBox__LetterClusterString", letterCluster);
                 Ui.Type(form, "textBox__Word_Language__Meaning", meaning);
                 Ui.Click(form, "button__CreateUpdate");
             };
-        }
-
-        /// <summary>
-        /// An answer that acts on a dialog once the answering timer has returned, so that the
-        /// message boxes the act opens are answered by the next answers.
-        /// </summary>
-        static Action<Form> Later(Action<Form> act)
-        {
-            return form => form.BeginInvoke((Action)(() => act(form)));
         }
 
         /// <summary>
@@ -186,37 +167,12 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// Clicks the row of that index in the named grid, as a user picks a row. Under Mono a grid
-        /// filled again raises no CurrentChanged for its first row, so the row is picked after
-        /// another one.
-        /// </summary>
-        static void Row(Control root, string grid, int row)
-        {
-            DataGridView view = Ui.Find<DataGridView>(root, grid);
-            if (view.Rows.Count > 1)
-            {
-                view.CurrentCell = view.Rows[row == 0 ? 1 : 0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                Ui.Pump();
-            }
-            view.CurrentCell = view.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Ui.Pump();
-        }
-
-        /// <summary>
         /// Clicks the row of the named grid that shows that text.
         /// </summary>
         static void Row(Control root, string grid, string text)
         {
-            Row(root, grid, Ui.Find<DataGridView>(root, grid).Rows.Cast<DataGridViewRow>()
+            Ui.Row(root, grid, Ui.Find<DataGridView>(root, grid).Rows.Cast<DataGridViewRow>()
                 .First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == text)).Index);
-        }
-
-        /// <summary>
-        /// The text the named control shows.
-        /// </summary>
-        static string Text(Control root, string name)
-        {
-            return Ui.Find<Control>(root, name).Text;
         }
 
         [Fact]
@@ -228,28 +184,28 @@ namespace Velleren.Tests
                 BabebiDataSet d = f.DataSet;
 
                 Ui.Run(() => Ui.Click(f, "button__WordDerivating__Append"),
-                    Ui.With<Form>(form => { Pick(form, "comboBox__DerivatingWordType", "familial"); Ui.Click(form, "button__Append"); }));
+                    Ui.With<Form>(form => { Ui.Pick(form, "comboBox__DerivatingWordType", "familial"); Ui.Click(form, "button__Append"); }));
                 Assert.Equal(2, d.WordDerivating.FindByWordId(1).DerivatingWordTypeId);
                 Assert.True(d.Word.FindById(1).HasDerivating);
-                Assert.Equal("familial", Text(f, "textBox__WordDerivating__DerivatingWordType"));
+                Assert.Equal("familial", Ui.Text(f, "textBox__WordDerivating__DerivatingWordType"));
                 Assert.False(Ui.Find<Button>(f, "button__WordDerivating__Append").Enabled);
 
                 var messages = Ui.Run(() => Ui.Click(f, "button__WordDerivating__Update"),
-                    Later(form =>
+                    Ui.Later(form =>
                     {
                         Ui.Click(form, "button__Update");
-                        Pick(form, "comboBox__DerivatingWordType", "nominal");
+                        Ui.Pick(form, "comboBox__DerivatingWordType", "nominal");
                         Ui.Click(form, "button__Update");
                     }),
                     Ui.Button("OK"));
                 Assert.Contains("same one", messages.Single());
                 Assert.Equal(1, d.WordDerivating.FindByWordId(1).DerivatingWordTypeId);
-                Assert.Equal("nominal", Text(f, "textBox__WordDerivating__DerivatingWordType"));
+                Assert.Equal("nominal", Ui.Text(f, "textBox__WordDerivating__DerivatingWordType"));
 
                 Ui.Click(f, "button__WordDerivating__Remove");
                 Assert.Null(d.WordDerivating.FindByWordId(1));
                 Assert.False(d.Word.FindById(1).HasDerivating);
-                Assert.Equal("", Text(f, "textBox__WordDerivating__DerivatingWordType"));
+                Assert.Equal("", Ui.Text(f, "textBox__WordDerivating__DerivatingWordType"));
                 Assert.True(Ui.Find<Button>(f, "button__WordDerivating__Append").Enabled);
             }
             finally
@@ -266,12 +222,12 @@ namespace Velleren.Tests
             {
                 BabebiDataSet d = f.DataSet;
                 Ui.Run(() => Ui.Click(f, "button__WordDerivating__Append"),
-                    Ui.With<Form>(form => { Pick(form, "comboBox__DerivatingWordType", "nominal"); Ui.Click(form, "button__Append"); }));
+                    Ui.With<Form>(form => { Ui.Pick(form, "comboBox__DerivatingWordType", "nominal"); Ui.Click(form, "button__Append"); }));
 
                 Ui.Run(() => Ui.Click(f, "button__WordDerivated__of__WordDerivating__Create"), Derivated("ka-", "worker"));
                 Ui.Run(() => Ui.Click(f, "button__WordDerivated__of__WordDerivating__Create"), Derivated("mi-", "helper"));
                 var messages = Ui.Run(() => Ui.Click(f, "button__WordDerivated__of__WordDerivating__Create"),
-                    Later(form => { Derivated("ka-", "boss")(form); form.Close(); }), Ui.Button("OK"));
+                    Ui.Later(form => { Derivated("ka-", "boss")(form); form.Close(); }), Ui.Button("OK"));
                 Assert.Contains("(kababa) is not valid", messages.Single());
                 messages = Ui.Run(() => Ui.Click(f, "button__WordDerivating__Remove"), Ui.Button("OK"));
                 Assert.Contains("already linked to 2 'Derivated Word(s)'", messages.Single());
@@ -286,7 +242,7 @@ namespace Velleren.Tests
                 Assert.Equal("aide", d.Word_Language.FindByWordIdLanguageCode(4, "en").Meaning);
 
                 Ui.Click(f, "button__WordDerivated__of__WordDerivating__Focus");
-                Assert.Equal("mibaba", Text(f, "textBox__Word__String"));
+                Assert.Equal("mibaba", Ui.Text(f, "textBox__Word__String"));
                 Assert.Equal(4, f.Current__Word.Id);
 
                 Ui.Click(f, "button__WordDerivated__FocusWordDerivating");
@@ -309,27 +265,27 @@ namespace Velleren.Tests
             {
                 BabebiDataSet d = f.DataSet;
                 Ui.Click(f, "button__WordDerivated__NextDerivated");
-                Assert.Equal("kababa", Text(f, "textBox__Word__String"));
-                Assert.Equal("ka-", Text(f, "textBox__WordDerivated__Derivating"));
+                Assert.Equal("kababa", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("ka-", Ui.Text(f, "textBox__WordDerivated__Derivating"));
                 Ui.Click(f, "button__WordDerivated__PriorDerivated");
-                Assert.Equal("mibaba", Text(f, "textBox__Word__String"));
-                Assert.Equal("mi-", Text(f, "textBox__WordDerivated__Derivating"));
+                Assert.Equal("mibaba", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("mi-", Ui.Text(f, "textBox__WordDerivated__Derivating"));
 
                 // The derivated link is updated in a modeless form.
                 Ui.Click(f, "button__WordDerivated__CreateUpdate");
                 Form link = Application.OpenForms.OfType<Form__WordDerivated__CreateUpdate>().Single();
-                Pick(link, "comboBox__Derivating", "lo-");
+                Ui.Pick(link, "comboBox__Derivating", "lo-");
                 Ui.Click(link, "button__CreateUpdate");
                 Assert.Equal(3, d.WordDerivated.FindById(4).DerivatingId);
                 Assert.Equal("lobaba", d.Word.FindById(4).UniqueKeyString);
-                Assert.Equal("lobaba", Text(f, "textBox__Word__String"));
-                Assert.Equal("lo-", Text(f, "textBox__WordDerivated__Derivating"));
+                Assert.Equal("lobaba", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("lo-", Ui.Text(f, "textBox__WordDerivated__Derivating"));
 
                 Ui.Click(f, "button__WordDerivated__FocusWordDerivating");
-                Assert.Equal("baba", Text(f, "textBox__Word__String"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__String"));
                 Assert.Equal(2, Ui.Find<DataGridView>(f, "DataGridView__WordDerivated__of__WordDerivating").Rows.Count);
 
-                Row(f, "DataGridView__WordDerivated__of__WordDerivating", 0);
+                Ui.Row(f, "DataGridView__WordDerivated__of__WordDerivating", 0);
                 var messages = Ui.Run(() => Ui.Click(f, "button__WordDerivated__of__WordDerivating__Delete"), Ui.Button("Yes"), Ui.Button("OK"));
                 Assert.Contains("a component of 1 'Words (Concatenated)'", messages[1]);
                 Assert.NotNull(d.Word.FindById(3));
@@ -350,45 +306,45 @@ namespace Velleren.Tests
                 const string grid = "dataGridView__WordConcatenatedComponent";
                 Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Create"), Ui.Fill("button__CreateUpdate", "textBox__SearchedWordString", "baba"));
                 var messages = Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Create"),
-                    Later(Ui.Fill("button__CreateUpdate", "textBox__SearchedWordString", "mama")), Ui.Button("OK"));
+                    Ui.Later(Ui.Fill("button__CreateUpdate", "textBox__SearchedWordString", "mama")), Ui.Button("OK"));
                 Assert.Contains("already the one of an existing Word (Id = '7'", messages.Single());
                 Assert.Equal(2, d.WordConcatenated.FindById(6).GetWordConcatenatedComponentRows().Length);
                 Assert.Equal(2, Ui.Find<DataGridView>(f, grid).Rows.Count);
                 Assert.True(f.HasError__WordConcatenatedComputedString);
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Update"),
-                    Ui.With<Form>(form => { Pick(form, "comboBox__SubStringLength", "2 characters"); Ui.Click(form, "button__CreateUpdate"); }));
+                    Ui.With<Form>(form => { Ui.Pick(form, "comboBox__SubStringLength", "2 characters"); Ui.Click(form, "button__CreateUpdate"); }));
                 Assert.Equal(2, d.WordConcatenatedComponent.FindByWordConcatenatedIdRank(6, 1).SubStringLength);
-                Assert.Equal("bamama", Text(f, "textBox__WordConcatenated__ComputedString"));
+                Assert.Equal("bamama", Ui.Text(f, "textBox__WordConcatenated__ComputedString"));
                 Assert.False(f.HasError__WordConcatenatedComputedString);
 
                 Ui.Click(f, "button__WordConcatenated__CreateUpdate");
                 Assert.Equal("bamama", d.Word.FindById(6).UniqueKeyString);
-                Assert.Equal("bamama", Text(f, "textBox__Word__String"));
+                Assert.Equal("bamama", Ui.Text(f, "textBox__Word__String"));
                 Assert.Equal(Color.Black, Ui.Find<TextBox>(f, "textBox__WordConcatenated__ComputedString").ForeColor);
 
-                Row(f, grid, 1);
+                Ui.Row(f, grid, 1);
                 Ui.Click(f, "button__WordConcatenate__Up");
-                Assert.Equal("mamaba", Text(f, "textBox__WordConcatenated__ComputedString"));
+                Assert.Equal("mamaba", Ui.Text(f, "textBox__WordConcatenated__ComputedString"));
                 Assert.Equal(2, d.WordConcatenatedComponent.FindByWordConcatenatedIdRank(6, 1).WordId);
                 Ui.Click(f, "button__WordConcatenate__Down");
-                Assert.Equal("bamama", Text(f, "textBox__WordConcatenated__ComputedString"));
+                Assert.Equal("bamama", Ui.Text(f, "textBox__WordConcatenated__ComputedString"));
 
-                Row(f, grid, 1);
+                Ui.Row(f, grid, 1);
                 Ui.Click(f, "button__WordConcatenatedComponent__Focus");
-                Assert.Equal("mama", Text(f, "textBox__Word__String"));
+                Assert.Equal("mama", Ui.Text(f, "textBox__Word__String"));
                 Tab(f, "tabPage__Word__ChildWords__Concatenated");
                 Assert.Equal(2, Ui.Find<DataGridView>(f, "dataGridView__WordConcatenating").Rows.Count);
                 Row(f, "dataGridView__WordConcatenating", "bamama");
                 Ui.Click(f, "button__WordConcatenating__Focus");
-                Assert.Equal("bamama", Text(f, "textBox__Word__String"));
+                Assert.Equal("bamama", Ui.Text(f, "textBox__Word__String"));
 
-                Row(f, grid, 1);
+                Ui.Row(f, grid, 1);
                 Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Delete"), Ui.Fill("button__Delete"));
                 Assert.Single(d.WordConcatenated.FindById(6).GetWordConcatenatedComponentRows());
                 Assert.Equal(1, Ui.Find<DataGridView>(f, grid).Rows.Count);
-                Assert.Equal("ba", Text(f, "textBox__WordConcatenated__ComputedString"));
+                Assert.Equal("ba", Ui.Text(f, "textBox__WordConcatenated__ComputedString"));
             }
             finally
             {
@@ -408,7 +364,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(f, "button__WordByInsertion__of__Current__Word__Create"), ByInsertion("ki", "papa"));
                 Ui.Run(() => Ui.Click(f, "button__WordByInsertion__of__Current__Word__Create"), ByInsertion("to", "dad"));
                 var messages = Ui.Run(() => Ui.Click(f, "button__WordByInsertion__of__Current__Word__Create"),
-                    Later(form => { ByInsertion("ki", "daddy")(form); form.Close(); }), Ui.Button("OK"));
+                    Ui.Later(form => { ByInsertion("ki", "daddy")(form); form.Close(); }), Ui.Button("OK"));
                 Assert.Contains("already associated to the existing Word(Id = 3)", messages.Single());
                 Assert.Equal(new[] { "babaki", "babato" }, d.WordByInsertion.Select(w => w.WordRowParentByWordByInsertion__Word.UniqueKeyString).OrderBy(s => s));
                 Assert.Equal(2, Ui.Find<DataGridView>(f, grid).Rows.Count);
@@ -421,10 +377,10 @@ namespace Velleren.Tests
                 Assert.Null(d.Word.FindById(4));
                 Assert.Equal(1, Ui.Find<DataGridView>(f, grid).Rows.Count);
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Ui.Click(f, "button__WordByInsertion__of__Current__Word__Focus");
-                Assert.Equal("babaki", Text(f, "textBox__Word__String"));
-                Assert.Equal("baba", Text(f, "textBox__Word__ByInsertion__ParentWordString"));
+                Assert.Equal("babaki", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__ByInsertion__ParentWordString"));
             }
             finally
             {
@@ -443,17 +399,17 @@ namespace Velleren.Tests
             try
             {
                 BabebiDataSet d = f.DataSet;
-                Assert.Equal("baba", Text(f, "textBox__Word__ByInsertion__ParentWordString"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__ByInsertion__ParentWordString"));
                 Ui.Run(() => Ui.Click(f, "button__Word__ByInsertion__CreateUpdate"),
                     Ui.Fill("button__CreateUpdate", "textBox__LetterClusterString", "ku"));
                 Assert.Equal("ku", d.WordByInsertion.FindById(3).LetterClusterRow.String);
                 Assert.Empty(d.LetterCluster.Select("String = 'ki'"));
                 Assert.Equal("babaku", d.Word.FindById(3).UniqueKeyString);
-                Assert.Equal("babaku", Text(f, "textBox__Word__String"));
-                Assert.Equal("ku", Text(f, "textBox__Word__ByInsertion__LetterClusterString"));
+                Assert.Equal("babaku", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("ku", Ui.Text(f, "textBox__Word__ByInsertion__LetterClusterString"));
 
                 Ui.Click(f, "button__WordChild__FocusWordParent");
-                Assert.Equal("baba", Text(f, "textBox__Word__String"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__String"));
                 Tab(f, "tabPage__Word__ChildWords__ByInsertion");
                 Assert.Equal(1, Ui.Find<DataGridView>(f, "DataGridView__ChildWords__ByInsertion").Rows.Count);
             }
@@ -470,30 +426,30 @@ namespace Velleren.Tests
             try
             {
                 BabebiDataSet d = f.DataSet;
-                Assert.Equal("CVCV", Text(f, "textBox__WordFromPattern__Pattern__UniqueKeyString"));
+                Assert.Equal("CVCV", Ui.Text(f, "textBox__WordFromPattern__Pattern__UniqueKeyString"));
                 Ui.Click(f, "button__WordFromPattern__NextSibling");
-                Assert.Equal("mama", Text(f, "textBox__Word__String"));
+                Assert.Equal("mama", Ui.Text(f, "textBox__Word__String"));
                 Ui.Click(f, "button__WordFromPattern__PriorSibling");
-                Assert.Equal("baba", Text(f, "textBox__Word__String"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__String"));
 
                 var messages = Ui.Run(() => Ui.Click(f, "button__WordFromPattern__CreateUpdate"),
-                    Later(form =>
+                    Ui.Later(form =>
                     {
-                        Row(form, "dataGridView__FromPatternLetter", 0);
-                        Pick(form, "comboBox__SelectedLetter", "d");
+                        Ui.Row(form, "dataGridView__FromPatternLetter", 0);
+                        Ui.Pick(form, "comboBox__SelectedLetter", "d");
                         Ui.Click(form, "button__CreateUpdate");
-                        Pick(form, "comboBox__SelectedLetter", "k");
+                        Ui.Pick(form, "comboBox__SelectedLetter", "k");
                         Ui.Click(form, "button__CreateUpdate");
                     }),
                     Ui.Button("OK"));
                 Assert.Contains("(daba) is not valid", messages.Single());
                 Assert.Equal("kaba", d.Word.FindById(1).UniqueKeyString);
                 Assert.Equal("k", d.FromPatternLetter.FindByFromPatternSubscriberCodeFromPatternSubscriberIdRank("W", 1, 1).LetterString);
-                Assert.Equal("kaba", Text(f, "textBox__Word__String"));
+                Assert.Equal("kaba", Ui.Text(f, "textBox__Word__String"));
 
                 Ui.Click(f, "button__WordFromPattern__FocusParentPattern");
                 Assert.Same(Ui.Find<TabPage>(f, "tabPage__Pattern"), Ui.Find<TabControl>(f, "tabControl__Main").SelectedTab);
-                Assert.Equal("CVCV", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVCV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
             }
             finally
             {
@@ -515,7 +471,7 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(f, "button__PatternByInsertion__of__Current__Word__Create"),
                     Ui.Fill("button__CreateUpdate", "textBox__LetterOrSymbolClusterString", "C", "textBox__Meaning", "baba and a consonant"));
                 var messages = Ui.Run(() => Ui.Click(f, "button__PatternByInsertion__of__Current__Word__Create"),
-                    Later(form => { Ui.Fill("button__CreateUpdate", "textBox__LetterOrSymbolClusterString", "V", "textBox__Meaning", "again")(form); form.Close(); }),
+                    Ui.Later(form => { Ui.Fill("button__CreateUpdate", "textBox__LetterOrSymbolClusterString", "V", "textBox__Meaning", "again")(form); form.Close(); }),
                     Ui.Button("OK"));
                 Assert.Contains("(babaV) is not valid", messages.Single());
                 Assert.Equal(new[] { "babaC", "babaV" }, d.Pattern.Select(p => p.UniqueKeyString).OrderBy(s => s));
@@ -529,10 +485,10 @@ namespace Velleren.Tests
                 Assert.Null(d.Pattern.FindById(1));
                 Assert.Equal(1, Ui.Find<DataGridView>(f, grid).Rows.Count);
 
-                Row(f, grid, 0);
+                Ui.Row(f, grid, 0);
                 Ui.Click(f, "button__PatternByInsertion__of__Current__Word__Focus");
                 Assert.Same(Ui.Find<TabPage>(f, "tabPage__Pattern"), Ui.Find<TabControl>(f, "tabControl__Main").SelectedTab);
-                Assert.Equal("babaV", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("babaV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
             }
             finally
             {

@@ -60,32 +60,6 @@ namespace Velleren.Tests
             };
         }
 
-        /// <summary>
-        /// An answer that acts on a dialog once the answering timer has returned, so that the
-        /// message box the act opens is answered by the next answer; the dialog is then closed.
-        /// </summary>
-        static Action<Form> Refused(Action<Form> act)
-        {
-            return dialog => dialog.BeginInvoke((Action)(() =>
-            {
-                act(dialog);
-                dialog.Close();
-            }));
-        }
-
-        static string Text(Control root, string name)
-        {
-            return Ui.Find<Control>(root, name).Text;
-        }
-
-        /// <summary>
-        /// The values of one column of a grid, row by row.
-        /// </summary>
-        static string[] Column(Control root, string grid, string column)
-        {
-            return Ui.Find<DataGridView>(root, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
         static void Select(Control root, string grid, int row)
         {
             DataGridView dataGridView = Ui.Find<DataGridView>(root, grid);
@@ -130,9 +104,9 @@ namespace Velleren.Tests
                 Assert.Equal("eat", f.DataSet.Word_Language.FindByWordIdLanguageCode(1, "en").Meaning);
                 Assert.NotNull(f.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(1, "en", "eat"));
                 Assert.Equal(new[] { "1", "kelo", "eat", "verb" },
-                    new[] { Text(f, "textBox__Word__Id"), Text(f, "textBox__Word__String"), Text(f, "textBox__Word_Language__Meaning"), Text(f, "textBox__Word_Language__WordType_LanguageName") });
-                Assert.Equal(new[] { "eat" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
-                Assert.Equal("eat", Text(f, "textBox__LanguageWord__String"));
+                    new[] { Ui.Text(f, "textBox__Word__Id"), Ui.Text(f, "textBox__Word__String"), Ui.Text(f, "textBox__Word_Language__Meaning"), Ui.Text(f, "textBox__Word_Language__WordType_LanguageName") });
+                Assert.Equal(new[] { "eat" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal("eat", Ui.Text(f, "textBox__LanguageWord__String"));
             }
             finally
             {
@@ -146,11 +120,11 @@ namespace Velleren.Tests
             MainForm f = Open("baba father noun");
             try
             {
-                var messages = Ui.Run(() => Ui.Click(f, "button__Word__Create"), Refused(Word("baba", "dad", "noun")), Ui.Button("OK"));
+                var messages = Ui.Run(() => Ui.Click(f, "button__Word__Create"), Ui.Refused(Word("baba", "dad", "noun")), Ui.Button("OK"));
 
                 Assert.Contains("already associated to the existing Word(Id = 0)", Assert.Single(messages));
                 Assert.Single(f.DataSet.Word);
-                Assert.Equal("baba", Text(f, "textBox__Word__String"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__String"));
             }
             finally
             {
@@ -168,8 +142,8 @@ namespace Velleren.Tests
 
                 Assert.Equal("leave", f.DataSet.Word_Language.FindByWordIdLanguageCode(1, "en").Meaning);
                 Assert.Null(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "eat"));
-                Assert.Equal(new[] { "leave" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
-                Assert.Equal("leave", Text(f, "textBox__Word_Language__Meaning"));
+                Assert.Equal(new[] { "leave" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal("leave", Ui.Text(f, "textBox__Word_Language__Meaning"));
                 Assert.Equal(2, f.DataSet.Word.Count());
             }
             finally
@@ -184,11 +158,11 @@ namespace Velleren.Tests
             MainForm f = Open("baba father noun");
             try
             {
-                var messages = Ui.Run(() => Ui.Click(f, "button__Word__Update"), Refused(Word("baba", "")), Ui.Button("OK"));
+                var messages = Ui.Run(() => Ui.Click(f, "button__Word__Update"), Ui.Refused(Word("baba", "")), Ui.Button("OK"));
 
                 Assert.Contains("cannot be empty", Assert.Single(messages));
                 Assert.Equal("father", f.DataSet.Word_Language.FindByWordIdLanguageCode(0, "en").Meaning);
-                Assert.Equal("father", Text(f, "textBox__Word_Language__Meaning"));
+                Assert.Equal("father", Ui.Text(f, "textBox__Word_Language__Meaning"));
             }
             finally
             {
@@ -210,8 +184,8 @@ namespace Velleren.Tests
                 Assert.Null(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "eat"));
                 Assert.NotNull(f.DataSet.Word.FindById(0));
                 Assert.Null(f.Current__Word);
-                Assert.Equal("", Text(f, "textBox__Word__String"));
-                Assert.Empty(Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal("", Ui.Text(f, "textBox__Word__String"));
+                Assert.Empty(Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
             }
             finally
             {
@@ -233,7 +207,7 @@ namespace Velleren.Tests
 
                 Assert.Contains("still the parent of 1 'Words (By insertion)'", messages[1]);
                 Assert.NotNull(f.DataSet.Word.FindById(0));
-                Assert.Equal("baba", Text(f, "textBox__Word__String"));
+                Assert.Equal("baba", Ui.Text(f, "textBox__Word__String"));
             }
             finally
             {
@@ -251,13 +225,13 @@ namespace Velleren.Tests
 
                 Ui.Run(() => Ui.Click(f, "button__Word__Find"), Ui.Fill("button__OK", "textBox__Word__String", "kel"));
                 Assert.Equal("kelo", f.Current__Word.UniqueKeyString);
-                Assert.Equal("eat", Text(f, "textBox__Word_Language__Meaning"));
+                Assert.Equal("eat", Ui.Text(f, "textBox__Word_Language__Meaning"));
 
                 Ui.Run(() => Ui.Click(f, "button__Word__Find"), Ui.Fill("button__OK", "textBox__Word_Language__Meaning", "moth"));
-                Assert.Equal("mida", Text(f, "textBox__Word__String"));
-                Assert.Equal(new[] { "mother" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal("mida", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal(new[] { "mother" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
                 // The search leaves the Pattern tab's current pattern as it shows it.
-                Assert.Equal("CVCV", Text(f, "textBox__Pattern__UniqueKeyString"));
+                Assert.Equal("CVCV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
             }
             finally
             {
@@ -274,7 +248,7 @@ namespace Velleren.Tests
                 string Step(string button)
                 {
                     Ui.Click(f, button);
-                    return Text(f, "textBox__Word__String");
+                    return Ui.Text(f, "textBox__Word__String");
                 }
 
                 Assert.Equal("tuna", Step("button__Word__Next"));
@@ -285,7 +259,7 @@ namespace Velleren.Tests
                 Assert.Equal("mida", Step("button__Word__Next__SameWordType"));
                 Assert.Equal("tuna", Step("button__Word__Next"));
                 Assert.Equal("kelo", Step("button__Word__Prior__SameWordType"));
-                Assert.Equal("eat", Text(f, "textBox__Word_Language__Meaning"));
+                Assert.Equal("eat", Ui.Text(f, "textBox__Word_Language__Meaning"));
             }
             finally
             {
@@ -329,7 +303,7 @@ namespace Velleren.Tests
                     Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CVCV"));
                 Assert.Equal("P", f.DataSet.Word.FindById(1).ModeCode);
                 Assert.Equal("CVCV", f.DataSet.WordFromPattern.FindById(1).FromPatternRowParent.PatternRow.UniqueKeyString);
-                Assert.Equal("CVCV", Text(f, "textBox__WordFromPattern__Pattern__UniqueKeyString"));
+                Assert.Equal("CVCV", Ui.Text(f, "textBox__WordFromPattern__Pattern__UniqueKeyString"));
             }
             finally
             {
@@ -346,8 +320,8 @@ namespace Velleren.Tests
                 Ui.Run(() => Ui.Click(f, "button__LanguageWord__Find"), Ui.Fill("button__OK", "textBox__LanguageWord__String", "moth"));
 
                 Assert.Equal("mother", f.Current__LanguageWord.String);
-                Assert.Equal("mother", Text(f, "textBox__LanguageWord__String"));
-                Assert.Equal(new[] { "0" }, Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
+                Assert.Equal("mother", Ui.Text(f, "textBox__LanguageWord__String"));
+                Assert.Equal(new[] { "0" }, Ui.Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
             }
             finally
             {
@@ -369,9 +343,9 @@ namespace Velleren.Tests
 
                 Assert.NotNull(f.DataSet.LanguageWord.FindByLanguageCodeString("fr", "**en**dad"));
                 Assert.NotNull(f.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(0, "en", "dad"));
-                Assert.Equal("dad", Text(f, "textBox__LanguageWord__String"));
-                Assert.Equal(new[] { "father", "dad" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
-                Assert.Equal(new[] { "0" }, Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
+                Assert.Equal("dad", Ui.Text(f, "textBox__LanguageWord__String"));
+                Assert.Equal(new[] { "father", "dad" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal(new[] { "0" }, Ui.Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
             }
             finally
             {
@@ -386,7 +360,7 @@ namespace Velleren.Tests
             try
             {
                 var messages = Ui.Run(() => Ui.Click(f, "button__LanguageWord__Create"),
-                    Refused(Ui.Fill("button__Create", "textBox__LanguageWord__String", "father")), Ui.Button("OK"));
+                    Ui.Refused(Ui.Fill("button__Create", "textBox__LanguageWord__String", "father")), Ui.Button("OK"));
 
                 Assert.Contains("already used", Assert.Single(messages));
                 Assert.Single(f.DataSet.LanguageWord);
@@ -404,7 +378,7 @@ namespace Velleren.Tests
             try
             {
                 var messages = Ui.Run(() => Ui.Click(f, "button__LanguageWord__Create"),
-                    Refused(Ui.Fill("button__Create", "textBox__LanguageWord__String", "")), Ui.Button("OK"));
+                    Ui.Refused(Ui.Fill("button__Create", "textBox__LanguageWord__String", "")), Ui.Button("OK"));
 
                 Assert.Contains("can not be empty", Assert.Single(messages));
                 Assert.Single(f.DataSet.LanguageWord);
@@ -428,7 +402,7 @@ namespace Velleren.Tests
                 Assert.Null(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "dad"));
                 Assert.NotNull(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "daddy"));
                 Assert.NotNull(f.DataSet.LanguageWord.FindByLanguageCodeString("fr", "**en**daddy"));
-                Assert.Equal("daddy", Text(f, "textBox__LanguageWord__String"));
+                Assert.Equal("daddy", Ui.Text(f, "textBox__LanguageWord__String"));
             }
             finally
             {
@@ -448,7 +422,7 @@ namespace Velleren.Tests
 
                 Assert.Contains("[dad]", Assert.Single(messages));
                 Assert.Null(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "dad"));
-                Assert.Equal("", Text(f, "textBox__LanguageWord__String"));
+                Assert.Equal("", Ui.Text(f, "textBox__LanguageWord__String"));
             }
             finally
             {
@@ -485,8 +459,8 @@ namespace Velleren.Tests
 
                 Assert.NotNull(f.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(1, "en", "mother"));
                 Assert.NotNull(f.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(1, "fr", "**en**mother"));
-                Assert.Equal(new[] { "father", "mother" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
-                Assert.Equal(new[] { "0", "1" }, Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
+                Assert.Equal(new[] { "father", "mother" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal(new[] { "0", "1" }, Ui.Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
                 Assert.Equal("mother", f.Current__Word_LanguageWord__of__Word.LanguageWordString);
                 Assert.Equal(1, f.Current__Word_LanguageWord__of__LanguageWord.WordId);
             }
@@ -506,7 +480,7 @@ namespace Velleren.Tests
 
                 Assert.Single(f.DataSet.Word_LanguageWord, link => link.LanguageCode == "en");
                 Assert.NotNull(f.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(0, "fr", "**en**father"));
-                Assert.Equal(new[] { "father" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal(new[] { "father" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
             }
             finally
             {
@@ -532,7 +506,7 @@ namespace Velleren.Tests
                 Assert.Contains("[father]", Assert.Single(messages));
                 Assert.Null(f.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(0, "en", "father"));
                 Assert.NotNull(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "father"));
-                Assert.Equal(new[] { "dad" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal(new[] { "dad" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
             }
             finally
             {
@@ -574,8 +548,8 @@ namespace Velleren.Tests
                 Ui.Click(f, "button__Word_LanguageWord__of__Word__Focus");
 
                 Assert.Equal("father", f.Current__LanguageWord.String);
-                Assert.Equal("father", Text(f, "textBox__LanguageWord__String"));
-                Assert.Equal(new[] { "1" }, Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
+                Assert.Equal("father", Ui.Text(f, "textBox__LanguageWord__String"));
+                Assert.Equal(new[] { "1" }, Ui.Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
             }
             finally
             {
@@ -594,9 +568,9 @@ namespace Velleren.Tests
                 Ui.Click(f, "button__Word_LanguageWord__of__LanguageWord__Focus");
 
                 Assert.Equal("mida", f.Current__Word.UniqueKeyString);
-                Assert.Equal("mida", Text(f, "textBox__Word__String"));
-                Assert.Equal("mother", Text(f, "textBox__Word_Language__Meaning"));
-                Assert.Equal(new[] { "mother" }, Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
+                Assert.Equal("mida", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("mother", Ui.Text(f, "textBox__Word_Language__Meaning"));
+                Assert.Equal(new[] { "mother" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
             }
             finally
             {
