@@ -18,7 +18,7 @@ dotnet build Velleren.sln -c Debug 2>&1 | tail -3
 [ "${PIPESTATUS[0]}" -eq 0 ] || { echo "0 passed, 1 failed"; exit 1; }
 
 out=$(mktemp)
-mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+timeout 1800 mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
     tests/Velleren.Tests/bin/Debug/Velleren.Tests.dll -parallel none 2>&1 | tee "$out"
 summary=$(grep -E 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' "$out" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
