@@ -768,172 +768,6 @@ namespace Velleren {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
-            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
-                this.Reset();
-                global::System.Data.DataSet ds = new global::System.Data.DataSet();
-                ds.ReadXml(reader);
-                if ((ds.Tables["LetterOrSymbol"] != null)) {
-                    base.Tables.Add(new LetterOrSymbolDataTable(ds.Tables["LetterOrSymbol"]));
-                }
-                if ((ds.Tables["Language"] != null)) {
-                    base.Tables.Add(new LanguageDataTable(ds.Tables["Language"]));
-                }
-                if ((ds.Tables["LetterOrSymbol_Language"] != null)) {
-                    base.Tables.Add(new LetterOrSymbol_LanguageDataTable(ds.Tables["LetterOrSymbol_Language"]));
-                }
-                if ((ds.Tables["Letter"] != null)) {
-                    base.Tables.Add(new LetterDataTable(ds.Tables["Letter"]));
-                }
-                if ((ds.Tables["Symbol"] != null)) {
-                    base.Tables.Add(new SymbolDataTable(ds.Tables["Symbol"]));
-                }
-                if ((ds.Tables["LetterCluster"] != null)) {
-                    base.Tables.Add(new LetterClusterDataTable(ds.Tables["LetterCluster"]));
-                }
-                if ((ds.Tables["LetterClusterLetter"] != null)) {
-                    base.Tables.Add(new LetterClusterLetterDataTable(ds.Tables["LetterClusterLetter"]));
-                }
-                if ((ds.Tables["SymbolCluster"] != null)) {
-                    base.Tables.Add(new SymbolClusterDataTable(ds.Tables["SymbolCluster"]));
-                }
-                if ((ds.Tables["SymbolClusterSymbol"] != null)) {
-                    base.Tables.Add(new SymbolClusterSymbolDataTable(ds.Tables["SymbolClusterSymbol"]));
-                }
-                if ((ds.Tables["LetterOrSymbolCluster"] != null)) {
-                    base.Tables.Add(new LetterOrSymbolClusterDataTable(ds.Tables["LetterOrSymbolCluster"]));
-                }
-                if ((ds.Tables["LetterOrSymbolClusterLetterOrSymbol"] != null)) {
-                    base.Tables.Add(new LetterOrSymbolClusterLetterOrSymbolDataTable(ds.Tables["LetterOrSymbolClusterLetterOrSymbol"]));
-                }
-                if ((ds.Tables["WordType"] != null)) {
-                    base.Tables.Add(new WordTypeDataTable(ds.Tables["WordType"]));
-                }
-                if ((ds.Tables["WordType_Language"] != null)) {
-                    base.Tables.Add(new WordType_LanguageDataTable(ds.Tables["WordType_Language"]));
-                }
-                if ((ds.Tables["DerivatingWordType"] != null)) {
-                    base.Tables.Add(new DerivatingWordTypeDataTable(ds.Tables["DerivatingWordType"]));
-                }
-                if ((ds.Tables["DerivatingWordType_Language"] != null)) {
-                    base.Tables.Add(new DerivatingWordType_LanguageDataTable(ds.Tables["DerivatingWordType_Language"]));
-                }
-                if ((ds.Tables["DerivatedWordType"] != null)) {
-                    base.Tables.Add(new DerivatedWordTypeDataTable(ds.Tables["DerivatedWordType"]));
-                }
-                if ((ds.Tables["DerivatedWordType_Language"] != null)) {
-                    base.Tables.Add(new DerivatedWordType_LanguageDataTable(ds.Tables["DerivatedWordType_Language"]));
-                }
-                if ((ds.Tables["DerivatingWordType_DerivatedWordType"] != null)) {
-                    base.Tables.Add(new DerivatingWordType_DerivatedWordTypeDataTable(ds.Tables["DerivatingWordType_DerivatedWordType"]));
-                }
-                if ((ds.Tables["Derivating"] != null)) {
-                    base.Tables.Add(new DerivatingDataTable(ds.Tables["Derivating"]));
-                }
-                if ((ds.Tables["Derivating_Language"] != null)) {
-                    base.Tables.Add(new Derivating_LanguageDataTable(ds.Tables["Derivating_Language"]));
-                }
-                if ((ds.Tables["WordOrPattern"] != null)) {
-                    base.Tables.Add(new WordOrPatternDataTable(ds.Tables["WordOrPattern"]));
-                }
-                if ((ds.Tables["Pattern"] != null)) {
-                    base.Tables.Add(new PatternDataTable(ds.Tables["Pattern"]));
-                }
-                if ((ds.Tables["Pattern_Language"] != null)) {
-                    base.Tables.Add(new Pattern_LanguageDataTable(ds.Tables["Pattern_Language"]));
-                }
-                if ((ds.Tables["FromPattern"] != null)) {
-                    base.Tables.Add(new FromPatternDataTable(ds.Tables["FromPattern"]));
-                }
-                if ((ds.Tables["FromPatternLetter"] != null)) {
-                    base.Tables.Add(new FromPatternLetterDataTable(ds.Tables["FromPatternLetter"]));
-                }
-                if ((ds.Tables["PatternExNihilo"] != null)) {
-                    base.Tables.Add(new PatternExNihiloDataTable(ds.Tables["PatternExNihilo"]));
-                }
-                if ((ds.Tables["PatternByInsertion"] != null)) {
-                    base.Tables.Add(new PatternByInsertionDataTable(ds.Tables["PatternByInsertion"]));
-                }
-                if ((ds.Tables["PatternFromPattern"] != null)) {
-                    base.Tables.Add(new PatternFromPatternDataTable(ds.Tables["PatternFromPattern"]));
-                }
-                if ((ds.Tables["Word"] != null)) {
-                    base.Tables.Add(new WordDataTable(ds.Tables["Word"]));
-                }
-                if ((ds.Tables["Word_Language"] != null)) {
-                    base.Tables.Add(new Word_LanguageDataTable(ds.Tables["Word_Language"]));
-                }
-                if ((ds.Tables["LanguageWord"] != null)) {
-                    base.Tables.Add(new LanguageWordDataTable(ds.Tables["LanguageWord"]));
-                }
-                if ((ds.Tables["Word_LanguageWord"] != null)) {
-                    base.Tables.Add(new Word_LanguageWordDataTable(ds.Tables["Word_LanguageWord"]));
-                }
-                if ((ds.Tables["WordFromPattern"] != null)) {
-                    base.Tables.Add(new WordFromPatternDataTable(ds.Tables["WordFromPattern"]));
-                }
-                if ((ds.Tables["WordByInsertion"] != null)) {
-                    base.Tables.Add(new WordByInsertionDataTable(ds.Tables["WordByInsertion"]));
-                }
-                if ((ds.Tables["WordConcatenated"] != null)) {
-                    base.Tables.Add(new WordConcatenatedDataTable(ds.Tables["WordConcatenated"]));
-                }
-                if ((ds.Tables["WordConcatenatedComponent"] != null)) {
-                    base.Tables.Add(new WordConcatenatedComponentDataTable(ds.Tables["WordConcatenatedComponent"]));
-                }
-                if ((ds.Tables["WordDerivating"] != null)) {
-                    base.Tables.Add(new WordDerivatingDataTable(ds.Tables["WordDerivating"]));
-                }
-                if ((ds.Tables["WordDerivated"] != null)) {
-                    base.Tables.Add(new WordDerivatedDataTable(ds.Tables["WordDerivated"]));
-                }
-                if ((ds.Tables["Author"] != null)) {
-                    base.Tables.Add(new AuthorDataTable(ds.Tables["Author"]));
-                }
-                if ((ds.Tables["Author_Language"] != null)) {
-                    base.Tables.Add(new Author_LanguageDataTable(ds.Tables["Author_Language"]));
-                }
-                if ((ds.Tables["Book"] != null)) {
-                    base.Tables.Add(new BookDataTable(ds.Tables["Book"]));
-                }
-                if ((ds.Tables["Book_Language"] != null)) {
-                    base.Tables.Add(new Book_LanguageDataTable(ds.Tables["Book_Language"]));
-                }
-                if ((ds.Tables["Sentence"] != null)) {
-                    base.Tables.Add(new SentenceDataTable(ds.Tables["Sentence"]));
-                }
-                if ((ds.Tables["Sentence_Language"] != null)) {
-                    base.Tables.Add(new Sentence_LanguageDataTable(ds.Tables["Sentence_Language"]));
-                }
-                if ((ds.Tables["BookSentence"] != null)) {
-                    base.Tables.Add(new BookSentenceDataTable(ds.Tables["BookSentence"]));
-                }
-                if ((ds.Tables["SentenceWord"] != null)) {
-                    base.Tables.Add(new SentenceWordDataTable(ds.Tables["SentenceWord"]));
-                }
-                if ((ds.Tables["Sentence_LanguageLanguageWord"] != null)) {
-                    base.Tables.Add(new Sentence_LanguageLanguageWordDataTable(ds.Tables["Sentence_LanguageLanguageWord"]));
-                }
-                if ((ds.Tables["SentenceWord_LanguageWord"] != null)) {
-                    base.Tables.Add(new SentenceWord_LanguageWordDataTable(ds.Tables["SentenceWord_LanguageWord"]));
-                }
-                this.DataSetName = ds.DataSetName;
-                this.Prefix = ds.Prefix;
-                this.Namespace = ds.Namespace;
-                this.Locale = ds.Locale;
-                this.CaseSensitive = ds.CaseSensitive;
-                this.EnforceConstraints = ds.EnforceConstraints;
-                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-                this.InitVars();
-            }
-            else {
-                this.ReadXml(reader);
-                this.InitVars();
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -1427,23 +1261,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterOrSymbolDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn StringColumn {
                 get {
                     return this.columnString;
@@ -1456,12 +1273,6 @@ namespace Velleren {
                 get {
                     return this.columnModeCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterOrSymbolRow(LetterOrSymbolRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1528,12 +1339,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolRow NewLetterOrSymbolRow() {
-                return ((LetterOrSymbolRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterOrSymbolRow(builder);
             }
@@ -1542,12 +1347,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(LetterOrSymbolRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveLetterOrSymbolRow(LetterOrSymbolRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -1576,23 +1375,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn CodeColumn {
                 get {
                     return this.columnCode;
@@ -1605,28 +1387,6 @@ namespace Velleren {
                 get {
                     return this.columnName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn WordsColumn {
-                get {
-                    return this.columnWords;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn MeaningsColumn {
-                get {
-                    return this.columnMeanings;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLanguageRow(LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1706,12 +1466,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow NewLanguageRow() {
-                return ((LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LanguageRow(builder);
             }
@@ -1720,12 +1474,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(LanguageRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveLanguageRow(LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -1754,23 +1502,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterOrSymbol_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn LetterOrSymbolStringColumn {
                 get {
                     return this.columnLetterOrSymbolString;
@@ -1783,28 +1514,6 @@ namespace Velleren {
                 get {
                     return this.columnLanguageCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn AsColumn {
-                get {
-                    return this.columnAs;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn InColumn {
-                get {
-                    return this.columnIn;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterOrSymbol_LanguageRow(LetterOrSymbol_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1888,12 +1597,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbol_LanguageRow NewLetterOrSymbol_LanguageRow() {
-                return ((LetterOrSymbol_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterOrSymbol_LanguageRow(builder);
             }
@@ -1902,12 +1605,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(LetterOrSymbol_LanguageRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveLetterOrSymbol_LanguageRow(LetterOrSymbol_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -1932,23 +1629,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1981,26 +1661,6 @@ namespace Velleren {
                 get {
                     return this.columnRank;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterRow(LetterRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterRow AddLetterRow(string String, string ModeCode, string TypeCode, short Rank) {
-                LetterRow rowLetterRow = ((LetterRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        String,
-                        ModeCode,
-                        TypeCode,
-                        Rank};
-                rowLetterRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowLetterRow);
-                return rowLetterRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2066,12 +1726,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterRow NewLetterRow() {
-                return ((LetterRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterRow(builder);
             }
@@ -2080,12 +1734,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(LetterRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveLetterRow(LetterRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -2112,23 +1760,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal SymbolDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn StringColumn {
                 get {
                     return this.columnString;
@@ -2149,25 +1780,6 @@ namespace Velleren {
                 get {
                     return this.columnTypeCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSymbolRow(SymbolRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolRow AddSymbolRow(string String, string ModeCode, string TypeCode) {
-                SymbolRow rowSymbolRow = ((SymbolRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        String,
-                        ModeCode,
-                        TypeCode};
-                rowSymbolRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSymbolRow);
-                return rowSymbolRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2225,12 +1837,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolRow NewSymbolRow() {
-                return ((SymbolRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SymbolRow(builder);
             }
@@ -2239,12 +1845,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(SymbolRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveSymbolRow(SymbolRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -2269,23 +1869,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterClusterDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -2302,12 +1885,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterClusterRow(LetterClusterRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public LetterClusterRow AddLetterClusterRow(int Id, string String) {
                 LetterClusterRow rowLetterClusterRow = ((LetterClusterRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2316,13 +1893,6 @@ namespace Velleren {
                 rowLetterClusterRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLetterClusterRow);
                 return rowLetterClusterRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterRow FindById(int Id) {
-                return ((LetterClusterRow)(this.Rows.Find(new object[] {
-                            Id})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2368,12 +1938,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterRow NewLetterClusterRow() {
-                return ((LetterClusterRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterClusterRow(builder);
             }
@@ -2414,34 +1978,9 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterClusterLetterDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn LetterClusterIdColumn {
                 get {
                     return this.columnLetterClusterId;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn RankColumn {
-                get {
-                    return this.columnRank;
                 }
             }
 
@@ -2451,12 +1990,6 @@ namespace Velleren {
                 get {
                     return this.columnLetterString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterClusterLetterRow(LetterClusterLetterRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2476,14 +2009,6 @@ namespace Velleren {
                 rowLetterClusterLetterRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLetterClusterLetterRow);
                 return rowLetterClusterLetterRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterLetterRow FindByLetterClusterIdRank(int LetterClusterId, short Rank) {
-                return ((LetterClusterLetterRow)(this.Rows.Find(new object[] {
-                            LetterClusterId,
-                            Rank})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2531,12 +2056,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterLetterRow NewLetterClusterLetterRow() {
-                return ((LetterClusterLetterRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterClusterLetterRow(builder);
             }
@@ -2545,12 +2064,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(LetterClusterLetterRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveLetterClusterLetterRow(LetterClusterLetterRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -2575,41 +2088,10 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal SymbolClusterDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn StringColumn {
-                get {
-                    return this.columnString;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSymbolClusterRow(SymbolClusterRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2622,13 +2104,6 @@ namespace Velleren {
                 rowSymbolClusterRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowSymbolClusterRow);
                 return rowSymbolClusterRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterRow FindById(int Id) {
-                return ((SymbolClusterRow)(this.Rows.Find(new object[] {
-                            Id})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2674,12 +2149,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterRow NewSymbolClusterRow() {
-                return ((SymbolClusterRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SymbolClusterRow(builder);
             }
@@ -2720,34 +2189,9 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal SymbolClusterSymbolDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn SymbolClusterIdColumn {
                 get {
                     return this.columnSymbolClusterId;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn RankColumn {
-                get {
-                    return this.columnRank;
                 }
             }
 
@@ -2757,12 +2201,6 @@ namespace Velleren {
                 get {
                     return this.columnSymbolString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSymbolClusterSymbolRow(SymbolClusterSymbolRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2782,14 +2220,6 @@ namespace Velleren {
                 rowSymbolClusterSymbolRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowSymbolClusterSymbolRow);
                 return rowSymbolClusterSymbolRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterSymbolRow FindBySymbolClusterIdRank(int SymbolClusterId, short Rank) {
-                return ((SymbolClusterSymbolRow)(this.Rows.Find(new object[] {
-                            SymbolClusterId,
-                            Rank})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2837,12 +2267,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterSymbolRow NewSymbolClusterSymbolRow() {
-                return ((SymbolClusterSymbolRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SymbolClusterSymbolRow(builder);
             }
@@ -2851,12 +2275,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(SymbolClusterSymbolRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveSymbolClusterSymbolRow(SymbolClusterSymbolRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -2881,23 +2299,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterOrSymbolClusterDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -2914,12 +2315,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterOrSymbolClusterRow(LetterOrSymbolClusterRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public LetterOrSymbolClusterRow AddLetterOrSymbolClusterRow(int Id, string String) {
                 LetterOrSymbolClusterRow rowLetterOrSymbolClusterRow = ((LetterOrSymbolClusterRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
@@ -2928,13 +2323,6 @@ namespace Velleren {
                 rowLetterOrSymbolClusterRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLetterOrSymbolClusterRow);
                 return rowLetterOrSymbolClusterRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterRow FindById(int Id) {
-                return ((LetterOrSymbolClusterRow)(this.Rows.Find(new object[] {
-                            Id})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2980,12 +2368,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterRow NewLetterOrSymbolClusterRow() {
-                return ((LetterOrSymbolClusterRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterOrSymbolClusterRow(builder);
             }
@@ -3026,34 +2408,9 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LetterOrSymbolClusterLetterOrSymbolDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn LetterOrSymbolClusterIdColumn {
                 get {
                     return this.columnLetterOrSymbolClusterId;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public global::System.Data.DataColumn RankColumn {
-                get {
-                    return this.columnRank;
                 }
             }
 
@@ -3063,12 +2420,6 @@ namespace Velleren {
                 get {
                     return this.columnLetterOrSymbolString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLetterOrSymbolClusterLetterOrSymbolRow(LetterOrSymbolClusterLetterOrSymbolRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3088,14 +2439,6 @@ namespace Velleren {
                 rowLetterOrSymbolClusterLetterOrSymbolRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLetterOrSymbolClusterLetterOrSymbolRow);
                 return rowLetterOrSymbolClusterLetterOrSymbolRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterLetterOrSymbolRow FindByLetterOrSymbolClusterIdRank(int LetterOrSymbolClusterId, short Rank) {
-                return ((LetterOrSymbolClusterLetterOrSymbolRow)(this.Rows.Find(new object[] {
-                            LetterOrSymbolClusterId,
-                            Rank})));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3143,12 +2486,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterLetterOrSymbolRow NewLetterOrSymbolClusterLetterOrSymbolRow() {
-                return ((LetterOrSymbolClusterLetterOrSymbolRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LetterOrSymbolClusterLetterOrSymbolRow(builder);
             }
@@ -3157,12 +2494,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(LetterOrSymbolClusterLetterOrSymbolRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveLetterOrSymbolClusterLetterOrSymbolRow(LetterOrSymbolClusterLetterOrSymbolRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -3187,23 +2518,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -3216,12 +2530,6 @@ namespace Velleren {
                 get {
                     return this.columnName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordTypeRow(WordTypeRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3282,12 +2590,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordTypeRow NewWordTypeRow() {
-                return ((WordTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordTypeRow(builder);
             }
@@ -3328,23 +2630,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordType_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn WordTypeIdColumn {
                 get {
                     return this.columnWordTypeId;
@@ -3365,12 +2650,6 @@ namespace Velleren {
                 get {
                     return this.columnName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordType_LanguageRow(WordType_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3445,12 +2724,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordType_LanguageRow NewWordType_LanguageRow() {
-                return ((WordType_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordType_LanguageRow(builder);
             }
@@ -3459,12 +2732,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(WordType_LanguageRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveWordType_LanguageRow(WordType_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -3491,23 +2758,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal DerivatingWordTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -3528,12 +2778,6 @@ namespace Velleren {
                 get {
                     return this.columnWordTypeId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivatingWordTypeRow(DerivatingWordTypeRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3606,12 +2850,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatingWordTypeRow NewDerivatingWordTypeRow() {
-                return ((DerivatingWordTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DerivatingWordTypeRow(builder);
             }
@@ -3667,23 +2905,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal DerivatingWordType_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn DerivatingWordTypeIdColumn {
                 get {
                     return this.columnDerivatingWordTypeId;
@@ -3728,12 +2949,6 @@ namespace Velleren {
                 get {
                     return this.columnWordType_LanguageName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivatingWordType_LanguageRow(DerivatingWordType_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3823,12 +3038,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatingWordType_LanguageRow NewDerivatingWordType_LanguageRow() {
-                return ((DerivatingWordType_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DerivatingWordType_LanguageRow(builder);
             }
@@ -3844,12 +3053,6 @@ namespace Velleren {
             private void InitExpressions() {
                 this.DerivatingWordTypeNameColumn.Expression = "Parent(DerivatingWordType_Language__DerivatingWordType).Name";
                 this.WordType_LanguageNameColumn.Expression = "Parent(DerivatingWordType_Language__WordType_Language).Name";
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveDerivatingWordType_LanguageRow(DerivatingWordType_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -3876,23 +3079,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal DerivatedWordTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -3913,12 +3099,6 @@ namespace Velleren {
                 get {
                     return this.columnWordTypeId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivatedWordTypeRow(DerivatedWordTypeRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -3991,12 +3171,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatedWordTypeRow NewDerivatedWordTypeRow() {
-                return ((DerivatedWordTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DerivatedWordTypeRow(builder);
             }
@@ -4052,23 +3226,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal DerivatedWordType_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn DerivatedWordTypeIdColumn {
                 get {
                     return this.columnDerivatedWordTypeId;
@@ -4113,12 +3270,6 @@ namespace Velleren {
                 get {
                     return this.columnWordType_LanguageName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivatedWordType_LanguageRow(DerivatedWordType_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4208,12 +3359,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatedWordType_LanguageRow NewDerivatedWordType_LanguageRow() {
-                return ((DerivatedWordType_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DerivatedWordType_LanguageRow(builder);
             }
@@ -4229,12 +3374,6 @@ namespace Velleren {
             private void InitExpressions() {
                 this.DerivatedWordTypeNameColumn.Expression = "Parent(DerivatedWordType_Language__DerivatedWordType).Name";
                 this.WordType_LanguageNameColumn.Expression = "Parent(DerivatedWordType_Language__WordType_Language).Name";
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveDerivatedWordType_LanguageRow(DerivatedWordType_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -4259,23 +3398,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal DerivatingWordType_DerivatedWordTypeDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn DerivatingWordTypeIdColumn {
                 get {
                     return this.columnDerivatingWordTypeId;
@@ -4288,12 +3410,6 @@ namespace Velleren {
                 get {
                     return this.columnDerivatedWordTypeId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivatingWordType_DerivatedWordTypeRow(DerivatingWordType_DerivatedWordTypeRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4361,12 +3477,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatingWordType_DerivatedWordTypeRow NewDerivatingWordType_DerivatedWordTypeRow() {
-                return ((DerivatingWordType_DerivatedWordTypeRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DerivatingWordType_DerivatedWordTypeRow(builder);
             }
@@ -4424,23 +3534,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal DerivatingDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -4493,12 +3586,6 @@ namespace Velleren {
                 get {
                     return this.columnLetterClusterString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivatingRow(DerivatingRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4598,12 +3685,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatingRow NewDerivatingRow() {
-                return ((DerivatingRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DerivatingRow(builder);
             }
@@ -4669,23 +3750,6 @@ namespace Velleren {
                     this.InitExpressions();
                 }
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Derivating_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4766,12 +3830,6 @@ namespace Velleren {
                 get {
                     return this.columnDerivatedWordType_LanguageName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddDerivating_LanguageRow(Derivating_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4886,12 +3944,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Derivating_LanguageRow NewDerivating_LanguageRow() {
-                return ((Derivating_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Derivating_LanguageRow(builder);
             }
@@ -4910,12 +3962,6 @@ namespace Velleren {
                 this.DerivatingAppendStringAtLastColumn.Expression = "Parent(Derivating_Language__Derivating).AppendStringAtLast";
                 this.DerivatingWordType_LanguageNameColumn.Expression = "Parent(Derivating_Language__DerivatingWordType_Language).Name";
                 this.DerivatedWordType_LanguageNameColumn.Expression = "Parent(Derivating_Language__DerivatedWordType_Language).Name";
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveDerivating_LanguageRow(Derivating_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -4940,23 +3986,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordOrPatternDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn SubscriberCodeColumn {
                 get {
                     return this.columnSubscriberCode;
@@ -4969,12 +3998,6 @@ namespace Velleren {
                 get {
                     return this.columnSubscriberId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordOrPatternRow(WordOrPatternRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5037,12 +4060,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordOrPatternRow NewWordOrPatternRow() {
-                return ((WordOrPatternRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordOrPatternRow(builder);
             }
@@ -5085,23 +4102,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal PatternDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -5130,12 +4130,6 @@ namespace Velleren {
                 get {
                     return this.columnSubscribingCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddPatternRow(PatternRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5218,12 +4212,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternRow NewPatternRow() {
-                return ((PatternRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PatternRow(builder);
             }
@@ -5275,23 +4263,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Pattern_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn PatternIdColumn {
                 get {
                     return this.columnPatternId;
@@ -5320,12 +4291,6 @@ namespace Velleren {
                 get {
                     return this.columnPatternUniqueKeyString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddPattern_LanguageRow(Pattern_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5409,12 +4374,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Pattern_LanguageRow NewPattern_LanguageRow() {
-                return ((Pattern_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Pattern_LanguageRow(builder);
             }
@@ -5429,12 +4388,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             private void InitExpressions() {
                 this.PatternUniqueKeyStringColumn.Expression = "Parent(Pattern_Language__Pattern).UniqueKeyString";
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemovePattern_LanguageRow(Pattern_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -5459,23 +4412,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal FromPatternDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5508,12 +4444,6 @@ namespace Velleren {
                 get {
                     return this.columnGuiHorizontalShift;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddFromPatternRow(FromPatternRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5592,12 +4522,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public FromPatternRow NewFromPatternRow() {
-                return ((FromPatternRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FromPatternRow(builder);
             }
@@ -5642,23 +4566,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal FromPatternLetterDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn FromPatternSubscriberCodeColumn {
                 get {
                     return this.columnFromPatternSubscriberCode;
@@ -5695,12 +4602,6 @@ namespace Velleren {
                 get {
                     return this.columnLetterString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddFromPatternLetterRow(FromPatternLetterRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5785,12 +4686,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public FromPatternLetterRow NewFromPatternLetterRow() {
-                return ((FromPatternLetterRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FromPatternLetterRow(builder);
             }
@@ -5831,23 +4726,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal PatternExNihiloDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -5868,12 +4746,6 @@ namespace Velleren {
                 get {
                     return this.columnModeCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddPatternExNihiloRow(PatternExNihiloRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -5945,12 +4817,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternExNihiloRow NewPatternExNihiloRow() {
-                return ((PatternExNihiloRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PatternExNihiloRow(builder);
             }
@@ -5959,12 +4825,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(PatternExNihiloRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemovePatternExNihiloRow(PatternExNihiloRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -5993,23 +4853,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal PatternByInsertionDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6058,12 +4901,6 @@ namespace Velleren {
                 get {
                     return this.columnModeCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddPatternByInsertionRow(PatternByInsertionRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6155,12 +4992,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternByInsertionRow NewPatternByInsertionRow() {
-                return ((PatternByInsertionRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PatternByInsertionRow(builder);
             }
@@ -6201,23 +5032,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal PatternFromPatternDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -6238,12 +5052,6 @@ namespace Velleren {
                 get {
                     return this.columnSubscribingCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddPatternFromPatternRow(PatternFromPatternRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6314,12 +5122,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternFromPatternRow NewPatternFromPatternRow() {
-                return ((PatternFromPatternRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new PatternFromPatternRow(builder);
             }
@@ -6328,12 +5130,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(PatternFromPatternRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemovePatternFromPatternRow(PatternFromPatternRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -6362,23 +5158,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6443,12 +5222,6 @@ namespace Velleren {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public event WordRowChangeEventHandler WordRowDeleting;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordRow(WordRow row) {
-                this.Rows.Add(row);
-            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
@@ -6552,12 +5325,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordRow NewWordRow() {
-                return ((WordRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordRow(builder);
             }
@@ -6584,12 +5351,6 @@ namespace Velleren {
                 if ((this.WordRowDeleting != null)) {
                     this.WordRowDeleting(this, new WordRowChangeEvent(((WordRow)(e.Row)), e.Action));
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveWordRow(WordRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -6627,23 +5388,6 @@ namespace Velleren {
                     this.InitExpressions();
                 }
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Word_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6696,12 +5440,6 @@ namespace Velleren {
 
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public event Word_LanguageRowChangeEventHandler Word_LanguageRowChanged;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWord_LanguageRow(Word_LanguageRow row) {
-                this.Rows.Add(row);
-            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
@@ -6790,12 +5528,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Word_LanguageRow NewWord_LanguageRow() {
-                return ((Word_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Word_LanguageRow(builder);
             }
@@ -6821,12 +5553,6 @@ namespace Velleren {
                     this.Word_LanguageRowChanged(this, new Word_LanguageRowChangeEvent(((Word_LanguageRow)(e.Row)), e.Action));
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveWord_LanguageRow(Word_LanguageRow row) {
-                this.Rows.Remove(row);
-            }
         }
 
         /// <summary>
@@ -6850,23 +5576,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal LanguageWordDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn LanguageCodeColumn {
                 get {
                     return this.columnLanguageCode;
@@ -6879,12 +5588,6 @@ namespace Velleren {
                 get {
                     return this.columnString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddLanguageWordRow(LanguageWordRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6951,12 +5654,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageWordRow NewLanguageWordRow() {
-                return ((LanguageWordRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new LanguageWordRow(builder);
             }
@@ -7010,23 +5707,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Word_LanguageWordDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn WordIdColumn {
                 get {
                     return this.columnWordId;
@@ -7063,12 +5743,6 @@ namespace Velleren {
                 get {
                     return this.columnWord_LanguageMeaning;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWord_LanguageWordRow(Word_LanguageWordRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7152,12 +5826,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Word_LanguageWordRow NewWord_LanguageWordRow() {
-                return ((Word_LanguageWordRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Word_LanguageWordRow(builder);
             }
@@ -7205,23 +5873,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordFromPatternDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -7242,12 +5893,6 @@ namespace Velleren {
                 get {
                     return this.columnSubscribingCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordFromPatternRow(WordFromPatternRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7317,12 +5962,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordFromPatternRow NewWordFromPatternRow() {
-                return ((WordFromPatternRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordFromPatternRow(builder);
             }
@@ -7331,12 +5970,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(WordFromPatternRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveWordFromPatternRow(WordFromPatternRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -7363,23 +5996,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordByInsertionDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7420,12 +6036,6 @@ namespace Velleren {
                 get {
                     return this.columnModeCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordByInsertionRow(WordByInsertionRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7513,12 +6123,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordByInsertionRow NewWordByInsertionRow() {
-                return ((WordByInsertionRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordByInsertionRow(builder);
             }
@@ -7557,23 +6161,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordConcatenatedDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -7586,12 +6173,6 @@ namespace Velleren {
                 get {
                     return this.columnModeCode;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordConcatenatedRow(WordConcatenatedRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7654,12 +6235,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordConcatenatedRow NewWordConcatenatedRow() {
-                return ((WordConcatenatedRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordConcatenatedRow(builder);
             }
@@ -7700,23 +6275,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordConcatenatedComponentDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7939,23 +6497,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordDerivatingDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn WordIdColumn {
                 get {
                     return this.columnWordId;
@@ -7984,12 +6525,6 @@ namespace Velleren {
                 get {
                     return this.columnWordUniqueKeyString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordDerivatingRow(WordDerivatingRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8065,12 +6600,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordDerivatingRow NewWordDerivatingRow() {
-                return ((WordDerivatingRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordDerivatingRow(builder);
             }
@@ -8121,23 +6650,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal WordDerivatedDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8203,12 +6715,6 @@ namespace Velleren {
                 get {
                     return this.Rows.Count;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddWordDerivatedRow(WordDerivatedRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8301,12 +6807,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordDerivatedRow NewWordDerivatedRow() {
-                return ((WordDerivatedRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WordDerivatedRow(builder);
             }
@@ -8345,23 +6845,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal AuthorDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -8374,24 +6857,6 @@ namespace Velleren {
                 get {
                     return this.columnName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddAuthorRow(AuthorRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public AuthorRow AddAuthorRow(int Id, string Name) {
-                AuthorRow rowAuthorRow = ((AuthorRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        Name};
-                rowAuthorRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowAuthorRow);
-                return rowAuthorRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8441,12 +6906,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public AuthorRow NewAuthorRow() {
-                return ((AuthorRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AuthorRow(builder);
             }
@@ -8455,12 +6914,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(AuthorRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveAuthorRow(AuthorRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -8487,23 +6940,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Author_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn AuthorIdColumn {
                 get {
                     return this.columnAuthorId;
@@ -8524,31 +6960,6 @@ namespace Velleren {
                 get {
                     return this.columnName;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddAuthor_LanguageRow(Author_LanguageRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Author_LanguageRow AddAuthor_LanguageRow(AuthorRow parentAuthorRowByAuthor_Language__Author, LanguageRow parentLanguageRowByAuthor_Language__Language, string Name) {
-                Author_LanguageRow rowAuthor_LanguageRow = ((Author_LanguageRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        null,
-                        Name};
-                if ((parentAuthorRowByAuthor_Language__Author != null)) {
-                    columnValuesArray[0] = parentAuthorRowByAuthor_Language__Author[0];
-                }
-                if ((parentLanguageRowByAuthor_Language__Language != null)) {
-                    columnValuesArray[1] = parentLanguageRowByAuthor_Language__Language[0];
-                }
-                rowAuthor_LanguageRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowAuthor_LanguageRow);
-                return rowAuthor_LanguageRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8605,12 +7016,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Author_LanguageRow NewAuthor_LanguageRow() {
-                return ((Author_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Author_LanguageRow(builder);
             }
@@ -8619,12 +7024,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(Author_LanguageRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveAuthor_LanguageRow(Author_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -8649,23 +7048,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal BookDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8698,29 +7080,6 @@ namespace Velleren {
                 get {
                     return this.columnAuthorId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddBookRow(BookRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public BookRow AddBookRow(int Id, string ISBN, string Title, AuthorRow parentAuthorRowByBook__Author) {
-                BookRow rowBookRow = ((BookRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Id,
-                        ISBN,
-                        Title,
-                        null};
-                if ((parentAuthorRowByBook__Author != null)) {
-                    columnValuesArray[3] = parentAuthorRowByBook__Author[0];
-                }
-                rowBookRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowBookRow);
-                return rowBookRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8784,12 +7143,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public BookRow NewBookRow() {
-                return ((BookRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new BookRow(builder);
             }
@@ -8798,12 +7151,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(BookRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveBookRow(BookRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -8828,23 +7175,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Book_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8877,32 +7207,6 @@ namespace Velleren {
                 get {
                     return this.columnAuthorId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddBook_LanguageRow(Book_LanguageRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Book_LanguageRow AddBook_LanguageRow(BookRow parentBookRowByBook_Language__Book, LanguageRow parentLanguageRowByBook_Language__Language, string Title, int AuthorId) {
-                Book_LanguageRow rowBook_LanguageRow = ((Book_LanguageRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        null,
-                        null,
-                        Title,
-                        AuthorId};
-                if ((parentBookRowByBook_Language__Book != null)) {
-                    columnValuesArray[0] = parentBookRowByBook_Language__Book[0];
-                }
-                if ((parentLanguageRowByBook_Language__Language != null)) {
-                    columnValuesArray[1] = parentLanguageRowByBook_Language__Language[0];
-                }
-                rowBook_LanguageRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowBook_LanguageRow);
-                return rowBook_LanguageRow;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -8967,12 +7271,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Book_LanguageRow NewBook_LanguageRow() {
-                return ((Book_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Book_LanguageRow(builder);
             }
@@ -8981,12 +7279,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(Book_LanguageRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveBook_LanguageRow(Book_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -9011,23 +7303,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal SentenceDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn IdColumn {
                 get {
                     return this.columnId;
@@ -9040,12 +7315,6 @@ namespace Velleren {
                 get {
                     return this.columnString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSentenceRow(SentenceRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9107,12 +7376,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SentenceRow NewSentenceRow() {
-                return ((SentenceRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SentenceRow(builder);
             }
@@ -9153,23 +7416,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Sentence_LanguageDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn SentenceIdColumn {
                 get {
                     return this.columnSentenceId;
@@ -9190,12 +7436,6 @@ namespace Velleren {
                 get {
                     return this.columnString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSentence_LanguageRow(Sentence_LanguageRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9271,12 +7511,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageRow NewSentence_LanguageRow() {
-                return ((Sentence_LanguageRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Sentence_LanguageRow(builder);
             }
@@ -9285,12 +7519,6 @@ namespace Velleren {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Type GetRowType() {
                 return typeof(Sentence_LanguageRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void RemoveSentence_LanguageRow(Sentence_LanguageRow row) {
-                this.Rows.Remove(row);
             }
         }
 
@@ -9317,23 +7545,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal BookSentenceDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn BookIdColumn {
                 get {
                     return this.columnBookId;
@@ -9354,12 +7565,6 @@ namespace Velleren {
                 get {
                     return this.columnSentenceId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddBookSentenceRow(BookSentenceRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9433,12 +7638,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public BookSentenceRow NewBookSentenceRow() {
-                return ((BookSentenceRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new BookSentenceRow(builder);
             }
@@ -9479,23 +7678,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal SentenceWordDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn SentenceIdColumn {
                 get {
                     return this.columnSentenceId;
@@ -9516,12 +7698,6 @@ namespace Velleren {
                 get {
                     return this.columnWordId;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSentenceWordRow(SentenceWordRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9599,12 +7775,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SentenceWordRow NewSentenceWordRow() {
-                return ((SentenceWordRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SentenceWordRow(builder);
             }
@@ -9647,23 +7817,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal Sentence_LanguageLanguageWordDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public global::System.Data.DataColumn SentenceIdColumn {
                 get {
                     return this.columnSentenceId;
@@ -9692,12 +7845,6 @@ namespace Velleren {
                 get {
                     return this.columnLanguageWordString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSentence_LanguageLanguageWordRow(Sentence_LanguageLanguageWordRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9780,12 +7927,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageLanguageWordRow NewSentence_LanguageLanguageWordRow() {
-                return ((Sentence_LanguageLanguageWordRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new Sentence_LanguageLanguageWordRow(builder);
             }
@@ -9828,23 +7969,6 @@ namespace Velleren {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            internal SentenceWord_LanguageWordDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9893,12 +8017,6 @@ namespace Velleren {
                 get {
                     return this.columnLanguageWordString;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void AddSentenceWord_LanguageWordRow(SentenceWord_LanguageWordRow row) {
-                this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -9990,12 +8108,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SentenceWord_LanguageWordRow NewSentenceWord_LanguageWordRow() {
-                return ((SentenceWord_LanguageWordRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SentenceWord_LanguageWordRow(builder);
             }
@@ -10059,39 +8171,6 @@ namespace Velleren {
                     return ((LetterOrSymbol_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["LetterOrSymbol_Language__LetterOrSymbol"])));
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterRow[] GetLetterRows() {
-                if ((this.Table.ChildRelations["Letter__LetterOrSymbol"] == null)) {
-                    return new LetterRow[0];
-                }
-                else {
-                    return ((LetterRow[])(base.GetChildRows(this.Table.ChildRelations["Letter__LetterOrSymbol"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolRow[] GetSymbolRows() {
-                if ((this.Table.ChildRelations["Symbol__LetterOrSymbol"] == null)) {
-                    return new SymbolRow[0];
-                }
-                else {
-                    return ((SymbolRow[])(base.GetChildRows(this.Table.ChildRelations["Symbol__LetterOrSymbol"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterLetterOrSymbolRow[] GetLetterOrSymbolClusterLetterOrSymbolRows() {
-                if ((this.Table.ChildRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbol"] == null)) {
-                    return new LetterOrSymbolClusterLetterOrSymbolRow[0];
-                }
-                else {
-                    return ((LetterOrSymbolClusterLetterOrSymbolRow[])(base.GetChildRows(this.Table.ChildRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbol"])));
-                }
-            }
         }
 
         /// <summary>
@@ -10132,39 +8211,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public long Words {
-                get {
-                    return ((long)(this[this.tableLanguage.WordsColumn]));
-                }
-                set {
-                    this[this.tableLanguage.WordsColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public long Meanings {
-                get {
-                    return ((long)(this[this.tableLanguage.MeaningsColumn]));
-                }
-                set {
-                    this[this.tableLanguage.MeaningsColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbol_LanguageRow[] GetLetterOrSymbol_LanguageRows() {
-                if ((this.Table.ChildRelations["LetterOrSymbol_Language__Language"] == null)) {
-                    return new LetterOrSymbol_LanguageRow[0];
-                }
-                else {
-                    return ((LetterOrSymbol_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["LetterOrSymbol_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordType_LanguageRow[] GetWordType_LanguageRows() {
                 if ((this.Table.ChildRelations["WordType_Language__Language"] == null)) {
                     return new WordType_LanguageRow[0];
@@ -10193,83 +8239,6 @@ namespace Velleren {
                 }
                 else {
                     return ((DerivatedWordType_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["DerivatedWordType_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Derivating_LanguageRow[] GetDerivating_LanguageRows() {
-                if ((this.Table.ChildRelations["Derivating_Language__Language"] == null)) {
-                    return new Derivating_LanguageRow[0];
-                }
-                else {
-                    return ((Derivating_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Derivating_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Pattern_LanguageRow[] GetPattern_LanguageRows() {
-                if ((this.Table.ChildRelations["Pattern_Language__Language"] == null)) {
-                    return new Pattern_LanguageRow[0];
-                }
-                else {
-                    return ((Pattern_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Pattern_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Word_LanguageRow[] GetWord_LanguageRows() {
-                if ((this.Table.ChildRelations["Word_Language__Language"] == null)) {
-                    return new Word_LanguageRow[0];
-                }
-                else {
-                    return ((Word_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Word_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageWordRow[] GetLanguageWordRows() {
-                if ((this.Table.ChildRelations["LanguageWord__Language"] == null)) {
-                    return new LanguageWordRow[0];
-                }
-                else {
-                    return ((LanguageWordRow[])(base.GetChildRows(this.Table.ChildRelations["LanguageWord__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Author_LanguageRow[] GetAuthor_LanguageRows() {
-                if ((this.Table.ChildRelations["Author_Language__Language"] == null)) {
-                    return new Author_LanguageRow[0];
-                }
-                else {
-                    return ((Author_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Author_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Book_LanguageRow[] GetBook_LanguageRows() {
-                if ((this.Table.ChildRelations["Book_Language__Language"] == null)) {
-                    return new Book_LanguageRow[0];
-                }
-                else {
-                    return ((Book_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Book_Language__Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageRow[] GetSentence_LanguageRows() {
-                if ((this.Table.ChildRelations["Sentence_Language__Language"] == null)) {
-                    return new Sentence_LanguageRow[0];
-                }
-                else {
-                    return ((Sentence_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Sentence_Language__Language"])));
                 }
             }
         }
@@ -10309,50 +8278,6 @@ namespace Velleren {
                     this[this.tableLetterOrSymbol_Language.LanguageCodeColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string As {
-                get {
-                    return ((string)(this[this.tableLetterOrSymbol_Language.AsColumn]));
-                }
-                set {
-                    this[this.tableLetterOrSymbol_Language.AsColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string In {
-                get {
-                    return ((string)(this[this.tableLetterOrSymbol_Language.InColumn]));
-                }
-                set {
-                    this[this.tableLetterOrSymbol_Language.InColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["LetterOrSymbol_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["LetterOrSymbol_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolRow LetterOrSymbolRow {
-                get {
-                    return ((LetterOrSymbolRow)(this.GetParentRow(this.Table.ParentRelations["LetterOrSymbol_Language__LetterOrSymbol"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["LetterOrSymbol_Language__LetterOrSymbol"]);
-                }
-            }
         }
 
         /// <summary>
@@ -10377,17 +8302,6 @@ namespace Velleren {
                 }
                 set {
                     this[this.tableLetter.StringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string ModeCode {
-                get {
-                    return ((string)(this[this.tableLetter.ModeCodeColumn]));
-                }
-                set {
-                    this[this.tableLetter.ModeCodeColumn] = value;
                 }
             }
 
@@ -10423,28 +8337,6 @@ namespace Velleren {
                     this.SetParentRow(value, this.Table.ParentRelations["Letter__LetterOrSymbol"]);
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterLetterRow[] GetLetterClusterLetterRows() {
-                if ((this.Table.ChildRelations["LetterClusterLetter__Letter"] == null)) {
-                    return new LetterClusterLetterRow[0];
-                }
-                else {
-                    return ((LetterClusterLetterRow[])(base.GetChildRows(this.Table.ChildRelations["LetterClusterLetter__Letter"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public FromPatternLetterRow[] GetFromPatternLetterRows() {
-                if ((this.Table.ChildRelations["FromPatternLetter__Letter"] == null)) {
-                    return new FromPatternLetterRow[0];
-                }
-                else {
-                    return ((FromPatternLetterRow[])(base.GetChildRows(this.Table.ChildRelations["FromPatternLetter__Letter"])));
-                }
-            }
         }
 
         /// <summary>
@@ -10474,17 +8366,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string ModeCode {
-                get {
-                    return ((string)(this[this.tableSymbol.ModeCodeColumn]));
-                }
-                set {
-                    this[this.tableSymbol.ModeCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string TypeCode {
                 get {
                     return ((string)(this[this.tableSymbol.TypeCodeColumn]));
@@ -10502,17 +8383,6 @@ namespace Velleren {
                 }
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Symbol__LetterOrSymbol"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterSymbolRow[] GetSymbolClusterSymbolRows() {
-                if ((this.Table.ChildRelations["SymbolClusterSymbol__Symbol"] == null)) {
-                    return new SymbolClusterSymbolRow[0];
-                }
-                else {
-                    return ((SymbolClusterSymbolRow[])(base.GetChildRows(this.Table.ChildRelations["SymbolClusterSymbol__Symbol"])));
                 }
             }
         }
@@ -10555,17 +8425,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterLetterRow[] GetLetterClusterLetterRows() {
-                if ((this.Table.ChildRelations["LetterClusterLetter__LetterCluster"] == null)) {
-                    return new LetterClusterLetterRow[0];
-                }
-                else {
-                    return ((LetterClusterLetterRow[])(base.GetChildRows(this.Table.ChildRelations["LetterClusterLetter__LetterCluster"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatingRow[] GetDerivatingRows() {
                 if ((this.Table.ChildRelations["Derivating__LetterCluster"] == null)) {
                     return new DerivatingRow[0];
@@ -10600,61 +8459,6 @@ namespace Velleren {
                     base(rb) {
                 this.tableLetterClusterLetter = ((LetterClusterLetterDataTable)(this.Table));
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int LetterClusterId {
-                get {
-                    return ((int)(this[this.tableLetterClusterLetter.LetterClusterIdColumn]));
-                }
-                set {
-                    this[this.tableLetterClusterLetter.LetterClusterIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public short Rank {
-                get {
-                    return ((short)(this[this.tableLetterClusterLetter.RankColumn]));
-                }
-                set {
-                    this[this.tableLetterClusterLetter.RankColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LetterString {
-                get {
-                    return ((string)(this[this.tableLetterClusterLetter.LetterStringColumn]));
-                }
-                set {
-                    this[this.tableLetterClusterLetter.LetterStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterRow LetterRow {
-                get {
-                    return ((LetterRow)(this.GetParentRow(this.Table.ParentRelations["LetterClusterLetter__Letter"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["LetterClusterLetter__Letter"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterRow LetterClusterRow {
-                get {
-                    return ((LetterClusterRow)(this.GetParentRow(this.Table.ParentRelations["LetterClusterLetter__LetterCluster"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["LetterClusterLetter__LetterCluster"]);
-                }
-            }
         }
 
         /// <summary>
@@ -10681,39 +8485,6 @@ namespace Velleren {
                     this[this.tableSymbolCluster.IdColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string String {
-                get {
-                    return ((string)(this[this.tableSymbolCluster.StringColumn]));
-                }
-                set {
-                    this[this.tableSymbolCluster.StringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterSymbolRow[] GetSymbolClusterSymbolRows() {
-                if ((this.Table.ChildRelations["SymbolClusterSymbol__SymbolCluster"] == null)) {
-                    return new SymbolClusterSymbolRow[0];
-                }
-                else {
-                    return ((SymbolClusterSymbolRow[])(base.GetChildRows(this.Table.ChildRelations["SymbolClusterSymbol__SymbolCluster"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternExNihiloRow[] GetPatternExNihiloRows() {
-                if ((this.Table.ChildRelations["PatternExNihilo__SymbolCluster"] == null)) {
-                    return new PatternExNihiloRow[0];
-                }
-                else {
-                    return ((PatternExNihiloRow[])(base.GetChildRows(this.Table.ChildRelations["PatternExNihilo__SymbolCluster"])));
-                }
-            }
         }
 
         /// <summary>
@@ -10728,61 +8499,6 @@ namespace Velleren {
             internal SymbolClusterSymbolRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableSymbolClusterSymbol = ((SymbolClusterSymbolDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int SymbolClusterId {
-                get {
-                    return ((int)(this[this.tableSymbolClusterSymbol.SymbolClusterIdColumn]));
-                }
-                set {
-                    this[this.tableSymbolClusterSymbol.SymbolClusterIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public short Rank {
-                get {
-                    return ((short)(this[this.tableSymbolClusterSymbol.RankColumn]));
-                }
-                set {
-                    this[this.tableSymbolClusterSymbol.RankColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string SymbolString {
-                get {
-                    return ((string)(this[this.tableSymbolClusterSymbol.SymbolStringColumn]));
-                }
-                set {
-                    this[this.tableSymbolClusterSymbol.SymbolStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolRow SymbolRow {
-                get {
-                    return ((SymbolRow)(this.GetParentRow(this.Table.ParentRelations["SymbolClusterSymbol__Symbol"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SymbolClusterSymbol__Symbol"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SymbolClusterRow SymbolClusterRow {
-                get {
-                    return ((SymbolClusterRow)(this.GetParentRow(this.Table.ParentRelations["SymbolClusterSymbol__SymbolCluster"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SymbolClusterSymbol__SymbolCluster"]);
-                }
             }
         }
 
@@ -10824,17 +8540,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterLetterOrSymbolRow[] GetLetterOrSymbolClusterLetterOrSymbolRows() {
-                if ((this.Table.ChildRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbolCluster"] == null)) {
-                    return new LetterOrSymbolClusterLetterOrSymbolRow[0];
-                }
-                else {
-                    return ((LetterOrSymbolClusterLetterOrSymbolRow[])(base.GetChildRows(this.Table.ChildRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbolCluster"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public PatternByInsertionRow[] GetPatternByInsertionRows() {
                 if ((this.Table.ChildRelations["PatternByInsertion__LetterOrSymbolCluster"] == null)) {
                     return new PatternByInsertionRow[0];
@@ -10857,61 +8562,6 @@ namespace Velleren {
             internal LetterOrSymbolClusterLetterOrSymbolRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableLetterOrSymbolClusterLetterOrSymbol = ((LetterOrSymbolClusterLetterOrSymbolDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int LetterOrSymbolClusterId {
-                get {
-                    return ((int)(this[this.tableLetterOrSymbolClusterLetterOrSymbol.LetterOrSymbolClusterIdColumn]));
-                }
-                set {
-                    this[this.tableLetterOrSymbolClusterLetterOrSymbol.LetterOrSymbolClusterIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public short Rank {
-                get {
-                    return ((short)(this[this.tableLetterOrSymbolClusterLetterOrSymbol.RankColumn]));
-                }
-                set {
-                    this[this.tableLetterOrSymbolClusterLetterOrSymbol.RankColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LetterOrSymbolString {
-                get {
-                    return ((string)(this[this.tableLetterOrSymbolClusterLetterOrSymbol.LetterOrSymbolStringColumn]));
-                }
-                set {
-                    this[this.tableLetterOrSymbolClusterLetterOrSymbol.LetterOrSymbolStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolRow LetterOrSymbolRow {
-                get {
-                    return ((LetterOrSymbolRow)(this.GetParentRow(this.Table.ParentRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbol"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbol"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterOrSymbolClusterRow LetterOrSymbolClusterRow {
-                get {
-                    return ((LetterOrSymbolClusterRow)(this.GetParentRow(this.Table.ParentRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbolCluster"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["LetterOrSymbolClusterLetterOrSymbol__LetterOrSymbolCluster"]);
-                }
             }
         }
 
@@ -10954,18 +8604,6 @@ namespace Velleren {
                 set {
                     this[this.tableWordType.NameColumn] = value;
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableWordType.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetNameNull() {
-                this[this.tableWordType.NameColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11040,17 +8678,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LanguageCode {
-                get {
-                    return ((string)(this[this.tableWordType_Language.LanguageCodeColumn]));
-                }
-                set {
-                    this[this.tableWordType_Language.LanguageCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string Name {
                 get {
                     try {
@@ -11067,17 +8694,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["WordType_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["WordType_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordTypeRow WordTypeRow {
                 get {
                     return ((WordTypeRow)(this.GetParentRow(this.Table.ParentRelations["WordType_Language__WordType"])));
@@ -11089,46 +8705,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableWordType_Language.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetNameNull() {
-                this[this.tableWordType_Language.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatingWordType_LanguageRow[] GetDerivatingWordType_LanguageRows() {
-                if ((this.Table.ChildRelations["DerivatingWordType_Language__WordType_Language"] == null)) {
-                    return new DerivatingWordType_LanguageRow[0];
-                }
-                else {
-                    return ((DerivatingWordType_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["DerivatingWordType_Language__WordType_Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatedWordType_LanguageRow[] GetDerivatedWordType_LanguageRows() {
                 if ((this.Table.ChildRelations["DerivatedWordType_Language__WordType_Language"] == null)) {
                     return new DerivatedWordType_LanguageRow[0];
                 }
                 else {
                     return ((DerivatedWordType_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["DerivatedWordType_Language__WordType_Language"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Word_LanguageRow[] GetWord_LanguageRows() {
-                if ((this.Table.ChildRelations["Word_Language__WordType_Language"] == null)) {
-                    return new Word_LanguageRow[0];
-                }
-                else {
-                    return ((Word_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Word_Language__WordType_Language"])));
                 }
             }
         }
@@ -11194,18 +8776,6 @@ namespace Velleren {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["DerivatingWordType_WordType"]);
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableDerivatingWordType.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetNameNull() {
-                this[this.tableDerivatingWordType.NameColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11307,22 +8877,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string DerivatingWordTypeName {
-                get {
-                    try {
-                        return ((string)(this[this.tableDerivatingWordType_Language.DerivatingWordTypeNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DerivatingWordTypeName\' in table \'DerivatingWordType_Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDerivatingWordType_Language.DerivatingWordTypeNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string WordType_LanguageName {
                 get {
                     try {
@@ -11350,70 +8904,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["DerivatingWordType_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["DerivatingWordType_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatingWordTypeRow DerivatingWordTypeRowParent {
                 get {
                     return ((DerivatingWordTypeRow)(this.GetParentRow(this.Table.ParentRelations["DerivatingWordType_Language__DerivatingWordType"])));
                 }
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["DerivatingWordType_Language__DerivatingWordType"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableDerivatingWordType_Language.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetNameNull() {
-                this[this.tableDerivatingWordType_Language.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatingWordTypeNameNull() {
-                return this.IsNull(this.tableDerivatingWordType_Language.DerivatingWordTypeNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatingWordTypeNameNull() {
-                this[this.tableDerivatingWordType_Language.DerivatingWordTypeNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWordType_LanguageNameNull() {
-                return this.IsNull(this.tableDerivatingWordType_Language.WordType_LanguageNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWordType_LanguageNameNull() {
-                this[this.tableDerivatingWordType_Language.WordType_LanguageNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Derivating_LanguageRow[] GetDerivating_LanguageRows() {
-                if ((this.Table.ChildRelations["Derivating_Language__DerivatingWordType_Language"] == null)) {
-                    return new Derivating_LanguageRow[0];
-                }
-                else {
-                    return ((Derivating_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Derivating_Language__DerivatingWordType_Language"])));
                 }
             }
         }
@@ -11483,18 +8979,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableDerivatedWordType.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetNameNull() {
-                this[this.tableDerivatedWordType.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatedWordType_LanguageRow[] GetDerivatedWordType_LanguageRows() {
                 if ((this.Table.ChildRelations["DerivatedWordType_Language__DerivatedWordType"] == null)) {
                     return new DerivatedWordType_LanguageRow[0];
@@ -11512,17 +8996,6 @@ namespace Velleren {
                 }
                 else {
                     return ((DerivatingWordType_DerivatedWordTypeRow[])(base.GetChildRows(this.Table.ChildRelations["DerivatingWordType_DerivatedWordType__DerivatedWordType"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordDerivatedRow[] GetWordDerivatedRows() {
-                if ((this.Table.ChildRelations["WordDerivated__DerivatedWordType"] == null)) {
-                    return new WordDerivatedRow[0];
-                }
-                else {
-                    return ((WordDerivatedRow[])(base.GetChildRows(this.Table.ChildRelations["WordDerivated__DerivatedWordType"])));
                 }
             }
         }
@@ -11635,70 +9108,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["DerivatedWordType_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["DerivatedWordType_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatedWordTypeRow DerivatedWordTypeRowParent {
                 get {
                     return ((DerivatedWordTypeRow)(this.GetParentRow(this.Table.ParentRelations["DerivatedWordType_Language__DerivatedWordType"])));
                 }
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["DerivatedWordType_Language__DerivatedWordType"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableDerivatedWordType_Language.NameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetNameNull() {
-                this[this.tableDerivatedWordType_Language.NameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatedWordTypeNameNull() {
-                return this.IsNull(this.tableDerivatedWordType_Language.DerivatedWordTypeNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatedWordTypeNameNull() {
-                this[this.tableDerivatedWordType_Language.DerivatedWordTypeNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWordType_LanguageNameNull() {
-                return this.IsNull(this.tableDerivatedWordType_Language.WordType_LanguageNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWordType_LanguageNameNull() {
-                this[this.tableDerivatedWordType_Language.WordType_LanguageNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Derivating_LanguageRow[] GetDerivating_LanguageRows() {
-                if ((this.Table.ChildRelations["Derivating_Language__DerivatedWordType_Language"] == null)) {
-                    return new Derivating_LanguageRow[0];
-                }
-                else {
-                    return ((Derivating_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Derivating_Language__DerivatedWordType_Language"])));
                 }
             }
         }
@@ -11769,17 +9184,6 @@ namespace Velleren {
                 }
                 else {
                     return ((DerivatingRow[])(base.GetChildRows(this.Table.ChildRelations["Derivating__DerivatingWordType_DerivatedWordType"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordDerivatedRow[] GetWordDerivatedRows() {
-                if ((this.Table.ChildRelations["WordDerivated__WordDerivatingType_WordDerivatedType"] == null)) {
-                    return new WordDerivatedRow[0];
-                }
-                else {
-                    return ((WordDerivatedRow[])(base.GetChildRows(this.Table.ChildRelations["WordDerivated__WordDerivatingType_WordDerivatedType"])));
                 }
             }
         }
@@ -11882,17 +9286,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LetterClusterRow LetterClusterRow {
-                get {
-                    return ((LetterClusterRow)(this.GetParentRow(this.Table.ParentRelations["Derivating__LetterCluster"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Derivating__LetterCluster"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatingWordType_DerivatedWordTypeRow DerivatingWordType_DerivatedWordTypeRowParent {
                 get {
                     return ((DerivatingWordType_DerivatedWordTypeRow)(this.GetParentRow(this.Table.ParentRelations["Derivating__DerivatingWordType_DerivatedWordType"])));
@@ -11900,18 +9293,6 @@ namespace Velleren {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Derivating__DerivatingWordType_DerivatedWordType"]);
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsLetterClusterStringNull() {
-                return this.IsNull(this.tableDerivating.LetterClusterStringColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetLetterClusterStringNull() {
-                this[this.tableDerivating.LetterClusterStringColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11986,76 +9367,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public short DerivatingWordTypeId {
-                get {
-                    return ((short)(this[this.tableDerivating_Language.DerivatingWordTypeIdColumn]));
-                }
-                set {
-                    this[this.tableDerivating_Language.DerivatingWordTypeIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public short DerivatedWordTypeId {
-                get {
-                    return ((short)(this[this.tableDerivating_Language.DerivatedWordTypeIdColumn]));
-                }
-                set {
-                    this[this.tableDerivating_Language.DerivatedWordTypeIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string DerivatingName {
-                get {
-                    try {
-                        return ((string)(this[this.tableDerivating_Language.DerivatingNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DerivatingName\' in table \'Derivating_Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDerivating_Language.DerivatingNameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string DerivatingLetterClusterString {
-                get {
-                    try {
-                        return ((string)(this[this.tableDerivating_Language.DerivatingLetterClusterStringColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DerivatingLetterClusterString\' in table \'Derivating_Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDerivating_Language.DerivatingLetterClusterStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool DerivatingAppendStringAtLast {
-                get {
-                    try {
-                        return ((bool)(this[this.tableDerivating_Language.DerivatingAppendStringAtLastColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DerivatingAppendStringAtLast\' in table \'Derivating_Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDerivating_Language.DerivatingAppendStringAtLastColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string DerivatingWordType_LanguageName {
                 get {
                     try {
@@ -12110,17 +9421,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Derivating_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Derivating_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public DerivatingRow DerivatingRowParent {
                 get {
                     return ((DerivatingRow)(this.GetParentRow(this.Table.ParentRelations["Derivating_Language__Derivating"])));
@@ -12128,66 +9428,6 @@ namespace Velleren {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Derivating_Language__Derivating"]);
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatingNameNull() {
-                return this.IsNull(this.tableDerivating_Language.DerivatingNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatingNameNull() {
-                this[this.tableDerivating_Language.DerivatingNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatingLetterClusterStringNull() {
-                return this.IsNull(this.tableDerivating_Language.DerivatingLetterClusterStringColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatingLetterClusterStringNull() {
-                this[this.tableDerivating_Language.DerivatingLetterClusterStringColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatingAppendStringAtLastNull() {
-                return this.IsNull(this.tableDerivating_Language.DerivatingAppendStringAtLastColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatingAppendStringAtLastNull() {
-                this[this.tableDerivating_Language.DerivatingAppendStringAtLastColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatingWordType_LanguageNameNull() {
-                return this.IsNull(this.tableDerivating_Language.DerivatingWordType_LanguageNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatingWordType_LanguageNameNull() {
-                this[this.tableDerivating_Language.DerivatingWordType_LanguageNameColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsDerivatedWordType_LanguageNameNull() {
-                return this.IsNull(this.tableDerivating_Language.DerivatedWordType_LanguageNameColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetDerivatedWordType_LanguageNameNull() {
-                this[this.tableDerivating_Language.DerivatedWordType_LanguageNameColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -12229,34 +9469,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternRow[] GetPatternRows() {
-                if ((this.Table.ChildRelations["Pattern_WordOrPattern"] == null)) {
-                    return new PatternRow[0];
-                }
-                else {
-                    return ((PatternRow[])(base.GetChildRows(this.Table.ChildRelations["Pattern_WordOrPattern"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public PatternByInsertionRow[] GetPatternByInsertionRows() {
                 if ((this.Table.ChildRelations["PatternByInsertion__WordOrPattern"] == null)) {
                     return new PatternByInsertionRow[0];
                 }
                 else {
                     return ((PatternByInsertionRow[])(base.GetChildRows(this.Table.ChildRelations["PatternByInsertion__WordOrPattern"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordRow[] GetWordRows() {
-                if ((this.Table.ChildRelations["Word_WordOrPattern"] == null)) {
-                    return new WordRow[0];
-                }
-                else {
-                    return ((WordRow[])(base.GetChildRows(this.Table.ChildRelations["Word_WordOrPattern"])));
                 }
             }
         }
@@ -12310,34 +9528,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string SubscribingCode {
-                get {
-                    return ((string)(this[this.tablePattern.SubscribingCodeColumn]));
-                }
-                set {
-                    this[this.tablePattern.SubscribingCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordOrPatternRow WordOrPatternRowParent {
                 get {
                     return ((WordOrPatternRow)(this.GetParentRow(this.Table.ParentRelations["Pattern_WordOrPattern"])));
                 }
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Pattern_WordOrPattern"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Pattern_LanguageRow[] GetPattern_LanguageRows() {
-                if ((this.Table.ChildRelations["Pattern_Language__Pattern"] == null)) {
-                    return new Pattern_LanguageRow[0];
-                }
-                else {
-                    return ((Pattern_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Pattern_Language__Pattern"])));
                 }
             }
 
@@ -12354,34 +9550,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternExNihiloRow[] GetPatternExNihiloRows() {
-                if ((this.Table.ChildRelations["PatternExNihilo__Pattern"] == null)) {
-                    return new PatternExNihiloRow[0];
-                }
-                else {
-                    return ((PatternExNihiloRow[])(base.GetChildRows(this.Table.ChildRelations["PatternExNihilo__Pattern"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public PatternByInsertionRow[] GetPatternByInsertionRows() {
                 if ((this.Table.ChildRelations["PatternByInsertion__Pattern"] == null)) {
                     return new PatternByInsertionRow[0];
                 }
                 else {
                     return ((PatternByInsertionRow[])(base.GetChildRows(this.Table.ChildRelations["PatternByInsertion__Pattern"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternFromPatternRow[] GetPatternFromPatternRows() {
-                if ((this.Table.ChildRelations["PatternFromPattern__Pattern"] == null)) {
-                    return new PatternFromPatternRow[0];
-                }
-                else {
-                    return ((PatternFromPatternRow[])(base.GetChildRows(this.Table.ChildRelations["PatternFromPattern__Pattern"])));
                 }
             }
         }
@@ -12413,17 +9587,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LanguageCode {
-                get {
-                    return ((string)(this[this.tablePattern_Language.LanguageCodeColumn]));
-                }
-                set {
-                    this[this.tablePattern_Language.LanguageCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string Meaning {
                 get {
                     try {
@@ -12440,33 +9603,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string PatternUniqueKeyString {
-                get {
-                    try {
-                        return ((string)(this[this.tablePattern_Language.PatternUniqueKeyStringColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PatternUniqueKeyString\' in table \'Pattern_Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablePattern_Language.PatternUniqueKeyStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Pattern_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Pattern_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public PatternRow PatternRow {
                 get {
                     return ((PatternRow)(this.GetParentRow(this.Table.ParentRelations["Pattern_Language__Pattern"])));
@@ -12474,30 +9610,6 @@ namespace Velleren {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Pattern_Language__Pattern"]);
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsMeaningNull() {
-                return this.IsNull(this.tablePattern_Language.MeaningColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetMeaningNull() {
-                this[this.tablePattern_Language.MeaningColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsPatternUniqueKeyStringNull() {
-                return this.IsNull(this.tablePattern_Language.PatternUniqueKeyStringColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetPatternUniqueKeyStringNull() {
-                this[this.tablePattern_Language.PatternUniqueKeyStringColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -12580,28 +9692,6 @@ namespace Velleren {
                     return ((FromPatternLetterRow[])(base.GetChildRows(this.Table.ChildRelations["FromPatternLetter__FromPattern"])));
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public PatternFromPatternRow[] GetPatternFromPatternRows() {
-                if ((this.Table.ChildRelations["PatternFromPattern__FromPattern"] == null)) {
-                    return new PatternFromPatternRow[0];
-                }
-                else {
-                    return ((PatternFromPatternRow[])(base.GetChildRows(this.Table.ChildRelations["PatternFromPattern__FromPattern"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordFromPatternRow[] GetWordFromPatternRows() {
-                if ((this.Table.ChildRelations["WordFromPattern__FromPattern"] == null)) {
-                    return new WordFromPatternRow[0];
-                }
-                else {
-                    return ((WordFromPatternRow[])(base.GetChildRows(this.Table.ChildRelations["WordFromPattern__FromPattern"])));
-                }
-            }
         }
 
         /// <summary>
@@ -12616,17 +9706,6 @@ namespace Velleren {
             internal FromPatternLetterRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableFromPatternLetter = ((FromPatternLetterDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string FromPatternSubscriberCode {
-                get {
-                    return ((string)(this[this.tableFromPatternLetter.FromPatternSubscriberCodeColumn]));
-                }
-                set {
-                    this[this.tableFromPatternLetter.FromPatternSubscriberCodeColumn] = value;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12723,28 +9802,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int SymbolClusterId {
-                get {
-                    return ((int)(this[this.tablePatternExNihilo.SymbolClusterIdColumn]));
-                }
-                set {
-                    this[this.tablePatternExNihilo.SymbolClusterIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string ModeCode {
-                get {
-                    return ((string)(this[this.tablePatternExNihilo.ModeCodeColumn]));
-                }
-                set {
-                    this[this.tablePatternExNihilo.ModeCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public SymbolClusterRow SymbolClusterRow {
                 get {
                     return ((SymbolClusterRow)(this.GetParentRow(this.Table.ParentRelations["PatternExNihilo__SymbolCluster"])));
@@ -12821,17 +9878,6 @@ namespace Velleren {
                 }
                 set {
                     this[this.tablePatternByInsertion.InsertionIndexColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int LetterOrSymbolClusterId {
-                get {
-                    return ((int)(this[this.tablePatternByInsertion.LetterOrSymbolClusterIdColumn]));
-                }
-                set {
-                    this[this.tablePatternByInsertion.LetterOrSymbolClusterIdColumn] = value;
                 }
             }
 
@@ -13059,18 +10105,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsModeCodeNull() {
-                return this.IsNull(this.tableWord.ModeCodeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetModeCodeNull() {
-                this[this.tableWord.ModeCodeColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public Word_LanguageRow[] GetWord_LanguageRows() {
                 if ((this.Table.ChildRelations["Word_Language__Word"] == null)) {
                     return new Word_LanguageRow[0];
@@ -13082,45 +10116,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordFromPatternRow[] GetWordFromPatternRows() {
-                if ((this.Table.ChildRelations["WordFromPattern__Word"] == null)) {
-                    return new WordFromPatternRow[0];
-                }
-                else {
-                    return ((WordFromPatternRow[])(base.GetChildRows(this.Table.ChildRelations["WordFromPattern__Word"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordByInsertionRow[] GetWordByInsertionRowsByWordByInsertion__Word__Origin() {
                 if ((this.Table.ChildRelations["WordByInsertion__Word__Origin"] == null)) {
                     return new WordByInsertionRow[0];
                 }
                 else {
                     return ((WordByInsertionRow[])(base.GetChildRows(this.Table.ChildRelations["WordByInsertion__Word__Origin"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordByInsertionRow[] GetWordByInsertionRowsByWordByInsertion__Word() {
-                if ((this.Table.ChildRelations["WordByInsertion__Word"] == null)) {
-                    return new WordByInsertionRow[0];
-                }
-                else {
-                    return ((WordByInsertionRow[])(base.GetChildRows(this.Table.ChildRelations["WordByInsertion__Word"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordConcatenatedRow[] GetWordConcatenatedRows() {
-                if ((this.Table.ChildRelations["WordConcatenated__Word"] == null)) {
-                    return new WordConcatenatedRow[0];
-                }
-                else {
-                    return ((WordConcatenatedRow[])(base.GetChildRows(this.Table.ChildRelations["WordConcatenated__Word"])));
                 }
             }
 
@@ -13143,17 +10144,6 @@ namespace Velleren {
                 }
                 else {
                     return ((WordDerivatingRow[])(base.GetChildRows(this.Table.ChildRelations["WordDerivating__Word"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public WordDerivatedRow[] GetWordDerivatedRows() {
-                if ((this.Table.ChildRelations["WordDerivated__Word"] == null)) {
-                    return new WordDerivatedRow[0];
-                }
-                else {
-                    return ((WordDerivatedRow[])(base.GetChildRows(this.Table.ChildRelations["WordDerivated__Word"])));
                 }
             }
 
@@ -13250,22 +10240,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool WordHasDerivating {
-                get {
-                    try {
-                        return ((bool)(this[this.tableWord_Language.WordHasDerivatingColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WordHasDerivating\' in table \'Word_Language\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWord_Language.WordHasDerivatingColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordType_LanguageRow WordType_LanguageRowParent {
                 get {
                     return ((WordType_LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Word_Language__WordType_Language"])));
@@ -13295,42 +10269,6 @@ namespace Velleren {
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Word_Language__Word"]);
                 }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsMeaningNull() {
-                return this.IsNull(this.tableWord_Language.MeaningColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetMeaningNull() {
-                this[this.tableWord_Language.MeaningColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWordUniqueKeyStringNull() {
-                return this.IsNull(this.tableWord_Language.WordUniqueKeyStringColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWordUniqueKeyStringNull() {
-                this[this.tableWord_Language.WordUniqueKeyStringColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWordHasDerivatingNull() {
-                return this.IsNull(this.tableWord_Language.WordHasDerivatingColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWordHasDerivatingNull() {
-                this[this.tableWord_Language.WordHasDerivatingColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13402,17 +10340,6 @@ namespace Velleren {
                     return ((Word_LanguageWordRow[])(base.GetChildRows(this.Table.ChildRelations["Word_LanguageWord__LanguageWord"])));
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageLanguageWordRow[] GetSentence_LanguageLanguageWordRows() {
-                if ((this.Table.ChildRelations["Sentence_LanguageLanguageWord__LanguageWord"] == null)) {
-                    return new Sentence_LanguageLanguageWordRow[0];
-                }
-                else {
-                    return ((Sentence_LanguageLanguageWordRow[])(base.GetChildRows(this.Table.ChildRelations["Sentence_LanguageLanguageWord__LanguageWord"])));
-                }
-            }
         }
 
         /// <summary>
@@ -13464,38 +10391,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string WordUniqueKeyString {
-                get {
-                    try {
-                        return ((string)(this[this.tableWord_LanguageWord.WordUniqueKeyStringColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'WordUniqueKeyString\' in table \'Word_LanguageWord\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWord_LanguageWord.WordUniqueKeyStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string Word_LanguageMeaning {
-                get {
-                    try {
-                        return ((string)(this[this.tableWord_LanguageWord.Word_LanguageMeaningColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Word_LanguageMeaning\' in table \'Word_LanguageWord\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableWord_LanguageWord.Word_LanguageMeaningColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public LanguageWordRow LanguageWordRowParent {
                 get {
                     return ((LanguageWordRow)(this.GetParentRow(this.Table.ParentRelations["Word_LanguageWord__LanguageWord"])));
@@ -13513,41 +10408,6 @@ namespace Velleren {
                 }
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["Word_LanguageWord__Word_Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWordUniqueKeyStringNull() {
-                return this.IsNull(this.tableWord_LanguageWord.WordUniqueKeyStringColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWordUniqueKeyStringNull() {
-                this[this.tableWord_LanguageWord.WordUniqueKeyStringColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWord_LanguageMeaningNull() {
-                return this.IsNull(this.tableWord_LanguageWord.Word_LanguageMeaningColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWord_LanguageMeaningNull() {
-                this[this.tableWord_LanguageWord.Word_LanguageMeaningColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SentenceWord_LanguageWordRow[] GetSentenceWord_LanguageWordRows() {
-                if ((this.Table.ChildRelations["SentenceWord_LanguageWord__Word_LanguageWord"] == null)) {
-                    return new SentenceWord_LanguageWordRow[0];
-                }
-                else {
-                    return ((SentenceWord_LanguageWordRow[])(base.GetChildRows(this.Table.ChildRelations["SentenceWord_LanguageWord__Word_LanguageWord"])));
                 }
             }
         }
@@ -13625,18 +10485,6 @@ namespace Velleren {
                     this.SetParentRow(value, this.Table.ParentRelations["WordFromPattern__Word"]);
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsModeCodeNull() {
-                return this.IsNull(this.tableWordFromPattern.ModeCodeColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetModeCodeNull() {
-                this[this.tableWordFromPattern.ModeCodeColumn] = global::System.Convert.DBNull;
-            }
         }
 
         /// <summary>
@@ -13666,34 +10514,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int OriginWordId {
-                get {
-                    return ((int)(this[this.tableWordByInsertion.OriginWordIdColumn]));
-                }
-                set {
-                    this[this.tableWordByInsertion.OriginWordIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public short InsertionIndex {
                 get {
                     return ((short)(this[this.tableWordByInsertion.InsertionIndexColumn]));
                 }
                 set {
                     this[this.tableWordByInsertion.InsertionIndexColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int LetterClusterId {
-                get {
-                    return ((int)(this[this.tableWordByInsertion.LetterClusterIdColumn]));
-                }
-                set {
-                    this[this.tableWordByInsertion.LetterClusterIdColumn] = value;
                 }
             }
 
@@ -14014,18 +10840,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public bool IsWordUniqueKeyStringNull() {
-                return this.IsNull(this.tableWordDerivating.WordUniqueKeyStringColumn);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public void SetWordUniqueKeyStringNull() {
-                this[this.tableWordDerivating.WordUniqueKeyStringColumn] = global::System.Convert.DBNull;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordDerivatedRow[] GetWordDerivatedRows() {
                 if ((this.Table.ChildRelations["WordDerivated__WordDerivating"] == null)) {
                     return new WordDerivatedRow[0];
@@ -14140,17 +10954,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public DerivatingWordType_DerivatedWordTypeRow DerivatingWordType_DerivatedWordTypeRowParent {
-                get {
-                    return ((DerivatingWordType_DerivatedWordTypeRow)(this.GetParentRow(this.Table.ParentRelations["WordDerivated__WordDerivatingType_WordDerivatedType"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["WordDerivated__WordDerivatingType_WordDerivatedType"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordDerivatingRow WordDerivatingRowParent {
                 get {
                     return ((WordDerivatingRow)(this.GetParentRow(this.Table.ParentRelations["WordDerivated__WordDerivating"])));
@@ -14199,45 +11002,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int Id {
-                get {
-                    return ((int)(this[this.tableAuthor.IdColumn]));
-                }
-                set {
-                    this[this.tableAuthor.IdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string Name {
                 get {
                     return ((string)(this[this.tableAuthor.NameColumn]));
                 }
                 set {
                     this[this.tableAuthor.NameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Author_LanguageRow[] GetAuthor_LanguageRows() {
-                if ((this.Table.ChildRelations["Author_Language__Author"] == null)) {
-                    return new Author_LanguageRow[0];
-                }
-                else {
-                    return ((Author_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Author_Language__Author"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public BookRow[] GetBookRows() {
-                if ((this.Table.ChildRelations["Book__Author"] == null)) {
-                    return new BookRow[0];
-                }
-                else {
-                    return ((BookRow[])(base.GetChildRows(this.Table.ChildRelations["Book__Author"])));
                 }
             }
         }
@@ -14258,67 +11028,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int AuthorId {
-                get {
-                    return ((int)(this[this.tableAuthor_Language.AuthorIdColumn]));
-                }
-                set {
-                    this[this.tableAuthor_Language.AuthorIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LanguageCode {
-                get {
-                    return ((string)(this[this.tableAuthor_Language.LanguageCodeColumn]));
-                }
-                set {
-                    this[this.tableAuthor_Language.LanguageCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string Name {
                 get {
                     return ((string)(this[this.tableAuthor_Language.NameColumn]));
                 }
                 set {
                     this[this.tableAuthor_Language.NameColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Author_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Author_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public AuthorRow AuthorRow {
-                get {
-                    return ((AuthorRow)(this.GetParentRow(this.Table.ParentRelations["Author_Language__Author"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Author_Language__Author"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Book_LanguageRow[] GetBook_LanguageRows() {
-                if ((this.Table.ChildRelations["Book_Language__Author_Language"] == null)) {
-                    return new Book_LanguageRow[0];
-                }
-                else {
-                    return ((Book_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Book_Language__Author_Language"])));
                 }
             }
         }
@@ -14383,28 +11098,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public AuthorRow AuthorRow {
-                get {
-                    return ((AuthorRow)(this.GetParentRow(this.Table.ParentRelations["Book__Author"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Book__Author"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Book_LanguageRow[] GetBook_LanguageRows() {
-                if ((this.Table.ChildRelations["Book_Language__Book"] == null)) {
-                    return new Book_LanguageRow[0];
-                }
-                else {
-                    return ((Book_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Book_Language__Book"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public BookSentenceRow[] GetBookSentenceRows() {
                 if ((this.Table.ChildRelations["BookSentence__Book"] == null)) {
                     return new BookSentenceRow[0];
@@ -14431,78 +11124,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int BookId {
-                get {
-                    return ((int)(this[this.tableBook_Language.BookIdColumn]));
-                }
-                set {
-                    this[this.tableBook_Language.BookIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LanguageCode {
-                get {
-                    return ((string)(this[this.tableBook_Language.LanguageCodeColumn]));
-                }
-                set {
-                    this[this.tableBook_Language.LanguageCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string Title {
                 get {
                     return ((string)(this[this.tableBook_Language.TitleColumn]));
                 }
                 set {
                     this[this.tableBook_Language.TitleColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public int AuthorId {
-                get {
-                    return ((int)(this[this.tableBook_Language.AuthorIdColumn]));
-                }
-                set {
-                    this[this.tableBook_Language.AuthorIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Author_LanguageRow Author_LanguageRowParent {
-                get {
-                    return ((Author_LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Book_Language__Author_Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Book_Language__Author_Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Book_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Book_Language__Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public BookRow BookRow {
-                get {
-                    return ((BookRow)(this.GetParentRow(this.Table.ParentRelations["Book_Language__Book"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Book_Language__Book"]);
                 }
             }
         }
@@ -14545,17 +11172,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageRow[] GetSentence_LanguageRows() {
-                if ((this.Table.ChildRelations["Sentence_Language__Sentence"] == null)) {
-                    return new Sentence_LanguageRow[0];
-                }
-                else {
-                    return ((Sentence_LanguageRow[])(base.GetChildRows(this.Table.ChildRelations["Sentence_Language__Sentence"])));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public BookSentenceRow[] GetBookSentenceRows() {
                 if ((this.Table.ChildRelations["BookSentence__Sentence"] == null)) {
                     return new BookSentenceRow[0];
@@ -14593,45 +11209,12 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public long SentenceId {
-                get {
-                    return ((long)(this[this.tableSentence_Language.SentenceIdColumn]));
-                }
-                set {
-                    this[this.tableSentence_Language.SentenceIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LanguageCode {
-                get {
-                    return ((string)(this[this.tableSentence_Language.LanguageCodeColumn]));
-                }
-                set {
-                    this[this.tableSentence_Language.LanguageCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public string String {
                 get {
                     return ((string)(this[this.tableSentence_Language.StringColumn]));
                 }
                 set {
                     this[this.tableSentence_Language.StringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageRow LanguageRow {
-                get {
-                    return ((LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Sentence_Language__Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Sentence_Language__Language"]);
                 }
             }
 
@@ -14713,17 +11296,6 @@ namespace Velleren {
                 }
                 set {
                     this.SetParentRow(value, this.Table.ParentRelations["BookSentence__Sentence"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public BookRow BookRow {
-                get {
-                    return ((BookRow)(this.GetParentRow(this.Table.ParentRelations["BookSentence__Book"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["BookSentence__Book"]);
                 }
             }
         }
@@ -14825,28 +11397,6 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public long SentenceId {
-                get {
-                    return ((long)(this[this.tableSentence_LanguageLanguageWord.SentenceIdColumn]));
-                }
-                set {
-                    this[this.tableSentence_LanguageLanguageWord.SentenceIdColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public string LanguageCode {
-                get {
-                    return ((string)(this[this.tableSentence_LanguageLanguageWord.LanguageCodeColumn]));
-                }
-                set {
-                    this[this.tableSentence_LanguageLanguageWord.LanguageCodeColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public short Index {
                 get {
                     return ((short)(this[this.tableSentence_LanguageLanguageWord.IndexColumn]));
@@ -14866,39 +11416,6 @@ namespace Velleren {
                     this[this.tableSentence_LanguageLanguageWord.LanguageWordStringColumn] = value;
                 }
             }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public LanguageWordRow LanguageWordRowParent {
-                get {
-                    return ((LanguageWordRow)(this.GetParentRow(this.Table.ParentRelations["Sentence_LanguageLanguageWord__LanguageWord"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Sentence_LanguageLanguageWord__LanguageWord"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageRow Sentence_LanguageRowParent {
-                get {
-                    return ((Sentence_LanguageRow)(this.GetParentRow(this.Table.ParentRelations["Sentence_LanguageLanguageWord__Sentence_Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["Sentence_LanguageLanguageWord__Sentence_Language"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public SentenceWord_LanguageWordRow[] GetSentenceWord_LanguageWordRows() {
-                if ((this.Table.ChildRelations["SentenceWord_LanguageWord__Sentence_Language"] == null)) {
-                    return new SentenceWord_LanguageWordRow[0];
-                }
-                else {
-                    return ((SentenceWord_LanguageWordRow[])(base.GetChildRows(this.Table.ChildRelations["SentenceWord_LanguageWord__Sentence_Language"])));
-                }
-            }
         }
 
         /// <summary>
@@ -14913,17 +11430,6 @@ namespace Velleren {
             internal SentenceWord_LanguageWordRow(global::System.Data.DataRowBuilder rb) :
                     base(rb) {
                 this.tableSentenceWord_LanguageWord = ((SentenceWord_LanguageWordDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public long SentenceId {
-                get {
-                    return ((long)(this[this.tableSentenceWord_LanguageWord.SentenceIdColumn]));
-                }
-                set {
-                    this[this.tableSentenceWord_LanguageWord.SentenceIdColumn] = value;
-                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14978,28 +11484,6 @@ namespace Velleren {
                 }
                 set {
                     this[this.tableSentenceWord_LanguageWord.LanguageWordStringColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Word_LanguageWordRow Word_LanguageWordRowParent {
-                get {
-                    return ((Word_LanguageWordRow)(this.GetParentRow(this.Table.ParentRelations["SentenceWord_LanguageWord__Word_LanguageWord"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SentenceWord_LanguageWord__Word_LanguageWord"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
-            public Sentence_LanguageLanguageWordRow Sentence_LanguageLanguageWordRowParent {
-                get {
-                    return ((Sentence_LanguageLanguageWordRow)(this.GetParentRow(this.Table.ParentRelations["SentenceWord_LanguageWord__Sentence_Language"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["SentenceWord_LanguageWord__Sentence_Language"]);
                 }
             }
 

@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Velleren
@@ -10,46 +8,14 @@ namespace Velleren
     /// error with the message of the constructor (nothing is selected), and a combo box with no
     /// selected item always counts as an error with that message.
     /// </summary>
-    internal class ComboBox_WEM
+    internal class ComboBox_WEM : Control_WEM
     {
         #region Persistent member variables
 
         /// <summary>
-        /// The label of the field and the control it names; both turn red while in error.
+        /// The combo box whose selection is checked and read.
         /// </summary>
-        private Label label;
         private ComboBox comboBox;
-
-        /// <summary>
-        /// The message and header given to the constructor. They tell that nothing is selected, and
-        /// they are reported whenever no item is selected and no other error is set.
-        /// </summary>
-        private string message__NotSelected;
-        private string header__NotSelected;
-
-        /// <summary>
-        /// The message and header of the last SetError. They are reported while hasError__Set is
-        /// true.
-        /// </summary>
-        private string message__Set;
-        private string header__Set;
-
-        /// <summary>
-        /// True from SetError until ClearError.
-        /// </summary>
-        private bool hasError__Set;
-
-        /// <summary>
-        /// The colours the label and the combo box had before the first error, given back when
-        /// there is no more error.
-        /// </summary>
-        private Color label__ForeColor;
-        private Color comboBox__ForeColor;
-
-        /// <summary>
-        /// The item text that the record being updated already holds (null in create mode).
-        /// </summary>
-        internal string Reference { get; }
 
         #endregion
 
@@ -59,24 +25,17 @@ namespace Velleren
         /// <summary>
         /// Neither the selection nor anything else that raises SelectedIndexChanged is touched
         /// here: the SelectedIndexChanged handlers of the forms run while their ComboBox_WEM fields
-        /// are still null. The reference is only kept, never selected in the combo box.
+        /// are still null. The reference (the item text that the record being updated already
+        /// holds, null in create mode) is never selected in the combo box, nor read back.
         /// </summary>
         internal ComboBox_WEM(Label label, ComboBox comboBox, string message, string header, string reference)
+            : base(label, comboBox, message, header)
         {
-            this.label = label;
             this.comboBox = comboBox;
-            this.message__NotSelected = message;
-            this.header__NotSelected = header;
-            this.Reference = reference;
-
-            this.label__ForeColor = this.label.ForeColor;
-            this.comboBox__ForeColor = this.comboBox.ForeColor;
 
             // Subscribed after the handler of the form, so the colours follow whatever that handler
             // has just set or cleared.
-            this.comboBox.SelectedIndexChanged += this.comboBox__SelectedIndexChanged;
-
-            this.SetError(message, header);
+            this.comboBox.SelectedIndexChanged += this.control__Changed;
         }
 
         /// <summary>
@@ -105,68 +64,14 @@ namespace Velleren
         #region Error state
 
         /// <summary>
-        /// True while an error is set, and also whenever no item is selected.
+        /// A combo box with no selected item counts as an error.
         /// </summary>
-        internal bool HasError
+        protected override bool control__IsEmpty
         {
             get
             {
-                return this.hasError__Set || this.comboBox.SelectedIndex < 0;
+                return this.comboBox.SelectedIndex < 0;
             }
-        }
-
-        /// <summary>
-        /// The header of the current error.
-        /// </summary>
-        private string current__Header
-        {
-            get
-            {
-                return this.hasError__Set ? this.header__Set : this.header__NotSelected;
-            }
-        }
-
-        /// <summary>
-        /// The message of the current error.
-        /// </summary>
-        private string current__Message
-        {
-            get
-            {
-                return this.hasError__Set ? this.message__Set : this.message__NotSelected;
-            }
-        }
-
-        /// <summary>
-        /// Sets the error and colours it. The selection is left as it is and no message box is
-        /// shown: the callers call ShowMessageBox when they want one.
-        /// </summary>
-        internal void SetError(string message, string header)
-        {
-            this.hasError__Set = true;
-            this.message__Set = message;
-            this.header__Set = header;
-
-            this.colour();
-        }
-
-        /// <summary>
-        /// Clears the error set by SetError. The selection is left as it is, so a combo box with
-        /// nothing selected stays in error.
-        /// </summary>
-        internal void ClearError()
-        {
-            this.hasError__Set = false;
-
-            this.colour();
-        }
-
-        /// <summary>
-        /// Shows the current error. Focus is not moved, because it is called from Leave handlers.
-        /// </summary>
-        internal void ShowMessageBox()
-        {
-            MessageBox.Show(this.current__Message, this.current__Header, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         #endregion
@@ -185,33 +90,6 @@ namespace Velleren
             }
 
             return this.comboBox.SelectedItem.ToString();
-        }
-
-        #endregion
-
-
-        #region Colours
-
-        private void comboBox__SelectedIndexChanged(object sender, EventArgs e)
-        {
-            this.colour();
-        }
-
-        /// <summary>
-        /// Red label and red text while in error, the former colours otherwise.
-        /// </summary>
-        private void colour()
-        {
-            if (this.HasError)
-            {
-                this.label.ForeColor = Color.Red;
-                this.comboBox.ForeColor = Color.Red;
-            }
-            else
-            {
-                this.label.ForeColor = this.label__ForeColor;
-                this.comboBox.ForeColor = this.comboBox__ForeColor;
-            }
         }
 
         #endregion

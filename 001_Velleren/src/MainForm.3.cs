@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 
-
 namespace Velleren
 {
     public partial class MainForm : Form

@@ -109,62 +109,62 @@ namespace Velleren
             this.toolStrip__Pattern__Refresh.Enabled = pattern;
         }
 
-        private void toolStrip__Word__Update__Click(object sender, EventArgs e)
+        private void toolStrip__Word__Update__Click(Object sender, EventArgs e)
         {
             this.button__Word__Update__Click(sender, e);
         }
 
-        private void toolStrip__Word__Delete__Click(object sender, EventArgs e)
+        private void toolStrip__Word__Delete__Click(Object sender, EventArgs e)
         {
             this.button__Word__Delete__Click(sender, e);
         }
 
-        private void toolStrip__Word__Add__WordDerivated__Click(object sender, EventArgs e)
+        private void toolStrip__Word__Add__WordDerivated__Click(Object sender, EventArgs e)
         {
             this.button__WordDerivated__of__WordDerivating__Create__Click(sender, e);
         }
 
-        private void toolStrip__Word__Add__WordByInsertion__Click(object sender, EventArgs e)
+        private void toolStrip__Word__Add__WordByInsertion__Click(Object sender, EventArgs e)
         {
             this.button__WordByInsertion__of__Current__Word__Create__Click(sender, e);
         }
 
-        private void toolStrip__Word__Add__PatternByInsertion__Click(object sender, EventArgs e)
+        private void toolStrip__Word__Add__PatternByInsertion__Click(Object sender, EventArgs e)
         {
             this.button__PatternByInsertion__of__Current__Word__Create__Click(sender, e);
         }
 
-        private void toolStrip__Word__Refresh__Click(object sender, EventArgs e)
+        private void toolStrip__Word__Refresh__Click(Object sender, EventArgs e)
         {
             this.ToolStrip__Refresh__SelectedTreeNode();
         }
 
-        private void toolStrip__Pattern__Update__Click(object sender, EventArgs e)
+        private void toolStrip__Pattern__Update__Click(Object sender, EventArgs e)
         {
             this.button__Pattern__Update_Click(sender, e);
         }
 
-        private void toolStrip__Pattern__Delete__Click(object sender, EventArgs e)
+        private void toolStrip__Pattern__Delete__Click(Object sender, EventArgs e)
         {
             this.button__Pattern__Delete_Click(sender, e);
         }
 
-        private void toolStrip__Pattern__Add__WordFromPattern__Click(object sender, EventArgs e)
+        private void toolStrip__Pattern__Add__WordFromPattern__Click(Object sender, EventArgs e)
         {
             this.button__Pattern__Children__WordFromPattern__Create__Click(sender, e);
         }
 
-        private void toolStrip__Pattern__Add__PatternFromPattern__Click(object sender, EventArgs e)
+        private void toolStrip__Pattern__Add__PatternFromPattern__Click(Object sender, EventArgs e)
         {
             this.button__Pattern__Children__PatternFromPattern__Create__Click(sender, e);
         }
 
-        private void toolStrip__Pattern__Add__PatternByInsertion__Click(object sender, EventArgs e)
+        private void toolStrip__Pattern__Add__PatternByInsertion__Click(Object sender, EventArgs e)
         {
             this.button__PatternByInsertion__of__Current__Pattern__Create__Click(sender, e);
         }
 
-        private void toolStrip__Pattern__Refresh__Click(object sender, EventArgs e)
+        private void toolStrip__Pattern__Refresh__Click(Object sender, EventArgs e)
         {
             this.ToolStrip__Refresh__SelectedTreeNode();
         }
@@ -189,12 +189,12 @@ namespace Velleren
             }
         }
 
-        private void toolStripMenuItem__Add_child_WordDerivated__Click(object sender, EventArgs e)
+        private void toolStripMenuItem__Add_child_WordDerivated__Click(Object sender, EventArgs e)
         {
             this.button__WordDerivated__of__WordDerivating__Create__Click(sender, e);
         }
 
-        private void toolStripMenuItem__Add_child_WordByInsertion__Click(object sender, EventArgs e)
+        private void toolStripMenuItem__Add_child_WordByInsertion__Click(Object sender, EventArgs e)
         {
             this.button__WordByInsertion__of__Current__Word__Create__Click(sender, e);
         }

@@ -1402,7 +1402,7 @@ namespace Velleren
                     sentence__Ids.Add(sentenceWord.SentenceId);
 
                     ids += (ids == "" ? "" : ", ") + sentenceWord.SentenceId;
-                    sentences += (sentences == "" ? "" : ", ") + "'" + DataSet.Sentence.FindById(sentenceWord.SentenceId).String + "'";
+                    sentences += (sentences == "" ? "" : ", ") + "'" + sentenceWord.SentenceRow.String + "'";
                 }
             }
 
@@ -1445,7 +1445,7 @@ namespace Velleren
             // removed with its link.
             foreach (BabebiDataSet.Word_LanguageRow word_Language in word.GetWord_LanguageRows())
             {
-                foreach (BabebiDataSet.Word_LanguageWordRow w_l__w in word_Language.GetWord_LanguageWordRows().ToArray())
+                foreach (BabebiDataSet.Word_LanguageWordRow w_l__w in word_Language.GetWord_LanguageWordRows())
                 {
                     BabebiDataSet.LanguageWordRow languageWord = w_l__w.LanguageWordRowParent;
 
@@ -1809,7 +1809,7 @@ namespace Velleren
 
             foreach (BabebiDataSet.WordRow word in DataSet.Word)
             {
-                if (word.RowState == DataRowState.Deleted || word.RowState == DataRowState.Detached)
+                if (word.RowState == DataRowState.Deleted)
                     continue;
 
                 if (sameWordType && word.WordTypeId != Current__Word.WordTypeId)

@@ -122,12 +122,8 @@ namespace Velleren
                 }
 
                 words__of__SubMeanings.Add(words);
-            }
 
-
-            //-- Each sub-meaning is a Language Word.
-            foreach (string[] words in words__of__SubMeanings)
-            {
+                //-- Each sub-meaning is a Language Word.
                 string subMeaning = string.Join(" ", words);
 
                 if (!this.LanguageWordStrings.Contains(subMeaning))

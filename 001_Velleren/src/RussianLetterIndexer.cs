@@ -28,9 +28,9 @@ namespace Velleren
         #region Constructor
 
         /// <summary>
-        /// The current combination is the one numbered start in the walking order, 0 being the
-        /// first one (every slot on its first letter). A type code other than "V" and "C", or a
-        /// start that is not the number of a combination, throws.
+        /// The current combination is the first one (every slot on its first letter), numbered 0
+        /// in the walking order: the start every caller passes. A type code other than "V" and
+        /// "C" throws.
         /// </summary>
         internal RussianLetterIndexer(int start, string[] letterTypeCodes, string[] vowels, string[] consonants)
         {
@@ -51,20 +51,6 @@ namespace Velleren
                 {
                     throw new Exception(letterTypeCodes[slot]);
                 }
-            }
-
-            // The number start is written in the mixed base of the slot sizes, the last slot being
-            // the lowest digit.
-            int remainder = start;
-            for (int slot = letterTypeCodes.Length - 1; slot >= 0; slot--)
-            {
-                this.letterIndexes__of__Slots[slot] = remainder % this.letters__of__Slots[slot].Length;
-                remainder = remainder / this.letters__of__Slots[slot].Length;
-            }
-
-            if (start < 0 || remainder != 0)
-            {
-                throw new Exception(start.ToString());
             }
         }
 

@@ -226,15 +226,6 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// Clicks the button of that name in a modal form (Run answers it), after setting the
-        /// given control texts (pairs of name, text).
-        /// </summary>
-        internal static void Clicking(Action open, string buttonName, params string[] nameTextPairs)
-        {
-            Run(open, Fill(buttonName, nameTextPairs));
-        }
-
-        /// <summary>
         /// An answer that fills the named controls of a dialog and clicks its named button.
         /// </summary>
         internal static Action<Form> Fill(string buttonName, params string[] nameTextPairs)
