@@ -773,7 +773,7 @@ namespace Velleren
       }
 
 
-      if (current__PatternByInsertion == null)
+      if (trueForCreate__falseForUpdate)
       {
         // Any earlier extension of this Pattern is removed before the mode code is set to "I" and
         // the new row is added.

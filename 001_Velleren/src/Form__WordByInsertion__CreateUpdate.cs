@@ -105,9 +105,7 @@ namespace Velleren {
                 "Empty 'Computed String'",
                 current__Word.UniqueKeyString);
 
-            // This checks the row itself rather than trueForCreate, so the button reads CREATE
-            // only when no row is linked at all.
-            if (current__WordByInsertion == null) {
+            if (trueForCreate__falseForUpdate) {
                 comboBox__InsertionIndex.SelectedIndex = 0;
                 button__CreateUpdate.Text =
                     "CREATE";
@@ -358,9 +356,8 @@ namespace Velleren {
         private void textBox__SearchedParentWord__Meaning__TextChanged(object sender, EventArgs e) {
             BabebiDataSet.WordRow found__Parent__Word;
             BabebiDataSet.Word_LanguageRow found__Parent__Word_Language;
-            bool? result = mainForm.textBox__Word__UniqueKeyString__TextChanged(textBox__SearchedParentWord__String,
-                textBox__SelectedParentWord__Meaning, // ??
-                guiTable__Parent, current__Word.UniqueKeyString,
+            bool? result = mainForm.textBox__Word__Meaning__TextChanged(textBox__SearchedParentWord__String,
+                textBox__SearchedParentWord__Meaning, guiTable__Parent,
                 out found__Parent__Word, out found__Parent__Word_Language);
 
             if (result == null) {
@@ -483,7 +480,7 @@ namespace Velleren {
             }
 
 
-            if (current__WordByInsertion == null) { // create
+            if (trueForCreate__falseForUpdate) { // create
 
                 // remove the prior extension here, if any
                 mainForm.RemovePriorWordExtensionIfAny();
@@ -508,6 +505,7 @@ namespace Velleren {
                 if (selected__Parent__Word != current__Word__of__WordByInsertion__Parent) {
                     current__Word__of__WordByInsertion__Parent = selected__Parent__Word;
                     current__Word_Language__of__WordByInsertion__Parent = selected__Parent__Word_Language;
+                    current__WordByInsertion.WordRowByWordByInsertion__Word__Origin = selected__Parent__Word;
                 }
 
 

@@ -574,6 +574,7 @@ namespace Velleren
 
             // The text box is cleared afterwards because the current row can no longer be read.
             this.DataSet.LanguageWord.RemoveLanguageWordRow(this.Current__LanguageWord);
+            this.Current__LanguageWord = null;
 
             // populate Nat Word outfit box
             this.textBox__LanguageWord__String.Text = null;

@@ -329,6 +329,35 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Extension_by_insertion_is_created_for_the_pattern_shown_after_another_by_insertion_pattern()
+        {
+            MainForm f = Open();
+            try
+            {
+                // CVCe is made by insertion into CVC, then bVC, made from CVC, is shown before the
+                // new CVCo: the main form still holds CVCe's link.
+                CreatePattern(f, "CVC", "closed");
+                var combo = Ui.Find<ComboBox>(f, "comboBox__Pattern__Extension");
+                CreatePattern(f, "bVC", "bVC closed");
+                Ui.Run(() => combo.SelectedItem = "From Pattern", Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CVC"));
+                CreatePattern(f, "CVCe", "closed e");
+                Ui.Run(() => combo.SelectedItem = "By insertion", Ui.Fill("button__CreateUpdate", "textBox__Parent__String", "CVC"));
+                Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Fill("button__OK", "textBox__Pattern__Id", "1"));
+                CreatePattern(f, "CVCo", "closed o");
+
+                Ui.Run(() => combo.SelectedItem = "By insertion", Ui.Fill("button__CreateUpdate", "textBox__Parent__String", "CVC"));
+
+                Assert.Equal("e", f.DataSet.PatternByInsertion.FindById(2).LetterOrSymbolClusterRow.String);
+                Assert.Equal("o", f.DataSet.PatternByInsertion.FindById(3).LetterOrSymbolClusterRow.String);
+                Assert.Equal("I", Pattern(f, "CVCo").ModeCode);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Words_from_the_pattern_are_created_updated_selected_focused_and_deleted()
         {
             MainForm f = Open();

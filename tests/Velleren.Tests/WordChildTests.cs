@@ -420,6 +420,85 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Word_by_insertion_link_is_updated_with_another_parent()
+        {
+            MainForm f = Open(d =>
+            {
+                AddWord(d, 3, "babaki", "papa").ModeCode = "I";
+                d.WordByInsertion.AddWordByInsertionRow(3, d.Word.FindById(1), 32, d.LetterCluster.AddLetterClusterRow(4, "ki"), "I");
+            }, 3);
+            try
+            {
+                Ui.Run(() => Ui.Click(f, "button__Word__ByInsertion__CreateUpdate"),
+                    Ui.Fill("button__CreateUpdate", "textBox__SearchedParentWord__String", "mama"));
+                Assert.Equal("mamaki", f.DataSet.Word.FindById(3).UniqueKeyString);
+                Assert.Equal(2, f.DataSet.WordByInsertion.FindById(3).WordRowByWordByInsertion__Word__Origin.Id);
+
+                Ui.Click(f, "button__WordChild__FocusWordParent");
+                Assert.Equal("mama", Ui.Text(f, "textBox__Word__String"));
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
+        public void Word_by_insertion_parent_is_found_by_its_meaning()
+        {
+            MainForm f = Open(d => AddWord(d, 3, "babaki", "papa"), 3);
+            try
+            {
+                Ui.Run(() => { Ui.Find<ComboBox>(f, "comboBox__Word__Extension").SelectedItem = MainForm.ModeName_ByInsertion; Ui.Pump(); },
+                    Ui.With<Form>(form =>
+                    {
+                        Ui.Type(form, "textBox__SearchedParentWord__Meaning", "father");
+                        Assert.Equal("baba", Ui.Text(form, "textBox__SelectedParentWord__String"));
+                        Ui.Click(form, "button__CreateUpdate");
+                    }));
+
+                BabebiDataSet.WordByInsertionRow link = f.DataSet.WordByInsertion.FindById(3);
+                Assert.Equal(new object[] { "baba", "ki" }, new object[] { link.WordRowByWordByInsertion__Word__Origin.UniqueKeyString, link.LetterClusterRow.String });
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
+        public void Word_by_insertion_is_created_for_the_word_shown_after_another_by_insertion_word()
+        {
+            MainForm f = Open(d =>
+            {
+                FromPatterns(d);
+                AddWord(d, 4, "babaki", "papa").ModeCode = "I";
+                d.WordByInsertion.AddWordByInsertionRow(4, d.Word.FindById(1), 32, d.LetterCluster.AddLetterClusterRow(4, "ki"), "I");
+                AddWord(d, 5, "ba", "dad");
+            }, 4);
+            try
+            {
+                BabebiDataSet d = f.DataSet;
+                Ui.Click(f, "button__WordChild__FocusWordParent");
+                Assert.Equal("P", f.Current__Word.ModeCode);
+
+                Ui.Run(() => { Ui.Find<ComboBox>(f, "comboBox__Word__Extension").SelectedItem = MainForm.ModeName_ByInsertion; Ui.Pump(); },
+                    Ui.With<Form>(form =>
+                    {
+                        Assert.Equal("CREATE", Ui.Text(form, "button__CreateUpdate"));
+                        Ui.Fill("button__CreateUpdate", "textBox__SearchedParentWord__String", "ba")(form);
+                    }));
+
+                Assert.Equal(new object[] { "I", "ba", "ba" }, new object[] { d.Word.FindById(1).ModeCode, d.WordByInsertion.FindById(1).WordRowByWordByInsertion__Word__Origin.UniqueKeyString, d.WordByInsertion.FindById(1).LetterClusterRow.String });
+                Assert.Equal(new object[] { "baba", "ki" }, new object[] { d.WordByInsertion.FindById(4).WordRowByWordByInsertion__Word__Origin.UniqueKeyString, d.WordByInsertion.FindById(4).LetterClusterRow.String });
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Word_from_pattern_is_updated_and_steps_to_its_siblings_and_its_pattern()
         {
             MainForm f = Open(FromPatterns);

@@ -423,6 +423,10 @@ namespace Velleren.Tests
                 Assert.Contains("[dad]", Assert.Single(messages));
                 Assert.Null(f.DataSet.LanguageWord.FindByLanguageCodeString("en", "dad"));
                 Assert.Equal("", Ui.Text(f, "textBox__LanguageWord__String"));
+
+                // Nothing reads the removed row afterwards: UPDATE finds no current language word.
+                Assert.Empty(Ui.Run(() => Ui.Click(f, "button__LanguageWord__Update")));
+                Assert.Null(f.Current__LanguageWord);
             }
             finally
             {
