@@ -45,10 +45,12 @@ public class Form__LetterOrSymbol_Language__Modify : Form
 		string current  = this.textBox__Current.Text;
 
 		string modified = this.textBox__Modified.Text;
-		// An unchanged value only shows a message and falls through to the later checks.
+		// An unchanged value only shows a message and closes the dialog, as Cancel does.
 		if (modified == current)
 		{
 			MessageBox.Show("Same value => Cancel");
+			Close();
+			return;
 		}
 		if (modified == "")
 		{

@@ -867,8 +867,14 @@ namespace Velleren
             //---
             bindingSource__LetterOrSymbol_Language.Filter = filteringExpression__Language;
             filter__WordType_Language();
+            // Re-filtering the two type grids runs their handlers, which filter the link grid and
+            // take its first link: the link filter and the current link are kept and put back.
+            string filter__DerivatingWordType_DerivatedWordType = BindingSource__DerivatingWordType_DerivatedWordType.Filter;
+            BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow current__DerivatingWordType_DerivatedWordType = Current__DerivatingWordType_DerivatedWordType;
             bindingSource__DerivatingWordType_Language.Filter = filteringExpression__Language;
             filter__DerivatedWordType_Language();
+            BindingSource__DerivatingWordType_DerivatedWordType.Filter = filter__DerivatingWordType_DerivatedWordType;
+            Current__DerivatingWordType_DerivatedWordType = current__DerivatingWordType_DerivatedWordType;
             // The link grid shows names in the language, so it is built again; the current link is
             // then focused again, and its derivatings listed in the language.
             guiTable__DerivatingWordType_DerivatedWordType.Populate();

@@ -272,6 +272,9 @@ namespace Velleren
             // filter as a quoted string.
             BindingSource__DerivatingWordType_DerivatedWordType.Filter =
                 "DerivatedWordTypeId = '" + this.Current__DerivatedWordType.Id.ToString() + "'";
+            // A link list emptied by the filter raises no CurrentChanged, so the current link is
+            // taken from the list here.
+            bindingSource__DerivatingWordType_DerivatedWordType__CurrentChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -297,6 +300,9 @@ namespace Velleren
             // Only derivated links of the selected derivating type are shown, as in MainForm_Load.
             BindingSource__DerivatingWordType_DerivatedWordType.Filter =
                 "DerivatingWordTypeId = '" + this.Current__DerivatingWordType.Id.ToString() + "'";
+            // A link list emptied by the filter raises no CurrentChanged, so the current link is
+            // taken from the list here.
+            bindingSource__DerivatingWordType_DerivatedWordType__CurrentChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -387,7 +393,9 @@ namespace Velleren
         {
             Form__DerivatingWordType_DerivatedWordType__CreateDelete formDerivatingWordType_DerivatedWordType__CreateDelete =
                 new Form__DerivatingWordType_DerivatedWordType__CreateDelete(this, false);
-            formDerivatingWordType_DerivatedWordType__CreateDelete.ShowDialog(this);
+            // With no link selected, the dialog has already told so and is not opened.
+            if (this.Current__DerivatingWordType_DerivatedWordType != null)
+                formDerivatingWordType_DerivatedWordType__CreateDelete.ShowDialog(this);
         }
 
         /// <summary>

@@ -90,8 +90,8 @@ namespace Velleren
             {
                 this.Text = "DELETE an existing link betwen a 'Derivating Word Type' and a 'Derivated word Type' : ";
                 this.button__CreateDelete.Text = "DELETE";
-                // With no link selected, the message is shown but the dialog still opens with
-                // empty fields. Delete then passes null to the remove call.
+                // With no link selected, the message is shown and the caller does not open the
+                // dialog.
                 if (current__DerivatingWordType_DerivatedWordType == null)
                 {
                      MessageBox.Show("You have to select a link between a 'Derivating Word Type' and a 'Derivated Word Type' first.",

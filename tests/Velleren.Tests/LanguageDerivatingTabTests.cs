@@ -197,6 +197,31 @@ namespace Velleren.Tests
             }
         }
 
+        [Fact]
+        public void Modify_with_the_same_spelling_closes_as_cancel()
+        {
+            MainForm form = Open(seed: false, tab: "Language");
+            try
+            {
+                Pick(form, "dataGridView__LetterOrSymbol_Language", 2);
+                bool closed = false;
+                var messages = Ui.Run(() => Ui.Click(form, "button_Letter_Modify"), Ui.Later(dialog =>
+                {
+                    Type(dialog, "button__Modify", "textBox__Modified", "i");
+                    closed = !dialog.Visible;
+                    dialog.Close();
+                }), Ui.Button("OK"));
+
+                Assert.Contains("Same value => Cancel", messages.Single());
+                Assert.True(closed);
+                Assert.False(form.DataSet.HasChanges());
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
         // Word types
 
         [Fact]
@@ -520,6 +545,59 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Choosing_a_derivating_word_type_without_links_leaves_no_link_current()
+        {
+            MainForm form = Open();
+            try
+            {
+                Pick(form, "dataGridView__DerivatingWordType_Language", 2);
+
+                Assert.Empty(Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
+                Assert.Null(form.Current__DerivatingWordType_DerivatedWordType);
+                Assert.Empty(Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Null(form.Current__Derivating);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Switching_the_language_keeps_the_chosen_link_and_its_derivatings()
+        {
+            MainForm form = Open(more: d =>
+            {
+                d.Derivating.AddDerivatingRow(3, 1, 2, "ion", d.LetterCluster.AddLetterClusterRow(3, "ion"), true);
+                foreach (BabebiDataSet.LanguageRow l in d.Language)
+                {
+                    d.Derivating_Language.AddDerivating_LanguageRow(3, l, "ion", 1, 2);
+                }
+            });
+            try
+            {
+                Pick(form, "dataGridView__DerivatingWordType_DerivatedWordType", 1);
+                TabControl tabs = Ui.Find<TabControl>(form, "tabControl__Main");
+                tabs.SelectedTab = Ui.Find<TabPage>(form, "tabPage__Language");
+                Ui.Pump();
+
+                Pick(form, "dataGridView__Language", 0);
+                Assert.Equal(new short[] { 1, 2 }, new[] { form.Current__DerivatingWordType_DerivatedWordType.DerivatingWordTypeId, form.Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId });
+                Pick(form, "dataGridView__Language", 1);
+                tabs.SelectedTab = Ui.Find<TabPage>(form, "tabPage__Derivating");
+                Ui.Pump();
+
+                Assert.Equal(new short[] { 1, 2 }, new[] { form.Current__DerivatingWordType_DerivatedWordType.DerivatingWordTypeId, form.Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId });
+                Assert.Equal(new[] { "ion" }, Ui.Column(form, "dataGridView__Derivating", "nameDataGridViewTextBoxColumn3"));
+                Assert.Equal("ion", form.Current__Derivating.Name);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Link_create_links_the_chosen_derivating_and_derivated_word_types()
         {
             MainForm form = Open();
@@ -551,6 +629,20 @@ namespace Velleren.Tests
                 Assert.Null(form.DataSet.DerivatingWordType_DerivatedWordType.FindByDerivatingWordTypeIdDerivatedWordTypeId(2, 1));
                 Assert.Equal(new[] { "nom d'action" }, Ui.Column(form, "dataGridView__DerivatingWordType_DerivatedWordType", "dataGridViewTextBoxColumn__DerivatingWordType_DerivatedWordType__DerivatedWordType_LanguageName"));
                 Assert.Equal(2, form.Current__DerivatingWordType_DerivatedWordType.DerivatedWordTypeId);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Link_delete_is_refused_when_no_link_is_chosen()
+        {
+            MainForm form = Open(seed: false);
+            try
+            {
+                Assert.Contains("You have to select a link", Refused(form, "button_DerivatingWordType_DerivatedWordType__Delete"));
             }
             finally
             {
