@@ -521,6 +521,9 @@ namespace Velleren
 
             this.guiTable__BookSentence.Populate();
 
+            // As for the word grid: the refilled sentence grid selects its first row again.
+            this.bindingSource__BookSentence.ResetBindings(false);
+
             // Focusing the sentence row raises CurrentChanged, which fills the sentence; a row that
             // is already the current one raises nothing, so the sentence is then filled directly.
             BabebiDataSet.BookSentenceRow BookSentence = this.DataSet.BookSentence.FindByBookIdIndex(this.Current__Book.Id, bookSentenceIndex);
@@ -579,6 +582,11 @@ namespace Velleren
                 this.bindingSource__Sentence_LanguageLanguageWord.Filter = "SentenceId = '" + this.Current__Sentence.Id.ToString() + "' AND LanguageCode = '" + this.Current__Language.Code + "'";
 
                 this.guiTable__SentenceWord.Populate();
+
+                // The refilled word grid raises no CurrentChanged: its first row is selected again and
+                // taken as the current word (none when the sentence has no word).
+                this.bindingSource__SentenceWord.ResetBindings(false);
+                this.bindingSource__SentenceWord_LanguageWord__CurrentChanged(this, EventArgs.Empty);
             }
             else
             {
@@ -690,7 +698,7 @@ namespace Velleren
                 return;
             }
 
-            this.populate__Book(Books[0].Id, 0, 0, 0);
+            this.populate__Book(Books[0].Id, 1, 0, 0);
         }
 
         /// <summary>
@@ -817,6 +825,11 @@ namespace Velleren
             }
 
             Word.Compute_Sentence__String(this.Current__Sentence);
+
+            // As for the sentences, the word now in the freed place, or the new last one, becomes the
+            // current one (none when no word is left).
+            FocusGridRow(this.bindingSource__SentenceWord, this.guiTable__SentenceWord.Find(Math.Min(Index, this.Current__Sentence.GetSentenceWordRows().Length - 1)));
+            this.bindingSource__SentenceWord_LanguageWord__CurrentChanged(this, EventArgs.Empty);
         }
 
         private void button__Book__Word__Up__Click(Object sender, EventArgs e)

@@ -3098,11 +3098,11 @@ namespace Velleren
             // 
             // DataGridViewTextBoxColumn__Book__SentenceWordMeaning
             // 
-            this.DataGridViewTextBoxColumn__Book__SentenceWordMeaning.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.DataGridViewTextBoxColumn__Book__SentenceWordMeaning.DataPropertyName = "WordMeaning";
             this.DataGridViewTextBoxColumn__Book__SentenceWordMeaning.HeaderText = "Meaning";
             this.DataGridViewTextBoxColumn__Book__SentenceWordMeaning.Name = "DataGridViewTextBoxColumn__Book__SentenceWordMeaning";
             this.DataGridViewTextBoxColumn__Book__SentenceWordMeaning.ReadOnly = true;
+            this.DataGridViewTextBoxColumn__Book__SentenceWordMeaning.Width = 250;
             // 
             // dataGridViewTextBoxColumn__Book__SentenceWordId
             // 

@@ -121,6 +121,10 @@ namespace Velleren.Tests
                 Assert.Equal("Jules Verne", Ui.Find<TextBox>(form, "textBox__Book__Author__Language").Text);
                 Assert.Equal(new object[] { 1, 2, 3 }, Column(form, "dataGridView__Book__Sentence", "BookSentenceIndex"));
                 Assert.Equal("He lived in London", Column(form, "dataGridView__Book__Sentence", "LanguageString")[1]);
+                // Sentence 1 is selected and current, with its words.
+                Assert.Equal(0, Ui.Find<DataGridView>(form, "dataGridView__Book__Sentence").CurrentRow.Index);
+                Assert.Equal(1, form.Current__BookSentence.Index);
+                Assert.Equal("filea", form.Current__SentenceWord.WordRow.UniqueKeyString);
             }
             finally
             {
@@ -168,6 +172,29 @@ namespace Velleren.Tests
                 Assert.Equal(1, form.Current__Sentence.Id);
                 Assert.Equal(5, Column(form, "dataGridView__Book__SentenceLanguageWord", "LanguageWordString").Length);
                 Assert.Equal(new object[] { "filea", "fog", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Choosing_another_sentence_makes_its_first_word_current_or_none()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)1);
+
+                Choose(form, "dataGridView__Book__Sentence", "BookSentenceIndex", 2);
+                Assert.Null(form.Current__SentenceWord);
+                Assert.Null(form.Current__SentenceWord_LanguageWord);
+
+                Choose(form, "dataGridView__Book__Sentence", "BookSentenceIndex", 1);
+                Assert.Equal(0, Ui.Find<DataGridView>(form, "dataGridView__Book__SentenceWord").CurrentRow.Index);
+                Assert.Equal("filea", form.Current__SentenceWord.WordRow.UniqueKeyString);
+                Assert.Equal("Phileas", form.Current__SentenceWord_LanguageWord.LanguageWordString);
             }
             finally
             {
@@ -312,6 +339,48 @@ namespace Velleren.Tests
                 Assert.Equal(new object[] { "filea", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
                 Assert.Equal(new object[] { (short)0, (short)1 }, Column(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex"));
                 Assert.Equal("filea jentelman", form.Current__Sentence.String);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Remove_on_a_sentence_without_words_removes_nothing()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__Sentence", "BookSentenceIndex", 3);
+
+                Ui.Click(form, "button__Book__Word__Remove");
+
+                Assert.Equal(3, form.DataSet.SentenceWord.Count(r => r.RowState != DataRowState.Deleted));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Two_removes_take_out_the_words_shown_current_in_turn()
+        {
+            MainForm form = Open();
+            try
+            {
+                Choose(form, "dataGridView__Book__SentenceWord", "SentenceWordIndex", (short)0);
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView__Book__SentenceWord");
+
+                Ui.Click(form, "button__Book__Word__Remove");
+                string shown = (string)((DataRowView)grid.CurrentRow.DataBoundItem)["WordUniqueKeyString"];
+                Assert.Equal(shown, form.Current__SentenceWord.WordRow.UniqueKeyString);
+                Ui.Click(form, "button__Book__Word__Remove");
+
+                string remaining = form.Current__Sentence.GetSentenceWordRows().Single().WordRow.UniqueKeyString;
+                Assert.NotEqual(shown, remaining);
+                Assert.Equal(new object[] { remaining }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
             }
             finally
             {
