@@ -37,7 +37,7 @@ namespace Velleren.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("en")]
+        [global::System.Configuration.DefaultSettingValueAttribute("fr")]
         public string PK__Language__Code {
             get {
                 return ((string)(this["PK__Language__Code"]));

@@ -8893,6 +8893,22 @@ namespace Velleren {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public string DerivatingWordTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableDerivatingWordType_Language.DerivatingWordTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DerivatingWordTypeName\' in table \'DerivatingWordType_Language\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDerivatingWordType_Language.DerivatingWordTypeNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public WordType_LanguageRow WordType_LanguageRowParent {
                 get {
                     return ((WordType_LanguageRow)(this.GetParentRow(this.Table.ParentRelations["DerivatingWordType_Language__WordType_Language"])));

@@ -75,8 +75,8 @@ public class Form__DerivatingWordType__CreateUpdate : Form
 
 
 	/// <summary>
-	/// In create mode, current__DerivatingWordType and current__DerivatingWordType_Language are
-	/// read without a null check. They must already hold a row, whose names seed the text boxes.
+	/// In create mode, the names of current__DerivatingWordType and
+	/// current__DerivatingWordType_Language, when they hold a row, seed the text boxes.
 	/// </summary>
 	public Form__DerivatingWordType__CreateUpdate(MainForm mainForm,
 													  bool trueForCreate__falseForUpdate) : this()
@@ -89,8 +89,8 @@ public class Form__DerivatingWordType__CreateUpdate : Form
 			button__CreateUpdate.Text = "CREATE";
 			this.Text = "Create a new 'Derivating Word Type' :";
 
-			// Max throws on an empty table, so create mode needs at least one existing row. The
-			// proposed id is the largest plus one: ids 1, 4 and 7 give 8.
+			// The proposed id is the largest plus one: ids 1, 4 and 7 give 8, and an empty table
+			// gives 1.
 			derivatingWordTypeId = table__DerivatingWordType.Max(derivatingWordTypeRow => (short?)derivatingWordTypeRow.Id) ?? 0;
 			// A short wraps past 32767 to -32768 here without an error.
 			derivatingWordTypeId++;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Schema;
@@ -94,7 +95,7 @@ namespace Velleren
 
                 // Only target word types linked to the source word type's row are offered, each
                 // labelled by its row in the current language.
-                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow dateRow in current__DerivatingWordType_Language.DerivatingWordTypeRow.GetDerivatingWordType_DerivatedWordTypeRows())
+                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow dateRow in current__DerivatingWordType_Language.DerivatingWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
                 {
                     BabebiDataSet.DerivatedWordType_LanguageRow row = this.mainForm.DataSet.DerivatedWordType_Language.FindByDerivatedWordTypeIdLanguageCode(dateRow.DerivatedWordTypeId, this.mainForm.Current__Language.Code);
                     DerivatedWordTypeComboBoxItem item = new DerivatedWordTypeComboBoxItem(row);
@@ -126,7 +127,7 @@ namespace Velleren
             if (this.mainForm.Current__Derivating_Language != null)
             {
                 textBox__Name.Text = this.mainForm.Current__Derivating_Language.Name;
-                textBox__DerivatingString.Text = this.mainForm.Current__Derivating_Language.DerivatingRowParent.String;
+                textBox__DerivatingString.Text = this.mainForm.Current__Derivating_Language.DerivatingRowParent.LetterClusterString;
             }
             checkBox__AppendStringAtLast.Checked = true;
         }
@@ -161,7 +162,7 @@ namespace Velleren
             {
                 return;
             }
-            if (!MainForm.UserEntryChecking(table__Derivating.StringColumn, derivatingString))
+            if (!MainForm.UserEntryChecking(table__LetterCluster.StringColumn, derivatingString))
             {
                 return;
             }
@@ -182,14 +183,14 @@ namespace Velleren
                 return;
             }
 
-            BabebiDataSet.DerivatedWordTypeRow derivatedWordTypeRow = ((DerivatedWordTypeComboBoxItem) comboBox__DerivatedWordType_LanguageName.SelectedItem).Row.DerivatedWordTypeRow;
+            BabebiDataSet.DerivatedWordTypeRow derivatedWordTypeRow = ((DerivatedWordTypeComboBoxItem) comboBox__DerivatedWordType_LanguageName.SelectedItem).Row.DerivatedWordTypeRowParent;
 
             short derivatedWordTypeId = derivatedWordTypeRow.Id;
             short wordTypeId = derivatedWordTypeRow.WordTypeId;
 
-            // A typed DataSet FindBy lookup returns null when no LetterCluster has this exact
-            // string.
-            BabebiDataSet.LetterClusterRow derivatingLetterCluster = table__LetterCluster.FindByString(derivatingString);
+            // The LetterCluster of this exact string, or null when there is none; single quotes are
+            // doubled for the Select string literal.
+            BabebiDataSet.LetterClusterRow derivatingLetterCluster = (BabebiDataSet.LetterClusterRow)table__LetterCluster.Select("String = '" + derivatingString.Replace("'", "''") + "'").FirstOrDefault();
 
             // The Derivating row must exist before the loop, because each language row takes its
             // Id.

@@ -293,7 +293,7 @@ namespace Velleren
         public static bool UserEntryChecking(System.Data.DataColumn dataColumn, string value, params object[] priorOrFullPrimaryKeyValues)
         {
             #region Checking the '*Not Null' requirement...
-            // Empty is refused only for a non-nullable column whose DefaultValue is null.
+            // Empty is refused only for a non-nullable column that has no default value (DBNull).
             if (!dataColumn.AllowDBNull && string.IsNullOrEmpty(value) && dataColumn.DefaultValue is DBNull)
             {
                 MessageBox.Show("The '" + dataColumn.ColumnName + "' of a '" + dataColumn.Table.TableName + "' can not be empty.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -97,8 +97,8 @@ namespace Velleren
                 // Create
                 button__CreateUpdate.Text = "CREATE";
                 this.Text = "Create a new 'Derivated Word Type' :";
-                // The new id is the current maximum plus one. Max throws on an empty table, and if
-                // the maximum is short.MaxValue, the increment wraps to a negative value.
+                // The new id is the current maximum plus one (1 for an empty table); if the maximum
+                // is short.MaxValue, the increment wraps to a negative value.
                 derivatedWordTypeId = table__DerivatedWordType.Max(derivatedWordTypeRow => (short?)derivatedWordTypeRow.Id) ?? 0;
                 derivatedWordTypeId++;
                 this.textBox__DerivatedWordTypeId.Text = derivatedWordTypeId.ToString();

@@ -28,9 +28,8 @@ namespace Velleren
         #region Constructor
 
         /// <summary>
-        /// The current combination is the first one (every slot on its first letter), numbered 0
-        /// in the walking order: the start every caller passes. A type code other than "V" and
-        /// "C" throws.
+        /// The current combination is the one numbered start in the walking order, 0 being the
+        /// first one (every slot on its first letter). A type code other than "V" and "C" throws.
         /// </summary>
         internal RussianLetterIndexer(int start, string[] letterTypeCodes, string[] vowels, string[] consonants)
         {
@@ -51,6 +50,14 @@ namespace Velleren
                 {
                     throw new Exception(letterTypeCodes[slot]);
                 }
+            }
+
+            // start is read as the odometer's count, the last slot turning fastest: with the
+            // example above, start 3 gives "c#e".
+            for (int slot = letterTypeCodes.Length - 1; slot >= 0; slot--)
+            {
+                this.letterIndexes__of__Slots[slot] = start % this.letters__of__Slots[slot].Length;
+                start /= this.letters__of__Slots[slot].Length;
             }
         }
 

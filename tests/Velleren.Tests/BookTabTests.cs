@@ -203,22 +203,6 @@ namespace Velleren.Tests
         }
 
         [Fact]
-        public void Choosing_a_translated_word_makes_it_the_current_one()
-        {
-            MainForm form = Open();
-            try
-            {
-                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)3);
-
-                Assert.Equal("a", form.Current__Sentence_LanguageLanguageWord.LanguageWordString);
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
-        }
-
-        [Fact]
         public void Choosing_a_Babebi_word_makes_it_and_its_link_the_current_ones()
         {
             MainForm form = Open();

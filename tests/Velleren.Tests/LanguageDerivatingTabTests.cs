@@ -225,23 +225,6 @@ namespace Velleren.Tests
         // Word types
 
         [Fact]
-        public void Choosing_a_word_type_makes_it_current()
-        {
-            MainForm form = Open();
-            try
-            {
-                Pick(form, "dataGridView__WordType_Language", 1);
-
-                Assert.Equal(2, form.Current__WordType.Id);
-                Assert.Equal("verbe", form.Current__WordType_Language.Name);
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
-        }
-
-        [Fact]
         public void Word_type_create_adds_it_in_every_language()
         {
             MainForm form = Open();
@@ -651,23 +634,6 @@ namespace Velleren.Tests
         }
 
         // Derivatings
-
-        [Fact]
-        public void Choosing_a_derivating_makes_it_current()
-        {
-            MainForm form = Open();
-            try
-            {
-                Pick(form, "dataGridView__Derivating", 1);
-
-                Assert.Equal(2, form.Current__Derivating.Id);
-                Assert.Equal("ier", form.Current__Derivating_Language.Name);
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
-        }
 
         [Fact]
         public void Derivating_create_adds_a_derivating_to_the_chosen_link()

@@ -49,15 +49,16 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// The data file the Hierarchy tests start from, made once through the program's dialogs
-        /// and saved on closing: the roots CV (open), with the words from it ba (father) and be
+        /// The data file the Hierarchy tests start from, made through the program's dialogs and
+        /// saved on closing (again for a test that follows, since its folder is deleted when the
+        /// test that made it ends): the roots CV (open), with the words from it ba (father) and be
         /// (mother), and CVC (closed), with the patterns from it bab (bone) and bad (bed).
         /// </summary>
         static string TreeFile
         {
             get
             {
-                if (treeFile == null)
+                if (treeFile == null || !File.Exists(treeFile))
                 {
                     MainForm f = Open();
                     string xmls = Path.Combine(Environment.CurrentDirectory, "..", "..", "Xmls");

@@ -17,6 +17,7 @@ namespace Velleren.Tests
         public void Program_writes_the_schema_of_the_typed_DataSet()
         {
             string root = Path.Combine(Path.GetTempPath(), "Velleren002_" + Guid.NewGuid().ToString("N"));
+            Ui.Folders.Add(root);
             string workingDirectory = Path.Combine(root, "bin", "Debug");
             Directory.CreateDirectory(workingDirectory);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Velleren_Schema.exe");

@@ -46,6 +46,8 @@ namespace Velleren.Tests
         public void Closing_with_Yes_writes_a_new_file_that_holds_the_DataSet()
         {
             MainForm form = Ui.Open(out string xmls);
+            // A first start: with no language remembered, French is shown.
+            Assert.Equal("fr", form.Current__Language.Code);
             form.DataSet.Language.AddLanguageRow("de", "Deutsch", 0, 0);
 
             Ui.Close(form, "Yes");

@@ -5,9 +5,27 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit.Sdk;
+
+[assembly: Velleren.Tests.DeleteTemporaryFolders]
 
 namespace Velleren.Tests
 {
+    /// <summary>
+    /// Deletes, when each test ends, the temporary folders it made (see Ui.Folders).
+    /// </summary>
+    internal class DeleteTemporaryFoldersAttribute : BeforeAfterTestAttribute
+    {
+        public override void After(MethodInfo methodUnderTest)
+        {
+            foreach (string folder in Ui.Folders.Where(Directory.Exists))
+            {
+                Directory.Delete(folder, true);
+            }
+            Ui.Folders.Clear();
+        }
+    }
+
     /// <summary>
     /// Drives the program as its user does: opens MainForm on a temporary copy of the data folder,
     /// clicks controls by name and answers the modal dialogs and message boxes that a click opens.
@@ -17,6 +35,11 @@ namespace Velleren.Tests
         /// <summary>
         /// The folder <c>001_Velleren/Xmls</c> that ships with the program.
         /// </summary>
+        /// <summary>
+        /// The temporary folders made by the test that runs, deleted when it ends.
+        /// </summary>
+        internal static readonly List<string> Folders = new List<string>();
+
         internal static readonly string ShippedXmls = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_Velleren", "Xmls"));
 
         /// <summary>
@@ -27,6 +50,7 @@ namespace Velleren.Tests
         internal static MainForm Open(out string xmls, string dataFile = null, Action remember = null)
         {
             string root = Path.Combine(Path.GetTempPath(), "Velleren_" + Guid.NewGuid().ToString("N"));
+            Folders.Add(root);
             xmls = Path.Combine(root, "Xmls");
             Directory.CreateDirectory(xmls);
             string[] files = dataFile == null ? Directory.GetFiles(ShippedXmls, "BabebiDataSet*.xml") : new[] { dataFile };
@@ -38,7 +62,12 @@ namespace Velleren.Tests
             Directory.CreateDirectory(workingDirectory);
             Environment.CurrentDirectory = workingDirectory;
 
-            Properties.Settings.Default.Reset();
+            // Every setting goes back to its default, as on a first start: under Mono, Reset()
+            // keeps the values that an earlier run saved.
+            foreach (System.Configuration.SettingsProperty property in Properties.Settings.Default.Properties)
+            {
+                Properties.Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
+            }
             remember?.Invoke();
             var mainForm = new MainForm();
             mainForm.Show();
