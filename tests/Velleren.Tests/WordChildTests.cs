@@ -449,7 +449,7 @@ namespace Velleren.Tests
             MainForm f = Open(d => AddWord(d, 3, "babaki", "papa"), 3);
             try
             {
-                Ui.Run(() => { Ui.Find<ComboBox>(f, "comboBox__Word__Extension").SelectedItem = MainForm.ModeName_ByInsertion; Ui.Pump(); },
+                Ui.Run(() => WordTabTests.Extension(f, MainForm.ModeName_ByInsertion),
                     Ui.With<Form>(form =>
                     {
                         Ui.Type(form, "textBox__SearchedParentWord__Meaning", "father");
@@ -482,7 +482,7 @@ namespace Velleren.Tests
                 Ui.Click(f, "button__WordChild__FocusWordParent");
                 Assert.Equal("P", f.Current__Word.ModeCode);
 
-                Ui.Run(() => { Ui.Find<ComboBox>(f, "comboBox__Word__Extension").SelectedItem = MainForm.ModeName_ByInsertion; Ui.Pump(); },
+                Ui.Run(() => WordTabTests.Extension(f, MainForm.ModeName_ByInsertion),
                     Ui.With<Form>(form =>
                     {
                         Assert.Equal("CREATE", Ui.Text(form, "button__CreateUpdate"));

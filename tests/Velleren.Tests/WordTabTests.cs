@@ -67,7 +67,7 @@ namespace Velleren.Tests
             Ui.Pump();
         }
 
-        static void Extension(MainForm form, string mode)
+        internal static void Extension(MainForm form, string mode)
         {
             Ui.Find<ComboBox>(form, "comboBox__Word__Extension").SelectedItem = mode;
             Ui.Pump();
