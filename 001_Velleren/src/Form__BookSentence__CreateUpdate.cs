@@ -296,9 +296,12 @@ namespace Velleren
                         this.mainForm.Current__Sentence_Language.GetSentence_LanguageLanguageWordRows();
 
                     short count__inner__old = Convert.ToInt16(find__contentDictionary__ARRAY.Length);
-                    // Free index counter used to park a row during a swap; it starts at the old
-                    // row count, above any index a gap-free old set would hold.
+                    // Free index counter used to park a row during a swap; it starts above the
+                    // highest old index, which an earlier update may have left above the row count.
                     short count__master = count__inner__old;
+                    foreach (BabebiDataSet.Sentence_LanguageLanguageWordRow row in find__contentDictionary__ARRAY)
+                        if (row.Index >= count__master)
+                            count__master = (short)(row.Index + 1);
 
                     Dictionary<string, Dictionary<short, BabebiDataSet.Sentence_LanguageLanguageWordRow>>
                         contentDictionary__as__innerDictionaries = new Dictionary<string, Dictionary<short, BabebiDataSet.Sentence_LanguageLanguageWordRow>>();
@@ -389,11 +392,14 @@ namespace Velleren
                                 else if (find_sentence_LanguageLanguageWordRow__R1 == null && find_sentence_LanguageLanguageWordRow__R2 != null) // Null, Notnull
                                 {
                                     // R2 Updated.
-                                    contentDictionary__as__innerDictionaries[find_sentence_LanguageLanguageWordRow__R2.LanguageWordString].Remove(find_sentence_LanguageLanguageWordRow__R2.Index);
-                                    // An emptied word entry is dropped so later ContainsKey checks
-                                    // stop finding it.
-                                    if (contentDictionary__as__innerDictionaries[find_sentence_LanguageLanguageWordRow__R2.LanguageWordString].Count == 0)
-                                        contentDictionary__as__innerDictionaries.Remove(find_sentence_LanguageLanguageWordRow__R2.LanguageWordString);
+                                    if (contentDictionary__as__innerDictionaries.ContainsKey(find_sentence_LanguageLanguageWordRow__R2.LanguageWordString))
+                                    {
+                                        contentDictionary__as__innerDictionaries[find_sentence_LanguageLanguageWordRow__R2.LanguageWordString].Remove(find_sentence_LanguageLanguageWordRow__R2.Index);
+                                        // An emptied word entry is dropped so later ContainsKey checks
+                                        // stop finding it.
+                                        if (contentDictionary__as__innerDictionaries[find_sentence_LanguageLanguageWordRow__R2.LanguageWordString].Count == 0)
+                                            contentDictionary__as__innerDictionaries.Remove(find_sentence_LanguageLanguageWordRow__R2.LanguageWordString);
+                                    }
 
                                     // R2 keeps its position but gets the new word, and it is taken
                                     // out of the map so the final sweep won't delete it.
@@ -426,13 +432,18 @@ namespace Velleren
                                         handle.Index = count__master;
                                         ++count__master;
 
-                                        find_sentence_LanguageLanguageWordRow__R2.Index = find_sentence_LanguageLanguageWordRow__R1.Index;
+                                        find_sentence_LanguageLanguageWordRow__R2.Index = indexOf_find_sentence_LanguageLanguageWordRow__R1;
 
                                         find_sentence_LanguageLanguageWordRow__R1.Index = i;
                                     }
                                     contentDictionary__as__innerDictionaries[subString].Remove(indexOf_find_sentence_LanguageLanguageWordRow__R1);
                                     if (contentDictionary__as__innerDictionaries[subString].Count == 0)
                                         contentDictionary__as__innerDictionaries.Remove(subString);
+                                    // R2 now sits at R1's old position, so its map entry is keyed there too.
+                                    if (find_sentence_LanguageLanguageWordRow__R1 != find_sentence_LanguageLanguageWordRow__R2
+                                        && contentDictionary__as__innerDictionaries.ContainsKey(find_sentence_LanguageLanguageWordRow__R2.LanguageWordString)
+                                        && contentDictionary__as__innerDictionaries[find_sentence_LanguageLanguageWordRow__R2.LanguageWordString].Remove(i))
+                                        contentDictionary__as__innerDictionaries[find_sentence_LanguageLanguageWordRow__R2.LanguageWordString].Add(indexOf_find_sentence_LanguageLanguageWordRow__R1, find_sentence_LanguageLanguageWordRow__R2);
                                 }
                                 else
                                     throw new Exception();
