@@ -65,7 +65,7 @@ namespace Velleren
       DerivatedWordTypeComboBoxItem selectedItem2 = null;
 
       // Only result types linked to the source type shown when the dialog opened are offered.
-      // Changing the source combo does not rebuild this list.
+      // Changing the source combo rebuilds this list for the newly chosen source type.
       foreach ( BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow item in
         this.mainForm.Current__Derivating_Language.DerivatingWordType_LanguageRowParent.DerivatingWordTypeRow
         .GetDerivatingWordType_DerivatedWordTypeRows() )
@@ -85,6 +85,8 @@ namespace Velleren
       comboBox__DerivatedWordType_LanguageName.Items.AddRange( comboBoxItems2.ToArray() );
 
       comboBox__DerivatedWordType_LanguageName.SelectedItem = selectedItem2;
+
+      comboBox__DerivatingWordType_LanguageName.SelectedIndexChanged += comboBox__DerivatingWordType_LanguageName__SelectedIndexChanged;
 
       #endregion
 
@@ -119,6 +121,19 @@ namespace Velleren
 
 
 
+
+    private void comboBox__DerivatingWordType_LanguageName__SelectedIndexChanged( object sender, EventArgs e )
+    {
+      comboBox__DerivatedWordType_LanguageName.Items.Clear();
+
+      DerivatingWordTypeComboBoxItem selected = (DerivatingWordTypeComboBoxItem)comboBox__DerivatingWordType_LanguageName.SelectedItem;
+      if ( selected == null )
+        return;
+
+      foreach ( BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow item in selected.Row.DerivatingWordTypeRow.GetDerivatingWordType_DerivatedWordTypeRows() )
+        comboBox__DerivatedWordType_LanguageName.Items.Add( new DerivatedWordTypeComboBoxItem(
+          mainForm.DataSet.DerivatedWordType_Language.FindByDerivatedWordTypeIdLanguageCode( item.DerivatedWordTypeId, mainForm.Current__Language.Code ) ) );
+    }
 
     private void button__Update__Click( object sender, EventArgs e )
     {
