@@ -169,6 +169,9 @@ namespace Velleren
 			if(rowFoundExactly != null){
 				this.dataGridView_LanguageWord.CurrentCell = this.dataGridView_LanguageWord.Rows[indexOfSelection].Cells[0];
 				populateLanguageWord(rowFoundExactly);
+			}else{
+				selected__LanguageWord = null;
+				button__OK.Enabled = false;
 			}
 		}
 		//===================================================================
