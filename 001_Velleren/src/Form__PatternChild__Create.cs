@@ -45,7 +45,7 @@ namespace Velleren
         private int patternCharIndex2 = -1;
         private int patternCharIndex3 = -1;
         private bool doNotSearch = false;
-        private short guiHorizontalIndex;
+        private short guiHorizontalIndex = -32768;
 
         /// <summary>
         /// parentSubscriberCode picks the search source: "Pattern" or "WordParent". Any other value
