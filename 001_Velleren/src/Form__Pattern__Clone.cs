@@ -109,6 +109,12 @@ namespace Velleren {
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
+			if(this.guiHorizontalIndex == short.MinValue) {
+
+				MessageBox.Show("A value of 'Gui Horizontal Index' is required.", "Missing value",
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			// The key is taken from the read-only box, so it is whatever the last letter edit
 			// built. Red marks a duplicate, but Create does not block on it.
 			string uniqueKeyString = this.textBox__UniqueKey__String.Text;
