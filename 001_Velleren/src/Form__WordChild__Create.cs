@@ -43,7 +43,7 @@ namespace Velleren
         /// Holds short.MinValue (-32768) while the text box is empty or invalid.
         /// button__Create__Click refuses to create while it holds that value.
         /// </summary>
-        private short guiHorizontalIndex;
+        private short guiHorizontalIndex = -32768;
 
         /// <summary>
         /// Set around every programmatic write to one of the two parent search boxes. Without it,
