@@ -111,6 +111,7 @@ namespace Velleren
             // changes nothing.
             textBox__Word__String.Text = current__WordChild.WordRowParent.UniqueKeyString;
             textBox__WordChild__GuiHorizontalIndex.Text = current__WordChild.GuiHorizontalIndex.ToString();
+            this.guiHorizontalIndex = current__WordChild.GuiHorizontalIndex;
         }
 
         /// <summary>
@@ -176,12 +177,12 @@ namespace Velleren
                 MessageBox.Show("A 'Word Parent' must be selected.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (textBox__Word___Parent_____String.Text.Contains('_'))
+            if (textBox__Word__String.Text.Contains('_'))
             {
                 MessageBox.Show("A 'Word String' contains '_'.", "'Word String' with '_'", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            var wordStringsLength = textBox__Word___Parent_____String.Text.Length;
+            var wordStringsLength = textBox__Word__String.Text.Length;
             if (wordStringsLength > 32)
             {
                 MessageBox.Show("The length of computed 'Word String' is '" + wordStringsLength + "'.", "Max length = 32", MessageBoxButtons.OK, MessageBoxIcon.Error);
