@@ -238,7 +238,7 @@ namespace Velleren {
 
                // The loop runs over an array copy of the list.
                foreach(BabebiDataSet.Word_LanguageWordRow r2 in list.ToArray()) {
-                  table__LanguageWord.RemoveLanguageWordRow(r2.LanguageWordRowParent);
+                  table__Word_LanguageWord.RemoveWord_LanguageWordRow(r2);
                }   
             }
          }
