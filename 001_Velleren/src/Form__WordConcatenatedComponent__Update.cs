@@ -121,6 +121,7 @@ namespace Velleren
         private void button__Update__Click(object sender, EventArgs e)
         {
             // Rank:
+            Int16? new__Rank = null;
             string string__Rank = textBox__WordConcatenatedComponent__Rank.Text;
             if ( string.IsNullOrEmpty( string__Rank )) {
                 MessageBox.Show("The 'Rank' must be provided.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -146,7 +147,7 @@ namespace Velleren
                         }
                     }
                     // If valid:
-                    current__WordConcatenatedComponent.Rank = int__Rank;
+                    new__Rank = int__Rank;
                 }
               }
             }
@@ -156,12 +157,6 @@ namespace Velleren
                 MessageBox.Show("A 'Word - Concatenating' must be selected.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // If changed:
-            if ( selected__Word___Concatenating != current__WordConcatenatedComponent.WordRow ) {
-                // No need to check validity:
-                current__WordConcatenatedComponent.WordRow = selected__Word___Concatenating;
-            }
-
             {   // SubStringIndex
                 string string__SubStringIndex = textBox__WordConcatenatedComponent__SubStringIndex.Text;
                 // An empty box means the index is not set and is stored as DB null. Otherwise it
@@ -235,6 +230,16 @@ namespace Velleren
                         current__WordConcatenatedComponent.SetSubStringLengthNull();
                     }
                 }
+            }
+
+            // Rank, if changed and valid:
+            if ( new__Rank.HasValue) {
+                current__WordConcatenatedComponent.Rank = new__Rank.Value;
+            }
+            // Word::Concatenating, if changed:
+            if ( selected__Word___Concatenating != current__WordConcatenatedComponent.WordRow ) {
+                // No need to check validity:
+                current__WordConcatenatedComponent.WordRow = selected__Word___Concatenating;
             }
 
             DialogResult = DialogResult.OK;
