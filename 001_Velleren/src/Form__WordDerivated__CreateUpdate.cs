@@ -188,7 +188,7 @@ namespace Velleren {
 
 
             if (!trueForCreate__falseForUpdate) {
-                this.selected__Derivating_Language__of__WordDerivated = null;
+                this.selected__Derivating_Language__of__WordDerivated = current__Derivating_Language__of__WordDerivated;
                 BabebiDataSet.Derivating_LanguageRow selected__Derivating_LanguageRow = this.table__Derivating_Language.FindByDerivatingIdLanguageCode(current__Derivating_Language__of__WordDerivated.DerivatingId, this.currentLanguageCode);
                 DerivatingComboBoxItem elt = new DerivatingComboBoxItem(selected__Derivating_LanguageRow);
                 comboBox__Derivating.SelectedItem = elt;
