@@ -77,6 +77,7 @@ namespace Velleren
 		private void button__Update__Click(object sender, EventArgs e)
 		{
 			DerivatingWordTypeComboBoxItem selectedItem = (DerivatingWordTypeComboBoxItem)this.comboBox__DerivatingWordType.SelectedItem;
+			if(selectedItem == null){ return; }
 			BabebiDataSet.DerivatingWordTypeRow selectedDerivatingWordTypeRow = selectedItem.Row.DerivatingWordTypeRowParent;
 			
 			// Rows are compared by reference, so picking the type already in use changes nothing
