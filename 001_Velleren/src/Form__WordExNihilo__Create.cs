@@ -152,9 +152,9 @@ namespace Velleren
 
             string string__Word = textBox__Word__String.Text;
             //
-            if (string__Word.Contains('#') || string__Word.Contains('!') || string__Word.Contains('?'))
+            if (string__Word.Contains('#') || string__Word.Contains('!') || string__Word.Contains('?') || string__Word.Contains('_'))
             {
-                MessageBox.Show(string.Format("A \'Word String\' contains a Pattern character such as: '#', '!', or '?'."), "'Word String' with Pattern char.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Format("A \'Word String\' contains a Pattern character such as: '#', '!', '?', or '_'."), "'Word String' with Pattern char.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             //
