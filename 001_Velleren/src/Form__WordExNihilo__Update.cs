@@ -77,6 +77,7 @@ namespace Velleren
 
             this.textBox__Word__String.Text                     = this.current__WordExNihilo.WordRowParent.UniqueKeyString;
             this.textBox__Child__GuiHorizontalIndex.Text        = this.current__WordExNihilo.GuiHorizontalIndex.ToString();
+            this.guiHorizontalIndex                             = this.current__WordExNihilo.GuiHorizontalIndex;
         }
         #endregion
 
@@ -105,12 +106,12 @@ namespace Velleren
                 return;
             }
 
-            //Check '#', '!' and '?'
+            //Check '#', '!', '?' and '_'
             string wordString = this.textBox__Word__String.Text;
             // These characters are pattern characters and may not appear in a saved word.
-            if (wordString.Contains('#') || wordString.Contains('!') || wordString.Contains('?'))
+            if (wordString.Contains('#') || wordString.Contains('!') || wordString.Contains('?') || wordString.Contains('_'))
             {
-                MessageBox.Show("The generated 'String' contains '#', '!', ou '?', which is not allowed for a Word.", "'Word String' with Pattern char.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("The generated 'String' contains '#', '!', '?', ou '_', which is not allowed for a Word.", "'Word String' with Pattern char.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             #region Check if the word already exists.
@@ -146,8 +147,9 @@ namespace Velleren
             this.mainForm.Current__Word.UniqueKeyString = wordString;
 
             // The child row takes the parent of the selected pattern; the selected pattern itself
-            // is not stored on the child row.
+            // is stored on the word row.
             this.current__WordExNihilo.ChildRowParent.ParentRowParent = this.selected__Pattern.ParentRowParent;
+            this.current__WordExNihilo.PatternRowParent = this.selected__Pattern;
 
             this.current__WordExNihilo.ChildRowParent.String1 = this.textBox__Child__String1.Text;
             this.current__WordExNihilo.ChildRowParent.String2 = this.textBox__Child__String2.Text;
