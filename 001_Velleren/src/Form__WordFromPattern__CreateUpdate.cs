@@ -651,8 +651,8 @@ namespace Velleren
                 this.ranks__letters,
                 this.guiTable__FromPatternLetter);
 
-            // The computed string is only rebuilt here when there are at least two slots.
-            if (ranks__letters.Count > 1)
+            // The computed string is only rebuilt here when there is at least one slot.
+            if (ranks__letters.Count > 0)
             {
                 compute__ComputedString();
             }
