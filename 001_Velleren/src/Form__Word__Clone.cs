@@ -123,6 +123,19 @@ namespace Velleren
 
         private void button__Create__Click(object sender, EventArgs e)
         {
+            if (current__Child == null || current__Parent == null)
+            {
+                MessageBox.Show("Only 'Ex Nihilo' and 'Child' Words can be cloned.", "Cloning not allowed",
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            if (guiHorizontalIndex == short.MinValue)
+            {
+                MessageBox.Show("A value of 'Gui Horizontal Index' is required.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             if (wordId == short.MinValue)
             {
                 MessageBox.Show("A value of 'Id' is required.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
