@@ -87,10 +87,10 @@ namespace Velleren
             if (selected__Word != null)
             {
                 textBox__FoundWordString.Text = selected__Word.UniqueKeyString;
-                // Assumes a language row was found whenever a word was; a word with no row for the
-                // current language would throw here.
-                textBox__FoundWordMeaning.Text = selected__Word_Language.Meaning;
-                button__OK.Enabled = true;
+                // A word with no row for the current language shows an empty meaning and, as on
+                // load, cannot become the current word.
+                textBox__FoundWordMeaning.Text = selected__Word_Language?.Meaning;
+                button__OK.Enabled = selected__Word_Language != null;
             }
             else
             {
