@@ -139,13 +139,12 @@ namespace Velleren
 		private DataRow addGuiRow(BabebiDataSet.BookSentenceRow bookSentence)
 		{
 			BabebiDataSet.SentenceRow sentenceRow = bookSentence.SentenceRow;			
-			// Assumes a translation row exists in the current language; if none does, the String
-			// read below fails.
+			// If no translation row exists in the current language, an empty string is shown.
 			BabebiDataSet.Sentence_LanguageRow sentence_LanguageRow = mainForm.DataSet.Sentence_Language.FindBySentenceIdLanguageCode(
 				sentenceRow.Id, mainForm.Current__Language.Code);
 																					
 			DataRow result = Rows.Add(new object[]
-				{ bookSentence.Index, sentence_LanguageRow.String,   sentenceRow.Id,				  	sentenceRow.String });			
+				{ bookSentence.Index, sentence_LanguageRow?.String ?? string.Empty,   sentenceRow.Id,				  	sentenceRow.String });			
       return result;
     }																																				  							
 	}
