@@ -93,8 +93,7 @@ namespace Velleren
 				else
 				{
 					// A row moved onto the current subscriber but not yet shown is added.
-					if (patternByInsertionRow.WordOrPatternSubscriberCode != PARENT__SubscriberCode 
-						|| patternByInsertionRow.WordOrPatternSubscriberId != PARENT__SubscriberId) 
+					if (!isParentTheCurrent(patternByInsertionRow)) 
 						return;
 
 					List <object> valueList = buildValueList(patternByInsertionRow);
