@@ -123,7 +123,7 @@ namespace Velleren
                 {
                     // The parent can be null while a letter is being attached, and then no update
                     // is made.
-                    if (fromPattern != null)
+                    if (fromPattern != null && fromPattern.SubscriberCode == "P")
                     {
                         // Uses the pattern variant of the dictionary string, unlike the word grid.
                         string letterDictionaryString = MainForm.Compute__LetterDictionaryString__for_Pattern(fromPattern, null);
@@ -151,7 +151,7 @@ namespace Velleren
             if (e.Action == DataRowAction.Delete)
             {
                 DataRow guiDataRow = this.Find(fromPatternLetter.FromPatternSubscriberId);
-                if (guiDataRow != null)
+                if (guiDataRow != null && fromPattern.SubscriberCode == "P")
                 {
                     // The letter being deleted is passed so it can be left out, since it is still
                     // present during RowDeleting.
