@@ -73,7 +73,7 @@ namespace Velleren
                 {
                     // The origin word was changed to another word, so the row no longer belongs in
                     // this grid.
-                    if (wordByInsertion.WordRowByWordByInsertion__Word__Origin.Id != mainForm.Current__Word.Id)
+                    if (!isParentTheCurrent(wordByInsertion))
                     { this.Rows.Remove(guiDataRow); }
                     else
                     {
@@ -90,7 +90,7 @@ namespace Velleren
                 else
                 {
                     // Not yet shown but now owned by the current word: it is added as if new.
-                    if (wordByInsertion.WordRowByWordByInsertion__Word__Origin.Id != mainForm.Current__Word.Id)
+                    if (!isParentTheCurrent(wordByInsertion))
                     { return; }
                     else
                     {
