@@ -291,11 +291,9 @@ namespace Velleren
                     // filter syntax, so a name such as O'Neil becomes 'O''Neil'.
                     var guiDataRows = Select($"FirstLanguageWordString = '{oldString?.Replace("'", "''")}'");
                     if (guiDataRows.Length == 0) return;
-                    // Two rows showing the same first-language string are treated as an
-                    // inconsistent state and throw.
-                    if (guiDataRows.Length != 1) throw new System.Exception(); // Non dovrebbe MAI succedere
-                    var guiDataRow = guiDataRows[0];
-                    guiDataRow[FirstLanguageWordString] = newString;
+                    // Every row showing the old first-language string takes the new one.
+                    foreach (var guiDataRow in guiDataRows)
+                        guiDataRow[FirstLanguageWordString] = newString;
                 }
             }
         }
@@ -423,9 +421,11 @@ namespace Velleren
 
 
             // The flag stays raised while the row is added so the data set's change handlers
-            // return at once; an exception from Rows.Add would leave it set to true.
+            // return at once; it is lowered again even if Rows.Add throws.
             mainForm.DoNotTriggerCurrentChangedEvent = true;
 
+            try
+            {
             Rows.Add(
             new object[] { word.Id,
                         word.UniqueKeyString,
@@ -434,8 +434,11 @@ namespace Velleren
                         wordChild.String1,
                         wordChild.String2, wordChild.String3,
                          wordChild.GuiHorizontalIndex});
-
+            }
+            finally
+            {
             mainForm.DoNotTriggerCurrentChangedEvent = false;
+            }
         }
 
         public DataRow Find(int wordId)
