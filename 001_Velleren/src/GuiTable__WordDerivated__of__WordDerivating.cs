@@ -53,9 +53,8 @@ namespace Velleren
             //
             this.DerivatedWordType_LanguageName.MaxLength = 256;
             this.Derivating_LanguageName.MaxLength = 256;
-            // DerivatingString is capped at 8 characters; a longer letter cluster throws when it
-            // is written.
-            this.DerivatingString.MaxLength = 8;
+            // DerivatingString is capped at 32 characters, as the letter cluster it shows.
+            this.DerivatingString.MaxLength = 32;
 
             //
             // 「イベント・ブドラ」を発動する。
