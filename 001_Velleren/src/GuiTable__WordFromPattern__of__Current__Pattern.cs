@@ -128,7 +128,7 @@ namespace Velleren
                 {
                     // The parent can be null, for instance while a letter is being attached, and
                     // then no update is made.
-                    if (fromPattern != null)
+                    if (fromPattern != null && fromPattern.SubscriberCode == "W")
                     {
                         string letterDictionaryString = MainForm.Compute__LetterDictionaryString__for_Word(fromPattern, null);
                         if (GetValue__LetterDictionaryString(guiDataRow) != letterDictionaryString)
@@ -155,7 +155,7 @@ namespace Velleren
             if (e.Action == DataRowAction.Delete)
             {
                 DataRow guiDataRow = this.Find(fromPatternLetter.FromPatternSubscriberId);
-                if (guiDataRow != null)
+                if (guiDataRow != null && fromPattern.SubscriberCode == "W")
                 {
                     // The letter being deleted is passed so the computation can leave it out,
                     // since it is still present during RowDeleting.
