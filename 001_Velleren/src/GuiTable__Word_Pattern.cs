@@ -261,9 +261,9 @@ namespace Velleren
 			result.Add(UniqueKeyString);
 
 			// Find needs a two-column key on the language table; a missing translation gives null
-			// and the Meaning read fails.
+			// and the Meaning is left empty.
 			DataRow dataRow_Language = dataTable_Language.Rows.Find(new object[] { Id, currentLanguageCode });
-			string Meaning = get__DataRow_Language__Meaning(dataRow_Language);
+			string Meaning = dataRow_Language == null ? string.Empty : get__DataRow_Language__Meaning(dataRow_Language);
 			result.Add(Meaning);
 
 			return result;
