@@ -90,7 +90,7 @@ namespace Velleren {
           // message is shown only when there are two or more components; the error flag is set
           // either way.
           if(Current__WordConcatenated.GetWordConcatenatedComponentRows().Length > 1) { // meaning that the current concatenation is not a change of the Current Word
-            MessageBox.Show("The concatenated string is already the one of an existing Word (Id = '" + row.Id.ToString() + "' and Meaning = '" + word_LanguageRow.Meaning + "').", "Already existing String", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("The concatenated string is already the one of an existing Word (Id = '" + row.Id.ToString() + "' and Meaning = '" + (word_LanguageRow == null ? "" : word_LanguageRow.Meaning) + "').", "Already existing String", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
 
         } else {
