@@ -989,14 +989,14 @@ namespace Velleren
                 {
                     foreach(BabebiDataSet.Word_LanguageWordRow Word_LanguageWordRow__en in LanguageWordRow__en.GetWord_LanguageWordRows())
                     {
-                        // This looks up the English side again with the word id from the English
-                        // link, so the count reports English words whose own English entry has no
-                        // word links.
-                        BabebiDataSet.Word_LanguageRow Word_LanguageRow__en = this.DataSet.Word_Language.FindByWordIdLanguageCode(Word_LanguageWordRow__en.WordId, LanguageRow__en.Code);
+                        // This looks up the French side with the word id from the English link,
+                        // so the count reports English words whose French entry has no word
+                        // links.
+                        BabebiDataSet.Word_LanguageRow Word_LanguageRow__fr = this.DataSet.Word_Language.FindByWordIdLanguageCode(Word_LanguageWordRow__en.WordId, LanguageRow__fr.Code);
 
-                        BabebiDataSet.Word_LanguageWordRow[] Word_LanguageWords__en = Word_LanguageRow__en.GetWord_LanguageWordRows();
+                        BabebiDataSet.Word_LanguageWordRow[] Word_LanguageWords__fr = Word_LanguageRow__fr.GetWord_LanguageWordRows();
 
-                        if(Word_LanguageWords__en.Length == 0)
+                        if(Word_LanguageWords__fr.Length == 0)
                         {
                             i++;
 
@@ -1111,10 +1111,12 @@ namespace Velleren
 
             #region WordByInsertion
 
-            // These loops, unlike the first, do not skip deleted rows, so reading a column of a
-            // deleted row would throw.
+            // As in the first loop, deleted rows are skipped, since reading a column of a deleted
+            // row throws.
             foreach(BabebiDataSet.WordByInsertionRow WordByInsertionRow in this.DataSet.WordByInsertion)
             {
+                if(WordByInsertionRow.RowState == DataRowState.Deleted) continue;
+
                 if(WordByInsertionRow.ModeCode != "I")
                 {
                     MessageBox.Show(WordByInsertionRow.WordRowParentByWordByInsertion__Word.UniqueKeyString + " : " + WordByInsertionRow.WordRowParentByWordByInsertion__Word.Id, "Word (By insertion)");
@@ -1127,6 +1129,8 @@ namespace Velleren
 
             foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in this.DataSet.WordDerivated)
             {
+                if(WordDerivatedRow.RowState == DataRowState.Deleted) continue;
+
                 if(WordDerivatedRow.ModeCode != "D")
                 {
                     MessageBox.Show(WordDerivatedRow.WordRowParent.UniqueKeyString + " : " + WordDerivatedRow.WordRowParent.Id, "Word (Derivated)");
@@ -1139,6 +1143,8 @@ namespace Velleren
 
             foreach(BabebiDataSet.WordConcatenatedRow WordConcatenatedRow in this.DataSet.WordConcatenated)
             {
+                if(WordConcatenatedRow.RowState == DataRowState.Deleted) continue;
+
                 if(WordConcatenatedRow.ModeCode != "C")
                 {
                     MessageBox.Show(WordConcatenatedRow.WordRowParent.UniqueKeyString + " : " + WordConcatenatedRow.WordRowParent.Id, "Word (Concatenated)");
@@ -1151,6 +1157,8 @@ namespace Velleren
 
             foreach(BabebiDataSet.PatternFromPatternRow PatternFromPatternRow in this.DataSet.PatternFromPattern)
             {
+                if(PatternFromPatternRow.RowState == DataRowState.Deleted) continue;
+
                 if(PatternFromPatternRow.ModeCode != "P")
                 {
                     MessageBox.Show(PatternFromPatternRow.PatternRowParent.UniqueKeyString + " : " + PatternFromPatternRow.PatternRowParent.Id, "Pattern (From Pattern)");
@@ -1163,6 +1171,8 @@ namespace Velleren
 
             foreach(BabebiDataSet.PatternByInsertionRow PatternByInsertionRow in this.DataSet.PatternByInsertion)
             {
+                if(PatternByInsertionRow.RowState == DataRowState.Deleted) continue;
+
                 if(PatternByInsertionRow.ModeCode != "I")
                 {
                     MessageBox.Show(PatternByInsertionRow.PatternRowParent.UniqueKeyString + " : " + PatternByInsertionRow.PatternRowParent.Id, "Pattern (By insertion)");
@@ -1175,6 +1185,8 @@ namespace Velleren
 
             foreach(BabebiDataSet.WordRow WordRow in this.DataSet.Word)
             {
+                if(WordRow.RowState == DataRowState.Deleted) continue;
+
                 // Mode codes outside "P", "I", "D", "C" and the empty string fall through without
                 // a report.
                 switch(WordRow.ModeCode)
@@ -1238,6 +1250,8 @@ namespace Velleren
 
             foreach(BabebiDataSet.PatternRow PatternRow in this.DataSet.Pattern)
             {
+                if(PatternRow.RowState == DataRowState.Deleted) continue;
+
                 switch(PatternRow.ModeCode)
                 {
                     case "P":
