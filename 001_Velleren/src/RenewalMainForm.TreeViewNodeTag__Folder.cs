@@ -165,7 +165,7 @@ namespace Velleren
 
                         // pattern
 
-                        foreach (var wordbyinsertion in pattern.GetPatternByInsertionRows())
+                        foreach (var wordbyinsertion in this.WordOrPattern.GetPatternByInsertionRows())
                         {
                             list.Add(new TreeViewNodeTag__PatternByInsertion(mainForm, wordbyinsertion));
                         }
