@@ -41,7 +41,7 @@ namespace Velleren
 
                 var letterIndex = -1;
 
-                foreach (var patternLetter in patternLetters)
+                foreach (var patternLetter in patternLetters.OrderBy(l => l.Rank))
                 {
                     letterIndex++;
 
