@@ -23,13 +23,13 @@ namespace Velleren
             Index = index;
             Length = length;
 
-            // Length 0 stands for "To the end". Only 0 to 9 produce a label; any other value
+            // Length 0 stands for "To the end". Only 0 and above produce a label; a negative value
             // throws.
             if (Length == 0)
                 LengthSelectedItem = "To the end";
             else if (Length == 1)
                 LengthSelectedItem = "1 character";
-            else if (Length >= 2 && Length <= 9)
+            else if (Length >= 2)
                 LengthSelectedItem = Length + " characters";
             else
                 throw (new Exception());
