@@ -333,12 +333,20 @@ namespace Velleren {
               "The following link between 'Word' and 'Language Word' is missing:"
               + "\n\nWord Id = '" + this.selected__Word.Id.ToString() + "'"
               + "\nWord Unique Key String = '" + this.selected__Word.UniqueKeyString + "'"
-              + "\nWord Meaning = '" + this.selected__Word_Language.Meaning + "'"
+              + "\nWord Meaning = '" + (this.selected__Word_Language == null ? null : this.selected__Word_Language.Meaning) + "'"
               + "\nCurrency Code = '" + this.current__Language__Code + "'"
               + "\nLanguage Word String = '" + this.mainForm.Current__Sentence_LanguageLanguageWord.LanguageWordString + "'"
               + "\n\nDo you want to create it right now ?", "Create missing Word_LanguageWord?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
               if (dialogResult == DialogResult.Yes) {
+                // A word with no meaning in this language gets one, as a new word does, before
+                // it is linked.
+                if (this.selected__Word_Language == null)
+                  this.selected__Word_Language = this.mainForm.DataSet.Word_Language.AddWord_LanguageRow(
+                    this.selected__Word.Id
+                    , this.current__Language
+                    , this.selected__Word.WordTypeId
+                    , this.mainForm.Current__Sentence_LanguageLanguageWord.LanguageWordString);
                 word__Language__Word =
                   this.mainForm.DataSet.Word_LanguageWord.AddWord_LanguageWordRow(
                   this.selected__Word.Id
@@ -632,8 +640,8 @@ namespace Velleren {
 
       } else {
         // An empty box is rejected above, so Parse always gets at least one character.
-        int id = int.Parse(idString);
-        BabebiDataSet.WordRow foundWordRow = this.mainForm.DataSet.Word.FindById(id);
+        int id;
+        BabebiDataSet.WordRow foundWordRow = int.TryParse(idString, out id) ? this.mainForm.DataSet.Word.FindById(id) : null;
 
         if (foundWordRow == null) {
           //-- It complains
@@ -764,8 +772,8 @@ namespace Velleren {
         MessageBox.Show("There is no Pattern Id.", "Missing Id", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
       } else {
-        int id = int.Parse(idString);
-        BabebiDataSet.PatternRow foundPatternRow = this.mainForm.DataSet.Pattern.FindById(id);
+        int id;
+        BabebiDataSet.PatternRow foundPatternRow = int.TryParse(idString, out id) ? this.mainForm.DataSet.Pattern.FindById(id) : null;
 
         if (foundPatternRow == null) {
           //-- It complains
