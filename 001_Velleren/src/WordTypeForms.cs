@@ -110,14 +110,21 @@ namespace Velleren
         #endregion
 
         /// <summary>
-        /// While the general name still equals the placeholder built from the stored name in the
+        /// The typed name before its last change; null until the first one.
+        /// </summary>
+        private string previous__Name;
+
+        /// <summary>
+        /// While the general name still equals the placeholder built from the previous name in the
         /// current language, it is rebuilt from the typed name, so an untouched placeholder follows
         /// the edit.
         /// </summary>
         private void textBox__Name_TextChanged(object sender, EventArgs e)
         {
-            if (this.textBox__WordTypeName.Text == $"**{this.current__Language.Code}**{this.current__WordType_Language.Name}")
+            string previousName = this.previous__Name ?? this.current__WordType_Language.Name;
+            if (this.textBox__WordTypeName.Text == $"**{this.current__Language.Code}**{previousName}")
                 this.textBox__WordTypeName.Text = $"**{this.current__Language.Code}**{this.textBox__Name.Text}";
+            this.previous__Name = this.textBox__Name.Text;
         }
 
         protected override void Dispose(bool disposing)
