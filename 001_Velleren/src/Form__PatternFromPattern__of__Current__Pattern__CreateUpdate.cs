@@ -215,7 +215,7 @@ namespace Velleren
 
                 string sharp_separated_LetterString__created = "";
                 BabebiDataSet.FromPatternLetterRow[] fromPatternLetterRows = fromPatternRow.GetFromPatternLetterRows();
-                foreach (var fromPatternLetterRow in fromPatternLetterRows)
+                foreach (var fromPatternLetterRow in fromPatternLetterRows.OrderBy(r => r.Rank))
                 {
                     if (!found_one_FromPatternRow)
                     {
@@ -236,8 +236,8 @@ namespace Velleren
                         }
                     }
 
-                    // Letters are joined with '#' in the order GetFromPatternLetterRows returns
-                    // them, e.g. ranks holding "a", "b", "c" give "a#b#c". This has to match the
+                    // Letters are joined with '#' in rank order, whatever order the rows come in,
+                    // e.g. ranks holding "a", "b", "c" give "a#b#c". This has to match the
                     // indexer's string exactly, or Contains below never finds an existing child.
                     sharp_separated_LetterString__created +=
                         ((sharp_separated_LetterString__created == "") ? "" : "#") +

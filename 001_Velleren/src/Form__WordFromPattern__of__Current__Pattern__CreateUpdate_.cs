@@ -257,15 +257,15 @@ namespace Velleren
                             continue;
                         }
 
-                        // Each child's letters are joined with '#' in the order
-                        // GetFromPatternLetterRows returns them. The result must match the format
+                        // Each child's letters are joined with '#' in rank order, whatever order
+                        // GetFromPatternLetterRows returns them in. The result must match the format
                         // of GetString_of_sharp_separated_letters, or Contains never matches and
                         // existing children are proposed again. For example, letters "k" and "a"
                         // give "k#a".
                         string stringSharpSeparated = "";
 
                         BabebiDataSet.FromPatternLetterRow[] fromPatternLetterRows = fromPatternRow.GetFromPatternLetterRows();
-                        foreach (BabebiDataSet.FromPatternLetterRow fromPatternLetterRow in fromPatternLetterRows)
+                        foreach (BabebiDataSet.FromPatternLetterRow fromPatternLetterRow in fromPatternLetterRows.OrderBy(r => r.Rank))
                         {
                             stringSharpSeparated += (stringSharpSeparated == "" ? "" : "#") + fromPatternLetterRow.LetterString;
                         }
