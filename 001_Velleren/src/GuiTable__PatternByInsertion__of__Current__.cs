@@ -42,7 +42,7 @@ namespace Velleren
 			#endregion AllowDBNull
 			#region MaxLength
 			Column__InsertionIndexString.MaxLength = 32;
-			Column__LetterOrSymbolClusterString.MaxLength = 8;
+			Column__LetterOrSymbolClusterString.MaxLength = 32;
 			#endregion MaxLength
 
 			dataSet.PatternByInsertion.RowChanged			+= PatternByInsertion__RowChanged;

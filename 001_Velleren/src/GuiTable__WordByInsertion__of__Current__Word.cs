@@ -32,10 +32,10 @@ namespace Velleren
             Column__LetterClusterString = Columns.Add("LetterClusterString", typeof(string));
             Column__InsertionIndexString.AllowDBNull = false;
             Column__LetterClusterString.AllowDBNull = false;
-            // MaxLength limits the stored text: an index string over 32 characters or a cluster
-            // over 8 is rejected when assigned.
+            // MaxLength limits the stored text: an index string or a cluster over 32 characters
+            // is rejected when assigned.
             Column__InsertionIndexString.MaxLength = 32;
-            Column__LetterClusterString.MaxLength = 8;
+            Column__LetterClusterString.MaxLength = 32;
 
             // Handlers are attached to the data set for the lifetime of this grid; nothing here
             // detaches them.
