@@ -227,8 +227,7 @@ namespace Velleren
 		private DataRow addGuiRow(BabebiDataSet.SentenceWordRow sentenceWord)
 		{
 			BabebiDataSet.WordRow wordRow = sentenceWord.WordRow;			
-			// Assumes a meaning row exists for the current language; if none does, the Meaning
-			// read below fails.
+			// A word with no meaning row for the current language shows an empty meaning.
 			BabebiDataSet.Word_LanguageRow word_LanguageRow = mainForm.DataSet.Word_Language.FindByWordIdLanguageCode(
 				wordRow.Id, current__Language__Code);
 
@@ -236,7 +235,7 @@ namespace Velleren
 			
 			// Values follow column order: indices, word index, key string, meaning, word id.
 			DataRow result = Rows.Add(new object[]
-				{ sentenceLanguageWordIndices,      sentenceWord.Index,   wordRow.UniqueKeyString,     word_LanguageRow.Meaning,   wordRow.Id});
+				{ sentenceLanguageWordIndices,      sentenceWord.Index,   wordRow.UniqueKeyString,     word_LanguageRow == null ? string.Empty : word_LanguageRow.Meaning,   wordRow.Id});
       return result;
     }																																				  
 		/// <summary>

@@ -398,8 +398,8 @@ namespace Velleren
         private void addGuiDataRow(BabebiDataSet.WordConcatenatedComponentRow wordConcatenatedComponent)
         {
             BabebiDataSet.WordRow word = wordConcatenatedComponent.WordRow;
-            // The meaning is read without a null check, so every component word must have a
-            // Word_Language row in the current language or this throws.
+            // A component word with no Word_Language row in the current language shows an empty
+            // meaning.
             BabebiDataSet.Word_LanguageRow word_language = this.table__word_language.FindByWordIdLanguageCode(word.Id, this.currentLanguageCode);
 
 
@@ -418,7 +418,7 @@ namespace Velleren
             dataRow[Rank] = wordConcatenatedComponent.Rank;
             dataRow[WordId] = word.Id;
             dataRow[WordString] = word.UniqueKeyString;
-            dataRow[Word_LanguageMeaning] = word_language.Meaning;
+            dataRow[Word_LanguageMeaning] = word_language == null ? string.Empty : word_language.Meaning;
             // Substring index and length stay DBNull when the component has none, matching the
             // nullable columns.
             if (!wordConcatenatedComponent.IsSubStringIndexNull())
@@ -456,7 +456,7 @@ namespace Velleren
             {
                 dataRow[WordId] = word.Id;
                 dataRow[WordString] = word.UniqueKeyString;
-                dataRow[Word_LanguageMeaning] = word_language.Meaning;
+                dataRow[Word_LanguageMeaning] = word_language == null ? string.Empty : word_language.Meaning;
             }
 
             Int16? dataRow__subStringIndex = this.GetValue__SubStringIndex(dataRow);

@@ -335,7 +335,7 @@ namespace Velleren {
                      DataRow row = guiTable.Rows.Add(new object[] {
                               selected__DataRow0.Field<int>("Id"),
                               selected__DataRow0.Field<string>("UniqueKeyString"),
-                              selected__DataRow0_L.Field<string>("Meaning")
+                              selected__DataRow0_L?.Field<string>("Meaning")
                            });
                      if (row__ExactMatch == null && selected__DataRow0.Field<string>("UniqueKeyString") == uniqueKeyString) {
                         row__ExactMatch = row;

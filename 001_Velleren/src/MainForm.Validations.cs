@@ -1024,7 +1024,7 @@ namespace Velleren
             = "The '" + subscriberName + " String' (" + text + ") is not valid because it" +
             " is already associated to the existing " +
             subscriberName + "(Id = " + subscriberId.ToString() + ")" +
-            " that means : '" + (string)selectedLanguage__datarow["Meaning"] + "'.";
+            " that means : '" + selectedLanguage__datarow?["Meaning"] + "'.";
 
         textBox_WEM__UniqueKeyString.SetError(errorText, "'" + subscriberName + " String' already existing");
 
