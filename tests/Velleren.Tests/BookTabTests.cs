@@ -260,6 +260,54 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Update_that_swaps_words_or_fills_an_empty_place_keeps_every_word_in_its_place()
+        {
+            MainForm form = Open();
+            try
+            {
+                Func<string[]> places = () => form.Current__Sentence_Language.GetSentence_LanguageLanguageWordRows().OrderBy(r => r.Index).Select(r => r.Index + ":" + r.LanguageWordString).ToArray();
+
+                Clicking(form, "button__Book__Sentence__Update", Ui.Fill("button", "textBox", "Fogg Phileas was a gentleman"));
+                Assert.Equal(new[] { "0:Fogg", "1:Phileas", "2:was", "3:a", "4:gentleman" }, places());
+
+                // The first update leaves place 2 empty, above which the second swaps two words.
+                Clicking(form, "button__Book__Sentence__Update", Ui.Fill("button", "textBox", "Fogg Phileas  a gentleman"));
+                Clicking(form, "button__Book__Sentence__Update", Ui.Fill("button", "textBox", "gentleman Phileas  a Fogg"));
+                Assert.Equal(new[] { "0:gentleman", "1:Phileas", "3:a", "4:Fogg" }, places());
+
+                // Created with an empty word between the separators, which a new word then takes.
+                Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "Hi, you"));
+                Clicking(form, "button__Book__Sentence__Update", Ui.Fill("button", "textBox", "Hi there you"));
+                Assert.Equal(new[] { "0:Hi", "1:there", "2:you" }, places());
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void Another_language_shows_empty_texts_for_sentences_and_words_not_written_in_it()
+        {
+            MainForm form = Open();
+            try
+            {
+                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Language");
+                Ui.Row(form, "dataGridView__Language", 1);
+                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Book");
+                Ui.Pump();
+
+                Assert.Equal("fr", form.Current__Language.Code);
+                Assert.Equal(new object[] { "", "", "" }, Column(form, "dataGridView__Book__Sentence", "LanguageString"));
+                Assert.Equal(new object[] { "", "", "" }, Column(form, "dataGridView__Book__SentenceWord", "WordMeaning"));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Delete_removes_the_current_sentence_and_renumbers_the_ones_after_it()
         {
             MainForm form = Open();
