@@ -356,6 +356,35 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Append_of_a_word_with_no_meaning_in_the_language_gives_it_one_with_the_link()
+        {
+            MainForm form = Open(sentences: false);
+            try
+            {
+                Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "Phileas Fogg"));
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)0);
+                Clicking(form, "button__Book__Word__Append", Ui.Fill("button__OK", "textBox__WordExNihilo__String", "filea"));
+                int filea = form.Current__SentenceWord.WordRow.Id;
+                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Language");
+                Ui.Row(form, "dataGridView__Language", 1);
+                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Book");
+                Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "Phileas Fogg est un gentleman"));
+                Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)0);
+
+                var messages = Clicking(form, "button__Book__Word__Append", Ui.Later(Ui.Fill("button__OK", "textBox__WordExNihilo__String", "filea")), Ui.Button("Yes"));
+
+                Assert.Contains("Word Meaning = ''", messages.Single());
+                Assert.Equal("Phileas", form.DataSet.Word_Language.FindByWordIdLanguageCode(filea, "fr").Meaning);
+                Assert.NotNull(form.DataSet.Word_LanguageWord.FindByWordIdLanguageCodeLanguageWordString(filea, "fr", "Phileas"));
+                Assert.Equal("filea", form.Current__SentenceWord.WordRow.UniqueKeyString);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Remove_takes_the_current_word_out_and_renumbers_the_ones_after_it()
         {
             MainForm form = Open();
