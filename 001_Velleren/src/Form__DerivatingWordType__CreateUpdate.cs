@@ -186,9 +186,18 @@ public class Form__DerivatingWordType__CreateUpdate : Form
 			return;
 		}
 
-		// KeyPress limits the keys, but short.Parse still throws on values outside -32768..32767
-		// or on pasted non-digits.
-		derivatingWordTypeId = short.Parse(text);
+		// KeyPress limits the keys, but pasted non-digits and values outside -32768..32767 get
+		// through; they are refused like an empty box.
+		if (!short.TryParse(text, out derivatingWordTypeId))
+		{
+			hasError__DerivatingWordTypeId = true;
+
+			MessageBox.Show("The value of the 'Derivating Word Type Id' is not a valid number.",
+							"Derivating Id not valid",
+							MessageBoxButtons.OK,
+							MessageBoxIcon.Error);
+			return;
+		}
 		if (current__DerivatingWordType != null && !trueForCreate__falseForUpdate)
 		{
 			// Keeping the edited row's own id is not a clash.

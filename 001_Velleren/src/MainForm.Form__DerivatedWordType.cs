@@ -187,9 +187,14 @@ namespace Velleren
                 MessageBox.Show("The value of the 'Derivating Word Type Id' cannot be let undefined.", "Derivating Id required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            // Parse can still throw on text the key filter lets through, such as a value beyond
-            // the short range or pasted text.
-            derivatedWordTypeId = short.Parse(s);
+            // The key filter lets through pasted text and values beyond the short range; they
+            // are refused like an empty box.
+            if (!short.TryParse(s, out derivatedWordTypeId))
+            {
+                hasError__DerivatedWordTypeId = true;
+                MessageBox.Show("The value of the 'Derivated Word Type Id' is not a valid number.", "Derivated Id not valid", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             if (this.current__DerivatedWordType != null && !this.trueForCreate__falseForUpdate && derivatedWordTypeId == this.current__DerivatedWordType.Id)
             {
                 hasError__DerivatedWordTypeId = false;
