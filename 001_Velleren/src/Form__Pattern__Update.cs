@@ -6,18 +6,18 @@ using System.Windows.Forms;
 namespace Velleren {
     public partial class Form__Pattern__Update : Form {
         private MainForm mainForm;
-        private BririroDataSet.ParentDataTable table__Parent;
-        private BririroDataSet.PatternDataTable table__Pattern;
-        private BririroDataSet.Pattern_LanguageDataTable table__Pattern_Language;
+        private BabebiDataSet.ParentDataTable table__Parent;
+        private BabebiDataSet.PatternDataTable table__Pattern;
+        private BabebiDataSet.Pattern_LanguageDataTable table__Pattern_Language;
 
         // Current__Language :
-        private BririroDataSet.LanguageRow current__Language { get { return this.mainForm.Current__Language; } }
+        private BabebiDataSet.LanguageRow current__Language { get { return this.mainForm.Current__Language; } }
 
         // Current__Pattern :
-        private BririroDataSet.PatternRow current__Pattern { get { return this.mainForm.Current__Pattern; } }
+        private BabebiDataSet.PatternRow current__Pattern { get { return this.mainForm.Current__Pattern; } }
 
         // Current__Pattern_Language
-        private BririroDataSet.Pattern_LanguageRow current__Pattern_Language { get { return this.mainForm.Current__Pattern_Language; } }
+        private BabebiDataSet.Pattern_LanguageRow current__Pattern_Language { get { return this.mainForm.Current__Pattern_Language; } }
 
         // Constructor :
         public Form__Pattern__Update(MainForm mainForm) : this() {
@@ -46,7 +46,7 @@ namespace Velleren {
             }
             // Select filter is a DataTable expression: single quotes in the key are doubled so the
             // text stays one literal; e.g. O'Neil becomes 'O''Neil'.
-            BririroDataSet.PatternRow[] collisions = (BririroDataSet.PatternRow[])this.table__Pattern.Select("UniqueKeyString = '" + (patternString ?? string.Empty).Replace("'", "''") + "'");
+            BabebiDataSet.PatternRow[] collisions = (BabebiDataSet.PatternRow[])this.table__Pattern.Select("UniqueKeyString = '" + (patternString ?? string.Empty).Replace("'", "''") + "'");
             // Only a single match that is not this pattern counts as a clash; finding the current
             // pattern itself means the key is unchanged.
             if ((collisions.Length == 1) && (collisions[0] != this.current__Pattern)) {
@@ -57,7 +57,7 @@ namespace Velleren {
             if (MainForm.UserEntryChecking(this.table__Pattern_Language.MeaningColumn, meaningString) == false) {
                 return;
             }
-            BririroDataSet.ParentRow parentRow = this.current__Pattern.ParentRowParent;
+            BabebiDataSet.ParentRow parentRow = this.current__Pattern.ParentRowParent;
             // The parent row carries its own copy of the key, so both are written together and
             // only when the key actually changed.
             if (this.current__Pattern.UniqueKeyString != patternString) {
@@ -67,7 +67,7 @@ namespace Velleren {
             string languageCode = this.mainForm.Current__Language.Code;
             string languageCodePrefix = "**" + languageCode + "**";
             // Pattern_Language Rows :
-            foreach (BririroDataSet.Pattern_LanguageRow pattern_LanguageRow in this.current__Pattern.GetPattern_LanguageRows()) {
+            foreach (BabebiDataSet.Pattern_LanguageRow pattern_LanguageRow in this.current__Pattern.GetPattern_LanguageRows()) {
                 // The row being edited takes the meaning as typed, without a marker.
                 if (pattern_LanguageRow == this.current__Pattern_Language) {
                     // Simple case :
