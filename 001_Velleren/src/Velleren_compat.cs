@@ -282,12 +282,12 @@ namespace Velleren {
             // "W" marker, so the Word row is always added after its matching entry.
             this.mainForm.DataSet.WordOrPattern.AddWordOrPatternRow("W", maxSentence_LanguageLanguageWord__Id);
 
-            this.selected__Word = this.mainForm.DataSet.Word.AddWordRow( maxSentence_LanguageLanguageWord__Id, this.textBox__WordExNihilo__String.Text, this.mainForm.DataSet.WordType.FindById(9), "", false, "W");
+            this.selected__Word = this.mainForm.DataSet.Word.AddWordRow( maxSentence_LanguageLanguageWord__Id, this.textBox__WordExNihilo__String.Text, this.mainForm.DataSet.WordType.FindById(MainForm.WordTypeId__ProperNoun), "", false, "W");
 
             this.selected__Word_Language = this.mainForm.DataSet.Word_Language.AddWord_LanguageRow(
               maxSentence_LanguageLanguageWord__Id
               , this.current__Language
-              , 9
+              , MainForm.WordTypeId__ProperNoun
               , this.mainForm.Current__Sentence_LanguageLanguageWord.LanguageWordString);
 
             word__Language__Word = this.mainForm.DataSet.Word_LanguageWord.AddWord_LanguageWordRow(
