@@ -45,7 +45,7 @@ namespace Velleren
         private int patternCharIndex2 = -1;
         private int patternCharIndex3 = -1;
         private bool doNotSearch = false;
-        private short guiHorizontalIndex = -32768;
+        private short guiHorizontalIndex = short.MinValue;
 
         /// <summary>
         /// parentSubscriberCode picks the search source: "Pattern" or "WordParent". Any other value
@@ -144,7 +144,7 @@ namespace Velleren
             {
             }
 
-            if (this.guiHorizontalIndex == -32768)
+            if (this.guiHorizontalIndex == short.MinValue)
             {
                 MessageBox.Show("The value of 'Gui Horizontal Index' (" + this.guiHorizontalIndex.ToString() + ") is not valid.", "Gui Horizontal Index", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -590,7 +590,7 @@ namespace Velleren
             {
                 // -32768 (short.MinValue) is the "no valid index" sentinel; button__Create__Click
                 // refuses to create while it is set, so every failing branch here must reset it.
-                this.guiHorizontalIndex = -32768;
+                this.guiHorizontalIndex = short.MinValue;
                 // An empty box does not cancel validation, so focus can leave it, but the sentinel
                 // still blocks Create until a number is entered.
                 e.Cancel = false;
@@ -600,7 +600,7 @@ namespace Velleren
             else if (!short.TryParse(val, out guiHorizontalIndex))
             {
                 MessageBox.Show("The value of the 'Gui Horizontal Index' must be an integer value.", "Interger required", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.guiHorizontalIndex = -32768;
+                this.guiHorizontalIndex = short.MinValue;
                 e.Cancel = true;
                 this.label__PatternChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;
                 this.textBox__PatternChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;
@@ -608,7 +608,7 @@ namespace Velleren
             else if ((this.guiHorizontalIndex < 0) || (this.guiHorizontalIndex > 32))
             {
                 MessageBox.Show("The value of the 'Gui Horizontal Index' must be in [1, 32].", "Out of permitted range.", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.guiHorizontalIndex = -32768;
+                this.guiHorizontalIndex = short.MinValue;
                 e.Cancel = true;
                 this.label__PatternChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;
                 this.textBox__PatternChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;

@@ -43,7 +43,7 @@ namespace Velleren
         /// Holds short.MinValue (-32768) while the text box is empty or invalid.
         /// button__Create__Click refuses to create while it holds that value.
         /// </summary>
-        private short guiHorizontalIndex = -32768;
+        private short guiHorizontalIndex = short.MinValue;
 
         /// <summary>
         /// Set around every programmatic write to one of the two parent search boxes. Without it,
@@ -193,7 +193,7 @@ namespace Velleren
             }
 
             // Gui H Index.
-            if (guiHorizontalIndex == -32768)
+            if (guiHorizontalIndex == short.MinValue)
             {
                 MessageBox.Show("The value of 'Gui Horizontal Index' (" + guiHorizontalIndex.ToString() + ") is not valid.", "Gui Horizontal Index", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -453,7 +453,7 @@ namespace Velleren
             string guiHorizontalIndexText = textBox__WordChild__GuiHorizontalIndex.Text;
             if (string.IsNullOrEmpty(guiHorizontalIndexText))
             {
-                guiHorizontalIndex = -32768;
+                guiHorizontalIndex = short.MinValue;
                 e.Cancel = false;
 
                 label__WordChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;
@@ -462,7 +462,7 @@ namespace Velleren
             else if (!short.TryParse(guiHorizontalIndexText, out guiHorizontalIndex))
             {
                 MessageBox.Show("The value of the 'Gui Horizontal Index' must be an integer value.", "Interger required", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                guiHorizontalIndex = -32768;
+                guiHorizontalIndex = short.MinValue;
                 e.Cancel = true;
 
                 label__WordChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;
@@ -471,7 +471,7 @@ namespace Velleren
             else if (guiHorizontalIndex < 0 || guiHorizontalIndex > 32)
             {
                 MessageBox.Show("The value of the 'Gui Horizontal Index' must be in [1, 32].", "Out of permitted range.", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                guiHorizontalIndex = -32768;
+                guiHorizontalIndex = short.MinValue;
                 e.Cancel = true;
 
                 label__WordChild__GuiHorizontalIndex.ForeColor = System.Drawing.Color.Red;

@@ -190,7 +190,7 @@ namespace Velleren
             }
             // -32768 marks a missing or rejected index, as set by the Validating handler of the
             // index box.
-            if (this.guiHorizontalIndex == -32768)
+            if (this.guiHorizontalIndex == short.MinValue)
             {
                 MessageBox.Show("The value of 'Gui Horizontal Index' (" + this.guiHorizontalIndex + ") is not valid.", "Gui Horizontal Index", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -422,7 +422,7 @@ namespace Velleren
             {
                 // The empty case does not cancel, so the user can leave the box; the Update button
                 // then rejects the sentinel.
-                this.guiHorizontalIndex = -32768;
+                this.guiHorizontalIndex = short.MinValue;
                 e.Cancel = false;
                 this.label__WordChild__GuiHorizontalIndex.ForeColor = Color.Red;
                 this.textBox__WordChild__GuiHorizontalIndex.ForeColor = Color.Red;
@@ -432,7 +432,7 @@ namespace Velleren
             if (!Int16.TryParse(str__guiHorizontalIndex, out this.guiHorizontalIndex))
             {
                 MessageBox.Show("The value of the 'Gui Horizontal Index' must be an integer value.", "Interger required", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.guiHorizontalIndex = -32768;
+                this.guiHorizontalIndex = short.MinValue;
                 e.Cancel = true;
                 this.label__WordChild__GuiHorizontalIndex.ForeColor = Color.Red;
                 this.textBox__WordChild__GuiHorizontalIndex.ForeColor = Color.Red;
@@ -440,7 +440,7 @@ namespace Velleren
             else if (this.guiHorizontalIndex < 0 || this.guiHorizontalIndex > 32)
             {
                 MessageBox.Show("The value of the 'Gui Horizontal Index' must be in [1, 32].", "Out of permitted range.", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.guiHorizontalIndex = -32768;
+                this.guiHorizontalIndex = short.MinValue;
                 e.Cancel = true;
                 this.label__WordChild__GuiHorizontalIndex.ForeColor = Color.Red;
                 this.textBox__WordChild__GuiHorizontalIndex.ForeColor = Color.Red;

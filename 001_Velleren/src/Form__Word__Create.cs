@@ -84,7 +84,7 @@ namespace Velleren
     }
 
     /* Value of 'wordId' while no valid 'Id' has been entered. */
-    const int wordId__None = -32768;
+    const int wordId__None = short.MinValue;
 
     /// <summary>
     /// Only textBox__WordId__Validating writes this field, so it holds the last validated entry and

@@ -36,7 +36,7 @@ namespace Velleren
 
         #region Update current type
 
-        private short derivatingWordTypeId = -32768;
+        private short derivatingWordTypeId = short.MinValue;
         private IContainer components = null;
 
         public Form__WordType__Update()
@@ -49,7 +49,7 @@ namespace Velleren
             // The id is held in derivatingWordTypeId, which only the Validating handler sets, so
             // the id shown by the constructor counts only once focus has left the Id box. -32768
             // (short.MinValue) means "no id entered", so that value can never be saved as an id.
-            if (this.derivatingWordTypeId == -32768)
+            if (this.derivatingWordTypeId == short.MinValue)
             {
                 MessageBox.Show("A value of 'Id' is required.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -95,13 +95,13 @@ namespace Velleren
             string textInTextBox = this.textBox__WordTypeId.Text;
             if (string.IsNullOrEmpty(textInTextBox))
             {
-                this.derivatingWordTypeId = -32768;
+                this.derivatingWordTypeId = short.MinValue;
                 e.Cancel = false;
             }
             else if (!short.TryParse(textInTextBox, out this.derivatingWordTypeId))
             {
                 MessageBox.Show("The value of the 'Id' must be an integer value.", "Interger required", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.derivatingWordTypeId = -32768;
+                this.derivatingWordTypeId = short.MinValue;
                 e.Cancel = true;
             }
             else e.Cancel = false;
@@ -279,7 +279,7 @@ namespace Velleren
 
         #region Create new type
 
-        private short derivatingWordTypeId = -32768;
+        private short derivatingWordTypeId = short.MinValue;
         private IContainer components = null;
 
         public Form__WordType__Create()
@@ -289,7 +289,7 @@ namespace Velleren
 
         private void button__Create__Click(object sender, EventArgs e)
         {
-            if (this.derivatingWordTypeId == -32768)
+            if (this.derivatingWordTypeId == short.MinValue)
             {
                 MessageBox.Show("A value of 'Id' is required.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -326,13 +326,13 @@ namespace Velleren
             string textInTextBox = this.textBox__WordTypeId.Text;
             if (string.IsNullOrEmpty(textInTextBox))
             {
-                this.derivatingWordTypeId = -32768;
+                this.derivatingWordTypeId = short.MinValue;
                 e.Cancel = false;
             }
             else if (!short.TryParse(textInTextBox, out this.derivatingWordTypeId))
             {
                 MessageBox.Show("The value of the 'Id' must be an integer value.", "Interger required", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.derivatingWordTypeId = -32768;
+                this.derivatingWordTypeId = short.MinValue;
                 e.Cancel = true;
             }
             else e.Cancel = false;
