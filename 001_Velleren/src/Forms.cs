@@ -95,9 +95,9 @@ namespace Velleren
 
                 // Only target word types linked to the source word type's row are offered, each
                 // labelled by its row in the current language.
-                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow dateRow in current__DerivatingWordType_Language.DerivatingWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
+                foreach (BabebiDataSet.DerivatingWordType_DerivatedWordTypeRow derivatingWordType_DerivatedWordType in current__DerivatingWordType_Language.DerivatingWordTypeRowParent.GetDerivatingWordType_DerivatedWordTypeRows())
                 {
-                    BabebiDataSet.DerivatedWordType_LanguageRow row = this.mainForm.DataSet.DerivatedWordType_Language.FindByDerivatedWordTypeIdLanguageCode(dateRow.DerivatedWordTypeId, this.mainForm.Current__Language.Code);
+                    BabebiDataSet.DerivatedWordType_LanguageRow row = this.mainForm.DataSet.DerivatedWordType_Language.FindByDerivatedWordTypeIdLanguageCode(derivatingWordType_DerivatedWordType.DerivatedWordTypeId, this.mainForm.Current__Language.Code);
                     DerivatedWordTypeComboBoxItem item = new DerivatedWordTypeComboBoxItem(row);
 
                     derivatedWordType_items.Add(item);

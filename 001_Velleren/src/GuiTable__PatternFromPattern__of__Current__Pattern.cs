@@ -176,9 +176,9 @@ namespace Velleren
 
             if (e.Action == DataRowAction.Delete)
             {
-                BabebiDataSet.PatternFromPatternRow worpatternFromPattern = (BabebiDataSet.PatternFromPatternRow)e.Row;
+                BabebiDataSet.PatternFromPatternRow patternFromPattern = (BabebiDataSet.PatternFromPatternRow)e.Row;
 
-                DataRow guiDataRow = this.Find(worpatternFromPattern.Id);
+                DataRow guiDataRow = this.Find(patternFromPattern.Id);
                 if (guiDataRow != null)
                 { this.Rows.Remove(guiDataRow); }
             }

@@ -1030,11 +1030,11 @@ namespace Velleren
 
                         // After deleting a word, its English twin (the "**fr**"-prefixed string)
                         // is deleted too, if one exists.
-                        BabebiDataSet.LanguageWordRow LanguageWordRow__fr = this.DataSet.LanguageWord.FindByLanguageCodeString(LanguageRow__en.Code, String__fr);
+                        BabebiDataSet.LanguageWordRow LanguageWordRow__en = this.DataSet.LanguageWord.FindByLanguageCodeString(LanguageRow__en.Code, String__fr);
 
-                        if(LanguageWordRow__fr != null)
+                        if(LanguageWordRow__en != null)
                         {
-                            LanguageWordRow__fr.Delete();
+                            LanguageWordRow__en.Delete();
                         }
                     }
                     else
@@ -1300,18 +1300,18 @@ namespace Velleren
 
             foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in DerivatingRow.GetWordDerivatedRows())
             {
-                BabebiDataSet.Word_LanguageRow Word_LanguageRow__fr = this.DataSet.Word_Language.FindByWordIdLanguageCode(WordDerivatedRow.Id, this.Current__Language.Code);
+                BabebiDataSet.Word_LanguageRow Word_LanguageRow = this.DataSet.Word_Language.FindByWordIdLanguageCode(WordDerivatedRow.Id, this.Current__Language.Code);
 
-                MessageBox.Show(WordDerivatedRow.WordRowParent.Id + "\n" + WordDerivatedRow.WordRowParent.UniqueKeyString + "\n" + Word_LanguageRow__fr.Meaning, "79");
+                MessageBox.Show(WordDerivatedRow.WordRowParent.Id + "\n" + WordDerivatedRow.WordRowParent.UniqueKeyString + "\n" + Word_LanguageRow.Meaning, "79");
             }
 
             BabebiDataSet.DerivatingRow DerivatingRow_2 = this.DataSet.Derivating.FindById(80);
 
             foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow_2 in DerivatingRow_2.GetWordDerivatedRows())
             {
-                BabebiDataSet.Word_LanguageRow Word_LanguageRow__fr = this.DataSet.Word_Language.FindByWordIdLanguageCode(WordDerivatedRow_2.Id, this.Current__Language.Code);
+                BabebiDataSet.Word_LanguageRow Word_LanguageRow = this.DataSet.Word_Language.FindByWordIdLanguageCode(WordDerivatedRow_2.Id, this.Current__Language.Code);
 
-                MessageBox.Show(WordDerivatedRow_2.WordRowParent.Id + "\n" + WordDerivatedRow_2.WordRowParent.UniqueKeyString + "\n" + Word_LanguageRow__fr.Meaning, "80");
+                MessageBox.Show(WordDerivatedRow_2.WordRowParent.Id + "\n" + WordDerivatedRow_2.WordRowParent.UniqueKeyString + "\n" + Word_LanguageRow.Meaning, "80");
             }
         }
 
@@ -1350,20 +1350,20 @@ namespace Velleren
         /// </summary>
         private void button__System__ModifyingDerivating_Click__Show_Id(Int16 derivatingId, Int16? derivatingId__new = null)
         {
-            BabebiDataSet.DerivatingRow Object__1 = this.DataSet.Derivating.FindById(derivatingId);
+            BabebiDataSet.DerivatingRow derivating = this.DataSet.Derivating.FindById(derivatingId);
 
-            BabebiDataSet.DerivatingRow Object__2 = null;
+            BabebiDataSet.DerivatingRow derivating__new = null;
 
             if(derivatingId__new != null)
             {
-                Object__2 = this.DataSet.Derivating.FindById(derivatingId__new.Value);
+                derivating__new = this.DataSet.Derivating.FindById(derivatingId__new.Value);
             }
 
             Int32 i = 0;
 
             String s = "";
 
-            foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in Object__1.GetWordDerivatedRows())
+            foreach(BabebiDataSet.WordDerivatedRow WordDerivatedRow in derivating.GetWordDerivatedRows())
             {
                 #region .
 
@@ -1380,7 +1380,7 @@ namespace Velleren
                     // Reassigning the parent removes the row from the child list of the old
                     // parent; the foreach enumerates the array returned by GetWordDerivatedRows,
                     // so the loop is not disturbed.
-                    WordDerivatedRow.DerivatingRowParent = Object__2;
+                    WordDerivatedRow.DerivatingRowParent = derivating__new;
                 }
 
                 // The key is built after the reassignment, so it uses the new row's letter cluster
@@ -1477,7 +1477,7 @@ namespace Velleren
             // --------
 
             Int32 All = 0;
-            Int32 Nothing = 0;
+            Int32 Found = 0;
             Int32 Noun = 0;
             Int32 Verb = 0;
             Int32 Adjective = 0;
@@ -1485,7 +1485,7 @@ namespace Velleren
             Int32 Preposition = 0;
 
             Int32 __All = 0;
-            Int32 __Nothing = 0;
+            Int32 __Found = 0;
             Int32 __Noun = 0;
             Int32 __Verb = 0;
             Int32 __Adjective = 0;
@@ -1501,10 +1501,10 @@ namespace Velleren
                 BabebiDataSet.LanguageWordRow LanguageWordRow__fr = this.DataSet.LanguageWord.FindByLanguageCodeString("fr", String__The1800);
 
                 // The first French string not found stops the whole count with a message, so
-                // Nothing is always 1 for the rows that reach the sums.
+                // Found is always 1 for the rows that reach the sums.
                 if(LanguageWordRow__fr == null)
                 {
-                    Nothing = 0;
+                    Found = 0;
 
                     MessageBox.Show(String__The1800);
 
@@ -1512,10 +1512,10 @@ namespace Velleren
                 }
                 else
                 {
-                    Nothing = 1;
+                    Found = 1;
                 }
 
-                __Nothing = __Nothing + Nothing;
+                __Found = __Found + Found;
 
                 String String__Type = DataRowExtensions.Field<String>(DataRow, Column__Type);
 
@@ -1525,7 +1525,7 @@ namespace Velleren
                     {
                         Noun++;
 
-                        __Noun = __Noun + Nothing;
+                        __Noun = __Noun + Found;
 
                         break;
                     }
@@ -1533,7 +1533,7 @@ namespace Velleren
                     {
                         Verb++;
 
-                        __Verb = __Verb + Nothing;
+                        __Verb = __Verb + Found;
 
                         break;
                     }
@@ -1541,7 +1541,7 @@ namespace Velleren
                     {
                         Adjective++;
 
-                        __Adjective = __Adjective + Nothing;
+                        __Adjective = __Adjective + Found;
 
                         break;
                     }
@@ -1549,7 +1549,7 @@ namespace Velleren
                     {
                         Adverb++;
 
-                        __Adverb = __Adverb + Nothing;
+                        __Adverb = __Adverb + Found;
 
                         break;
                     }
@@ -1557,8 +1557,8 @@ namespace Velleren
                     {
                         Preposition++;
 
-                        // Unlike the other types, this adds 1 rather than Nothing; both are equal
-                        // here, since Nothing is always 1 at this point.
+                        // Unlike the other types, this adds 1 rather than Found; both are equal
+                        // here, since Found is always 1 at this point.
                         __Preposition = __Preposition + 1;
 
                         break;
@@ -1578,7 +1578,7 @@ namespace Velleren
                         "adjectifs = \t\t" + Adjective + "  >>  " + __Adjective + "\n" +
                         "adverbes = \t\t" + Adverb + "  >>  " + __Adverb + "\n" +
                         "prépositions = \t" + Preposition + "  >>  " + __Preposition + ""
-                        , All + "  >>  " + __Nothing);
+                        , All + "  >>  " + __Found);
 
             // Nothing in this method edits the loaded set after AcceptChanges, so HasChanges is
             // expected to be false and the save prompt does not appear.

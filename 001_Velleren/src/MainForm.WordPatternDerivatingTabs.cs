@@ -2162,12 +2162,12 @@ namespace Velleren
             found = this.textBox__Search__UniqueKeyString__TextChanged(
                 false, textBox__Pattern__UniqueKeyString, textBox__Pattern__Meaning, guiTable__Pattern, 
                 hide_this_Pattern__UniqueKeyString,
-                out DataRow current__Row, out DataRow current__Row1);
+                out DataRow current__Row, out DataRow current__Row_Language);
 
             if (found != null)
             {
                 selected__Pattern = (BabebiDataSet.PatternRow)current__Row;
-                selected__Pattern_Language= (BabebiDataSet.Pattern_LanguageRow)current__Row1;
+                selected__Pattern_Language= (BabebiDataSet.Pattern_LanguageRow)current__Row_Language;
             }
             else
             {
@@ -2192,12 +2192,12 @@ namespace Velleren
             found = this.textBox__Search__UniqueKeyString__TextChanged(
                 true, textBox__Word__UniqueKeyString, textBox__Word__Meaning, guiTable__Word,
                 hide_this_Word__UniqueKeyString,
-                out DataRow current__Row, out DataRow current__Row1);
+                out DataRow current__Row, out DataRow current__Row_Language);
 
             if (found != null)
             {
                 selected__Word = (BabebiDataSet.WordRow)current__Row;
-                selected__Word_Language = (BabebiDataSet.Word_LanguageRow)current__Row1;
+                selected__Word_Language = (BabebiDataSet.Word_LanguageRow)current__Row_Language;
             }
             else
             {

@@ -628,8 +628,8 @@ namespace Velleren {
 
             BabebiDataSet.FromPatternLetterRow[] fromPatternLetters = fromPattern.GetFromPatternLetterRows();
             List<string> letterStrings = new List<string>();
-            foreach (BabebiDataSet.FromPatternLetterRow fplSss in fromPatternLetters) {
-               letterStrings.Add(fplSss.LetterString);
+            foreach (BabebiDataSet.FromPatternLetterRow fromPatternLetter in fromPatternLetters) {
+               letterStrings.Add(fromPatternLetter.LetterString);
             }
             // The dictionary is keyed by List instance, so two patterns with equal letters still
             // get separate entries.

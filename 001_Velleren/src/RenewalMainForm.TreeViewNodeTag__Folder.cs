@@ -50,9 +50,9 @@ namespace Velleren
                         {
                             var list = new List<TreeViewNodeTag__WordOrPattern>();
 
-                            foreach (var worderivated in derivating.GetWordDerivatedRows())
+                            foreach (var wordDerivated in derivating.GetWordDerivatedRows())
                             {
-                                list.Add(new TreeViewNodeTag__WordDerivated(mainForm, worderivated));
+                                list.Add(new TreeViewNodeTag__WordDerivated(mainForm, wordDerivated));
                             }
 
                             TreeViewNodeTags = list.ToArray();
@@ -88,9 +88,9 @@ namespace Velleren
 
                         // Patterns inserted into a word hang off the word's shared WordOrPattern
                         // parent row, not off the word row.
-                        foreach (var wordbyinsertion in word.WordOrPatternRowParent.GetPatternByInsertionRows())
+                        foreach (var patternByInsertion in word.WordOrPatternRowParent.GetPatternByInsertionRows())
                         {
-                            list.Add(new TreeViewNodeTag__PatternByInsertion(mainForm, wordbyinsertion));
+                            list.Add(new TreeViewNodeTag__PatternByInsertion(mainForm, patternByInsertion));
                         }
 
                         TreeViewNodeTags = list.ToArray();
@@ -165,9 +165,9 @@ namespace Velleren
 
                         // pattern
 
-                        foreach (var wordbyinsertion in this.WordOrPattern.GetPatternByInsertionRows())
+                        foreach (var patternByInsertion in this.WordOrPattern.GetPatternByInsertionRows())
                         {
-                            list.Add(new TreeViewNodeTag__PatternByInsertion(mainForm, wordbyinsertion));
+                            list.Add(new TreeViewNodeTag__PatternByInsertion(mainForm, patternByInsertion));
                         }
 
                         TreeViewNodeTags = list.ToArray();
