@@ -16,8 +16,8 @@ namespace Velleren.Tests
     {
         /// <summary>
         /// Opens MainForm in English on the given tab. The shipped data has no word type, so a
-        /// newer data file adds, through the typed DataSet (the Derivating tab is another issue's
-        /// job), the word type noun, its derivating word type nominal linked to the derivated word
+        /// newer data file adds, through the typed DataSet (the Derivating tab is tested
+        /// elsewhere), the word type noun, its derivating word type nominal linked to the derivated word
         /// type agent, and the derivating ka- of that link. dataFile replaces that file.
         /// </summary>
         static MainForm Open(string tab = "Pattern", string dataFile = null)

@@ -8,7 +8,7 @@ using Xunit;
 namespace Velleren.Tests
 {
     /// <summary>
-    /// The Word tab's jobs on the current word's links and child lists (W9-W43), clicked as a user
+    /// The Word tab's jobs on the current word's links and child lists, clicked as a user
     /// does: its "from pattern", "by insertion" and "derivated" links, its concatenated parts, its
     /// derivating mark, and the words and patterns made from it.
     /// </summary>
@@ -18,7 +18,7 @@ namespace Velleren.Tests
         /// Opens MainForm on the Word tab, in English, with a word (baba) remembered as current, so
         /// that the program's start makes it current. A newer data file adds the base rows the
         /// Word tab needs and the shipped data lacks, through the typed DataSet (the Derivating tab
-        /// and the Word Create button are other issues' jobs): the word type noun with the
+        /// and the Word Create button are tested elsewhere): the word type noun with the
         /// derivating word types nominal (1) and familial (2), the derivated word type agent linked
         /// to both, the prefix derivatings ka-, mi- and lo- of nominal-agent, and the words baba
         /// (father) and mama (mother); more adds further rows, and wordId is the word remembered.
