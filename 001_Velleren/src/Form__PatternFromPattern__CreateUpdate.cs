@@ -782,7 +782,7 @@ namespace Velleren
                     // modification.
                     if ((string)this.comboBox__GuiHorizontalShift.SelectedItem != this.mainForm.textBox__Pattern__FromPattern__GuiHorizontalShift.Text)
                     {
-                        this.mainForm.Current__FromPattern__of__PatternFromPattern.GuiHorizontalShift = (short)(this.selected__GuiHorizontalShift);
+                        this.mainForm.Current__FromPattern__of__PatternFromPattern.GuiHorizontalShift = this.selected__GuiHorizontalShift;
                     }
 
 

@@ -603,7 +603,7 @@ namespace Velleren
                     // modified.
                     if (selected__GuiHorizontalShift != current__FromPattern.GuiHorizontalShift)
                     {
-                        current__FromPattern.GuiHorizontalShift = (short)selected__GuiHorizontalShift;
+                        current__FromPattern.GuiHorizontalShift = selected__GuiHorizontalShift;
                     }
 
 

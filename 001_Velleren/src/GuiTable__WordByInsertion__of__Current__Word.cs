@@ -15,11 +15,11 @@ namespace Velleren
         /// added.
         /// </summary>
         string GetValue__InsertionIndexString(DataRow guiDataRow)
-        { return (string)guiDataRow.Field<string>(Column__InsertionIndexString); }
+        { return guiDataRow.Field<string>(Column__InsertionIndexString); }
 
         DataColumn Column__LetterClusterString;
         string GetValue__LetterClusterString(DataRow guiDataRow)
-        { return (string)guiDataRow.Field<string>(Column__LetterClusterString); }
+        { return guiDataRow.Field<string>(Column__LetterClusterString); }
 
         /// <summary>
         /// The two extra columns are appended after the base columns, so buildValueList must add

@@ -11,15 +11,15 @@ namespace Velleren
     {
         DataColumn LetterDictionaryString;
         public string GetValue__LetterDictionaryString(DataRow guiDataRow)
-        { return (string)guiDataRow.Field<string>(LetterDictionaryString); }
+        { return guiDataRow.Field<string>(LetterDictionaryString); }
 
         DataColumn GuiHorizontalShift;
         public short GetValue__GuiHorizontalShift(DataRow guiDataRow)
-        { return (short)guiDataRow.Field<short>(GuiHorizontalShift); }
+        { return guiDataRow.Field<short>(GuiHorizontalShift); }
 
         DataColumn SORTING;
         public int GetValue__SORTING(DataRow guiDataRow)
-        { return (int)guiDataRow.Field<int>(SORTING); }
+        { return guiDataRow.Field<int>(SORTING); }
 
         internal GuiTable__WordFromPattern__of__Current__Pattern(MainForm mainform)
             : base(mainform, "P")
