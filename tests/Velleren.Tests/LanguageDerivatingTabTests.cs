@@ -247,13 +247,15 @@ namespace Velleren.Tests
         [Fact]
         public void Word_type_update_renames_the_chosen_word_type()
         {
-            MainForm form = Open();
+            // The general name of verbe still holds its placeholder, which follows each keystroke.
+            MainForm form = Open(more: d => d.WordType.FindById(2).Name = "**fr**verbe");
             try
             {
                 Pick(form, "dataGridView__WordType_Language", 1);
                 Assert.Equal("UPDATE", Ui.Find<Button>(form, "button2").Text);
-                Ui.Run(() => Ui.Click(form, "button2"), Enter("button__Create", "textBox__WordTypeId", "2", "textBox__Name", "action"));
+                Ui.Run(() => Ui.Click(form, "button2"), Enter("button__Create", "textBox__WordTypeId", "2", "textBox__Name", "actio", "textBox__Name", "action"));
 
+                Assert.Equal("**fr**action", form.DataSet.WordType.FindById(2).Name);
                 Assert.Equal("action", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(2, "fr").Name);
                 Assert.Equal("verbe", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(2, "en").Name);
                 Assert.Equal(new[] { "nom", "action", "adjectif" }, Ui.Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
@@ -355,6 +357,23 @@ namespace Velleren.Tests
                 }), Ui.Button("OK"), Ui.Button("OK"));
 
                 Assert.Contains("already associated to the existing 'Derivating Word Type'", messages[0]);
+                Assert.Contains("error about the 'Derivating Word Type Id'", messages[1]);
+
+                // A value beyond a short, which the key filter lets through, is refused the same way
+                // (the dialog is closed even when its check throws, so the run can't hang).
+                messages = Ui.Run(() => Ui.Click(form, "button__DerivatingWordType__Create"), Ui.Later(dialog =>
+                {
+                    try
+                    {
+                        Type(dialog, "button__CreateUpdate", "textBox__DerivatingWordTypeId", "99999", "textBox__Name", "lieu");
+                    }
+                    finally
+                    {
+                        dialog.Close();
+                    }
+                }), Ui.Button("OK"), Ui.Button("OK"));
+
+                Assert.Contains("is not a valid number", messages[0]);
                 Assert.Contains("error about the 'Derivating Word Type Id'", messages[1]);
                 Assert.Equal(3, form.DataSet.DerivatingWordType.Rows.Count);
             }
