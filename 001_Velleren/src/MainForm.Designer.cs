@@ -116,9 +116,9 @@ namespace Velleren
             this.label__Word__ByInsertion__InsertionIndex = new System.Windows.Forms.Label();
             this.label__Word__ByInsertion__LetterClusterString = new System.Windows.Forms.Label();
             this.button__WordChild__FocusWordParent = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.button__WordType__Create = new System.Windows.Forms.Button();
+            this.button__WordType__Update = new System.Windows.Forms.Button();
+            this.button__WordType__Delete = new System.Windows.Forms.Button();
             this.bindingSource__WordType_Language = new System.Windows.Forms.BindingSource(this.components);
             this.textBox__Word_Language__WordType_LanguageName = new System.Windows.Forms.TextBox();
             this.label__Word_Language__WordType_LanguageName = new System.Windows.Forms.Label();
@@ -304,7 +304,7 @@ namespace Velleren
             this.dataGridViewTextBoxColumn__PatternByInsertion__of__Current__Pattern__Meaning = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn__PatternByInsertion__of__Current__Pattern__InsertionIndexString = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn__PatternByInsertion__of__Current__Pattern__LetterOrSymbolClusterString = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.button6 = new System.Windows.Forms.Button();
+            this.button__WordConcatenated__Update__UniqueKeyString = new System.Windows.Forms.Button();
             this.dataGridViewTextBoxColumn__WordConcatenatedComponent__Rank = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn__WordConcatenatedComponent__WordId = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn__WordConcatenatedComponent__WordString = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -676,9 +676,9 @@ namespace Velleren
             // 
             // tabPage__Derivating
             // 
-            this.tabPage__Derivating.Controls.Add(this.button3);
-            this.tabPage__Derivating.Controls.Add(this.button2);
-            this.tabPage__Derivating.Controls.Add(this.button1);
+            this.tabPage__Derivating.Controls.Add(this.button__WordType__Delete);
+            this.tabPage__Derivating.Controls.Add(this.button__WordType__Update);
+            this.tabPage__Derivating.Controls.Add(this.button__WordType__Create);
             this.tabPage__Derivating.Controls.Add(this.dataGridView__WordType_Language);
             this.tabPage__Derivating.Controls.Add(this.button__Derivating__Delete);
             this.tabPage__Derivating.Controls.Add(this.button__Derivating__Update);
@@ -703,38 +703,38 @@ namespace Velleren
             this.tabPage__Derivating.Text = "   Derivating   ";
             this.tabPage__Derivating.UseVisualStyleBackColor = true;
             // 
-            // button3
+            // button__WordType__Delete
             // 
-            this.button3.Location = new System.Drawing.Point(343, 598);
-            this.button3.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(145, 44);
-            this.button3.TabIndex = 3;
-            this.button3.Text = "DELETE";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button__WordType__Delete_Click);
+            this.button__WordType__Delete.Location = new System.Drawing.Point(343, 598);
+            this.button__WordType__Delete.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
+            this.button__WordType__Delete.Name = "button__WordType__Delete";
+            this.button__WordType__Delete.Size = new System.Drawing.Size(145, 44);
+            this.button__WordType__Delete.TabIndex = 3;
+            this.button__WordType__Delete.Text = "DELETE";
+            this.button__WordType__Delete.UseVisualStyleBackColor = true;
+            this.button__WordType__Delete.Click += new System.EventHandler(this.button__WordType__Delete_Click);
             // 
-            // button2
+            // button__WordType__Update
             // 
-            this.button2.Location = new System.Drawing.Point(183, 598);
-            this.button2.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(145, 44);
-            this.button2.TabIndex = 2;
-            this.button2.Text = "UPDATE";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button__WordType__Update__Click);
+            this.button__WordType__Update.Location = new System.Drawing.Point(183, 598);
+            this.button__WordType__Update.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
+            this.button__WordType__Update.Name = "button__WordType__Update";
+            this.button__WordType__Update.Size = new System.Drawing.Size(145, 44);
+            this.button__WordType__Update.TabIndex = 2;
+            this.button__WordType__Update.Text = "UPDATE";
+            this.button__WordType__Update.UseVisualStyleBackColor = true;
+            this.button__WordType__Update.Click += new System.EventHandler(this.button__WordType__Update__Click);
             // 
-            // button1
+            // button__WordType__Create
             // 
-            this.button1.Location = new System.Drawing.Point(23, 598);
-            this.button1.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(145, 44);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "CREATE";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button__WordType__Create__Click);
+            this.button__WordType__Create.Location = new System.Drawing.Point(23, 598);
+            this.button__WordType__Create.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
+            this.button__WordType__Create.Name = "button__WordType__Create";
+            this.button__WordType__Create.Size = new System.Drawing.Size(145, 44);
+            this.button__WordType__Create.TabIndex = 1;
+            this.button__WordType__Create.Text = "CREATE";
+            this.button__WordType__Create.UseVisualStyleBackColor = true;
+            this.button__WordType__Create.Click += new System.EventHandler(this.button__WordType__Create__Click);
             // 
             // dataGridView__WordType_Language
             // 
@@ -1765,7 +1765,7 @@ namespace Velleren
             // 
             // tabPage__Word__Extension__Concatenated
             // 
-            this.tabPage__Word__Extension__Concatenated.Controls.Add(this.button6);
+            this.tabPage__Word__Extension__Concatenated.Controls.Add(this.button__WordConcatenated__Update__UniqueKeyString);
             this.tabPage__Word__Extension__Concatenated.Controls.Add(this.textBox__WordConcatenated__ComputedString);
             this.tabPage__Word__Extension__Concatenated.Controls.Add(this.label__WordConcatenated__ComputedString);
             this.tabPage__Word__Extension__Concatenated.Controls.Add(this.button__WordConcatenate__Down);
@@ -1785,16 +1785,16 @@ namespace Velleren
             this.tabPage__Word__Extension__Concatenated.Text = "   Concatenated   ";
             this.tabPage__Word__Extension__Concatenated.UseVisualStyleBackColor = true;
             // 
-            // button6
+            // button__WordConcatenated__Update__UniqueKeyString
             // 
-            this.button6.Location = new System.Drawing.Point(806, 14);
-            this.button6.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(230, 44);
-            this.button6.TabIndex = 11;
-            this.button6.Text = "Update String";
-            this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.button__WordConcatenated__Update__UniqueKeyString__Click);
+            this.button__WordConcatenated__Update__UniqueKeyString.Location = new System.Drawing.Point(806, 14);
+            this.button__WordConcatenated__Update__UniqueKeyString.Margin = new System.Windows.Forms.Padding(5, 6, 5, 6);
+            this.button__WordConcatenated__Update__UniqueKeyString.Name = "button__WordConcatenated__Update__UniqueKeyString";
+            this.button__WordConcatenated__Update__UniqueKeyString.Size = new System.Drawing.Size(230, 44);
+            this.button__WordConcatenated__Update__UniqueKeyString.TabIndex = 11;
+            this.button__WordConcatenated__Update__UniqueKeyString.Text = "Update String";
+            this.button__WordConcatenated__Update__UniqueKeyString.UseVisualStyleBackColor = true;
+            this.button__WordConcatenated__Update__UniqueKeyString.Click += new System.EventHandler(this.button__WordConcatenated__Update__UniqueKeyString__Click);
             // 
             // textBox__WordConcatenated__ComputedString
             // 

@@ -254,9 +254,9 @@ namespace Velleren
         private Label label__Word__ByInsertion__InsertionIndex;
         private Label label__Word__ByInsertion__LetterClusterString;
         private Button button__WordChild__FocusWordParent;
-        private Button button1;
-        private Button button2;
-        private Button button3;
+        private Button button__WordType__Create;
+        private Button button__WordType__Update;
+        private Button button__WordType__Delete;
         private BindingSource bindingSource__WordType_Language;
         private TextBox textBox__Word_Language__WordType_LanguageName;
         private Label label__Word_Language__WordType_LanguageName;
@@ -448,7 +448,7 @@ namespace Velleren
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__PatternByInsertion__of__Current__Pattern__Meaning;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__PatternByInsertion__of__Current__Pattern__InsertionIndexString;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__PatternByInsertion__of__Current__Pattern__LetterOrSymbolClusterString;
-        private Button button6;
+        private Button button__WordConcatenated__Update__UniqueKeyString;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__WordConcatenatedComponent__Rank;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__WordConcatenatedComponent__WordId;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn__WordConcatenatedComponent__WordString;

@@ -230,8 +230,8 @@ namespace Velleren.Tests
             MainForm form = Open();
             try
             {
-                Assert.Equal("CREATE", Ui.Find<Button>(form, "button1").Text);
-                Ui.Run(() => Ui.Click(form, "button1"), Enter("button__Create", "textBox__WordTypeId", "4", "textBox__Name", "adverbe"));
+                Assert.Equal("CREATE", Ui.Find<Button>(form, "button__WordType__Create").Text);
+                Ui.Run(() => Ui.Click(form, "button__WordType__Create"), Enter("button__Create", "textBox__WordTypeId", "4", "textBox__Name", "adverbe"));
 
                 Assert.Equal("**fr**adverbe", form.DataSet.WordType.FindById(4).Name);
                 Assert.Equal("adverbe", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(4, "fr").Name);
@@ -252,8 +252,8 @@ namespace Velleren.Tests
             try
             {
                 Pick(form, "dataGridView__WordType_Language", 1);
-                Assert.Equal("UPDATE", Ui.Find<Button>(form, "button2").Text);
-                Ui.Run(() => Ui.Click(form, "button2"), Enter("button__Create", "textBox__WordTypeId", "2", "textBox__Name", "actio", "textBox__Name", "action"));
+                Assert.Equal("UPDATE", Ui.Find<Button>(form, "button__WordType__Update").Text);
+                Ui.Run(() => Ui.Click(form, "button__WordType__Update"), Enter("button__Create", "textBox__WordTypeId", "2", "textBox__Name", "actio", "textBox__Name", "action"));
 
                 Assert.Equal("**fr**action", form.DataSet.WordType.FindById(2).Name);
                 Assert.Equal("action", form.DataSet.WordType_Language.FindByWordTypeIdLanguageCode(2, "fr").Name);
@@ -273,8 +273,8 @@ namespace Velleren.Tests
             try
             {
                 Pick(form, "dataGridView__WordType_Language", 2);
-                Assert.Equal("DELETE", Ui.Find<Button>(form, "button3").Text);
-                Ui.Run(() => Ui.Click(form, "button3"), Ui.Button("Yes"));
+                Assert.Equal("DELETE", Ui.Find<Button>(form, "button__WordType__Delete").Text);
+                Ui.Run(() => Ui.Click(form, "button__WordType__Delete"), Ui.Button("Yes"));
 
                 Assert.Null(form.DataSet.WordType.FindById(3));
                 Assert.Equal(new[] { "nom", "verbe" }, Ui.Column(form, "dataGridView__WordType_Language", "dataGridColumn__WordType_Language__Name"));
@@ -293,7 +293,7 @@ namespace Velleren.Tests
             {
                 Pick(form, "dataGridView__WordType_Language", 1);
 
-                Assert.Contains("linked to 3 'Derivating Word Type(s)'", Refused(form, "button3"));
+                Assert.Contains("linked to 3 'Derivating Word Type(s)'", Refused(form, "button__WordType__Delete"));
                 Assert.NotNull(form.DataSet.WordType.FindById(2));
             }
             finally
