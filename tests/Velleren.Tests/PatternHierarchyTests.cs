@@ -179,6 +179,9 @@ namespace Velleren.Tests
                 Assert.Equal("CVC", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
                 Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Fill("button__OK", "textBox__Pattern__Id", "0"));
                 Assert.Equal("CV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
+                // An Id too large for an int is no pattern's either.
+                Assert.Equal(new[] { "Not existing Id: '99999999999' is not the Id of an existing Pattern." },
+                    Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Refused(Ui.Fill("button__OK", "textBox__Pattern__Id", "99999999999")), Ui.Button("OK")));
 
                 var messages = Ui.Run(() => Ui.Click(f, "button__Pattern__Delete"), Ui.Button("Yes"));
                 Assert.Contains("[CV]", messages.Single());
@@ -429,6 +432,33 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Word_and_pattern_children_of_the_same_Id_keep_their_own_letters()
+        {
+            MainForm f = Open();
+            try
+            {
+                // Words and patterns are numbered apart, both from 0 (V is pattern 0): word 1 comes
+                // after pattern 1, and pattern 2 after word 2.
+                CreatePattern(f, "V", "vowel");
+                Tab(f, "tabControl__Pattern__Children", 1);
+                Child(f, "button__Pattern__Children__PatternFromPattern__Create", Ui.Fill("button__CreateUpdate", "textBox__Pattern_Language__Meaning", "ah"));
+                Tab(f, "tabControl__Pattern__Children", 0);
+                Child(f, "button__Pattern__Children__WordFromPattern__Create", Word("ah"));
+                Child(f, "button__Pattern__Children__WordFromPattern__Create", Word("eh"));
+                Child(f, "button__Pattern__Children__WordFromPattern__Create", Word("ih"));
+                Tab(f, "tabControl__Pattern__Children", 1);
+                Child(f, "button__Pattern__Children__PatternFromPattern__Create", Ui.Fill("button__CreateUpdate", "textBox__Pattern_Language__Meaning", "eh"));
+
+                Assert.Equal(new[] { " ( 1 ; a ) ", " ( 1 ; e ) " }, Ui.Column(f, "dataGridView__Pattern__Children__PatternFromPattern", "dataGridViewTextBoxColumn__Pattern__Children__PatternFromPattern__LetterDictionaryString"));
+                Assert.Equal(new[] { "a", "e", "i" }, Ui.Column(f, "DataGridView__Pattern__Children__WordFromPattern", "dataGridViewTextBoxColumn__Pattern__Children__WordFromPattern__LetterDictionaryString"));
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Patterns_by_insertion_into_the_pattern_are_created_updated_selected_focused_and_deleted()
         {
             MainForm f = Open();
@@ -551,6 +581,14 @@ namespace Velleren.Tests
                 Ui.Pump();
                 Assert.Equal(new[] { "'Patterns (By insertion)'", "'Words (From Pattern)'", "'Patterns (From Pattern)'" }, cvc.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "[ bab ] : 'bone'", "[ bad ] : 'bed'", "[ bak ] : 'bag'" }, Select(f, 1, 2).Nodes.Cast<TreeNode>().Select(n => n.Text));
+                // Refreshing a pattern by insertion refreshes its folder, which still lists it, so it
+                // stays selected.
+                Select(f, 1, 0, 0);
+                Tool(f, "toolStrip__Pattern__Refresh").PerformClick();
+                Ui.Pump();
+                TreeNode cvcs = Ui.Find<TreeView>(f, "treeView__Hierarchy").SelectedNode;
+                Assert.Equal("[ CVCs ] : 'closes'", cvcs.Text);
+                Assert.Equal("'Patterns (By insertion)'", cvcs.Parent.Text);
 
                 Select(f, 1, 2, 1);
                 Ui.Run(() => Tool(f, "toolStrip__Pattern__Delete").PerformClick(), Ui.Button("Yes"));
@@ -560,6 +598,11 @@ namespace Velleren.Tests
                 TreeNode folder = Ui.Find<TreeView>(f, "treeView__Hierarchy").SelectedNode;
                 Assert.Equal("'Patterns (From Pattern)'", folder.Text);
                 Assert.Equal(new[] { "[ bab ] : 'bone'", "[ bak ] : 'bag'" }, folder.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+                // The zombie hunt skips the rows of the deleted pattern.
+                Ui.Find<TabControl>(f, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(f, "tabPage__System");
+                Ui.Pump();
+                Assert.Equal(new[] { "End of the zombie hunting.: Done" }, Ui.Run(() => Ui.Click(f, "button__System__LaChasseAuxZombies"), Ui.Button("OK")));
             }
             finally
             {

@@ -104,13 +104,19 @@ namespace Velleren.Tests
                 dataSet.Word_LanguageWord.AddWord_LanguageWordRow(1, "fr", "maison");
                 dataSet.LanguageWord.AddLanguageWordRow(french, "chat");
                 dataSet.LanguageWord.AddLanguageWordRow(english, "**fr**chat");
+                // Word 2's English "**fr**chien" has no French twin, and its French meaning no link.
+                AddWord(dataSet, 2, "bibi");
+                dataSet.Word_Language.AddWord_LanguageRow(2, english, 1, "dog");
+                dataSet.Word_Language.AddWord_LanguageRow(2, french, 1, "chien");
+                dataSet.LanguageWord.AddLanguageWordRow(english, "**fr**chien");
+                dataSet.Word_LanguageWord.AddWord_LanguageWordRow(2, "en", "**fr**chien");
             });
             try
             {
                 var messages = Ui.Run(() => Ui.Click(form, "button__System__CheckLanguageWords"),
-                    Ui.Button("OK"), Ui.Button("OK"), Ui.Button("OK"), Ui.Button("Yes"), Ui.Button("OK"));
+                    Ui.Button("OK"), Ui.Button("OK"), Ui.Button("OK"), Ui.Button("OK"), Ui.Button("Yes"), Ui.Button("OK"));
 
-                Assert.Equal(new[] { ": 'fr' side : 1 => **fr**maison", ": fr sans en = 1", ": en sans fr = 0", "KILL?: chat", ": reliés à aucun Word = 0" }, messages);
+                Assert.Equal(new[] { ": 'fr' side : 1 => **fr**maison", ": fr sans en = 1", ": 'en' side : 1 => chien", ": en sans fr = 1", "KILL?: chat", ": reliés à aucun Word = 0" }, messages);
                 Assert.Null(form.DataSet.LanguageWord.FindByLanguageCodeString("fr", "chat"));
                 Assert.Null(form.DataSet.LanguageWord.FindByLanguageCodeString("en", "**fr**chat"));
                 Assert.NotNull(form.DataSet.LanguageWord.FindByLanguageCodeString("fr", "maison"));
