@@ -321,7 +321,8 @@ namespace Velleren
 
         /// <summary>
         /// Fills the selected-word boxes from the two selected rows and then refills the index
-        /// combo for the new word length. Both selected rows must be non-null.
+        /// combo for the new word length. The selected word must be non-null; its language row may
+        /// be null, which leaves the meaning empty.
         /// </summary>
         private void populate__SelectedWordInformation()
         {
@@ -340,7 +341,7 @@ namespace Velleren
             this.textBox__SelectedWordMeaning.Text =
                     this.selected__Word_Language__of__WordConcatenatedComponent
 
-                            .Meaning;
+                            ?.Meaning;
 
 
             int selectedWord__StringLength =
@@ -446,7 +447,7 @@ namespace Velleren
 
                         this.selected__Word_Language__of__WordConcatenatedComponent
 
-                                .Meaning;
+                                ?.Meaning;
 
                 this.doNotSearch = false;
             }
@@ -462,12 +463,12 @@ namespace Velleren
                             this.currentLanguageCode);
 
                     {
-                        // This assumes every word found has a meaning row in the current language,
-                        // because the meaning is read from the looked-up row without a null check.
+                        // A word found with no meaning row in the current language shows an empty
+                        // meaning.
                         this.guiTable__Word.Rows.Add(new object[] {
 
                                 AWordRow.Id, AWordRow.UniqueKeyString,
-                                AWord_LanguageRow.Meaning });
+                                AWord_LanguageRow?.Meaning });
 
 
                         if (indentifiedAsFound == false) {
