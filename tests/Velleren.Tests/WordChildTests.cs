@@ -297,6 +297,37 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Derivated_word_update_with_the_only_affix_of_its_types_keeps_it()
+        {
+            MainForm f = Open(d =>
+            {
+                d.Derivating.AddDerivatingRow(4, 2, 1, "ta-", d.LetterCluster.AddLetterClusterRow(4, "ta"), false);
+                foreach (BabebiDataSet.LanguageRow l in d.Language)
+                {
+                    d.Derivating_Language.AddDerivating_LanguageRow(4, l, "ta-", 2, 1);
+                }
+                d.Word.FindById(2).HasDerivating = true;
+                d.WordDerivating.AddWordDerivatingRow(2, 1, 2);
+                AddWord(d, 3, "tamama", "aunt").ModeCode = "D";
+                d.WordDerivated.AddWordDerivatedRow(3, "D", 1, 1, 2, 2, 4);
+            }, 3);
+            try
+            {
+                Ui.Click(f, "button__WordDerivated__CreateUpdate");
+                Form link = Application.OpenForms.OfType<Form__WordDerivated__CreateUpdate>().Single();
+                Ui.Click(link, "button__CreateUpdate");
+
+                Assert.Equal(4, f.DataSet.WordDerivated.FindById(3).DerivatingId);
+                Assert.Equal("tamama", Ui.Text(f, "textBox__Word__String"));
+                Assert.Equal("ta-", Ui.Text(f, "textBox__WordDerivated__Derivating"));
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Concatenated_word_parts_are_added_changed_moved_and_deleted()
         {
             MainForm f = Open(Concatenateds, 6);
@@ -345,6 +376,70 @@ namespace Velleren.Tests
                 Assert.Single(d.WordConcatenated.FindById(6).GetWordConcatenatedComponentRows());
                 Assert.Equal(1, Ui.Find<DataGridView>(f, grid).Rows.Count);
                 Assert.Equal("ba", Ui.Text(f, "textBox__WordConcatenated__ComputedString"));
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
+        public void Concatenated_word_part_of_ten_characters_or_more_is_shown_and_deleted()
+        {
+            MainForm f = Open(d =>
+            {
+                Concatenateds(d);
+                d.WordConcatenatedComponent.AddWordConcatenatedComponentRow(d.WordConcatenated.FindById(6), 1, AddWord(d, 8, "babamamadada", "family"), 0, 10);
+                d.WordConcatenatedComponent.AddWordConcatenatedComponentRow(d.WordConcatenated.FindById(6), 2, d.Word.FindById(2), 0, 0);
+            }, 6);
+            try
+            {
+                Ui.Row(f, "dataGridView__WordConcatenatedComponent", 0);
+                Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Update"), Ui.With<Form>(form =>
+                {
+                    Assert.Equal("10 characters", Ui.Find<ComboBox>(form, "comboBox__SubStringLength").SelectedItem);
+                    form.Close();
+                }));
+                Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Delete"), Ui.With<Form>(form =>
+                {
+                    Assert.Equal("10 characters", Ui.Text(form, "textBox__WordConcatenatedComponent__SubStringLength"));
+                    Ui.Click(form, "button__Delete");
+                }));
+
+                Assert.Equal(2, f.DataSet.WordConcatenated.FindById(6).GetWordConcatenatedComponentRows().Single().WordId);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
+        public void Concatenated_string_of_a_word_with_no_meaning_in_the_language_is_refused_with_an_empty_meaning()
+        {
+            MainForm f = Open(d =>
+            {
+                AddWord(d, 6, "mamababa", "grandparents").ModeCode = "C";
+                BabebiDataSet.WordConcatenatedRow mamababa = d.WordConcatenated.AddWordConcatenatedRow(6, "C");
+                d.WordConcatenatedComponent.AddWordConcatenatedComponentRow(mamababa, 1, d.Word.FindById(2), 0, 0);
+                d.WordConcatenatedComponent.AddWordConcatenatedComponentRow(mamababa, 2, d.Word.FindById(1), 0, 0);
+                AddWord(d, 7, "babamama", "grandparents");
+                d.Word_Language.FindByWordIdLanguageCode(7, "en").Delete();
+            }, 6);
+            try
+            {
+                Ui.Row(f, "dataGridView__WordConcatenatedComponent", 1);
+                var messages = Ui.Run(() => Ui.Click(f, "button__WordConcatenate__Up"), Ui.Button("OK"));
+
+                Assert.Contains("existing Word (Id = '7' and Meaning = '')", messages.Single());
+                Assert.True(f.HasError__WordConcatenatedComputedString);
+                // A part's search lists such a word with no meaning either.
+                Ui.Run(() => Ui.Click(f, "button__WordConcatenatedComponent__Create"), Ui.With<Form>(dialog =>
+                {
+                    Ui.Type(dialog, "textBox__SearchedWordString", "baba");
+                    Assert.Contains("babamama", Ui.Column(dialog, "dataGridView_Word", "WordString"));
+                    dialog.Close();
+                }));
             }
             finally
             {

@@ -74,15 +74,15 @@ namespace Velleren.Tests
         }
 
         /// <summary>
-        /// Creates the pattern CVCV through the Pattern tab's CREATE dialog, then comes back to the
-        /// Word tab.
+        /// Creates the pattern (CVCV unless told) through the Pattern tab's CREATE dialog, then
+        /// comes back to the Word tab.
         /// </summary>
-        static void CreatePattern(MainForm form)
+        static void CreatePattern(MainForm form, string pattern = "CVCV", string meaning = "two syllables")
         {
             TabControl tabs = Ui.Find<TabControl>(form, "tabControl__Main");
             tabs.SelectedTab = Ui.Find<TabPage>(form, "tabPage__Pattern");
             Ui.Run(() => Ui.Click(form, "button__Pattern__Create"),
-                Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CVCV", "textBox__Pattern_Language__Meaning", "two syllables"));
+                Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", pattern, "textBox__Pattern_Language__Meaning", meaning));
             tabs.SelectedTab = Ui.Find<TabPage>(form, "tabPage__Word");
             Ui.Pump();
         }
@@ -232,6 +232,22 @@ namespace Velleren.Tests
                 Assert.Equal(new[] { "mother" }, Ui.Column(f, WordLinks, "languageWordStringDataGridViewTextBoxColumn"));
                 // The search leaves the Pattern tab's current pattern as it shows it.
                 Assert.Equal("CVCV", Ui.Text(f, "textBox__Pattern__UniqueKeyString"));
+
+                // A word with a meaning in another language only (as the Book tab's Append makes)
+                // is shown with no meaning and cannot be taken.
+                BabebiDataSet d = f.DataSet;
+                d.WordOrPattern.AddWordOrPatternRow("W", 3);
+                d.Word.AddWordRow(3, "filea", d.WordType.FindById(1), "", false, "W");
+                d.Word_Language.AddWord_LanguageRow(3, d.Language.FindByCode("fr"), 1, "Phileas");
+                Ui.Run(() => Ui.Click(f, "button__Word__Find"), Ui.With<Form>(dialog =>
+                {
+                    Ui.Type(dialog, "textBox__Word__String", "filea");
+                    Assert.Equal("filea", Ui.Text(dialog, "textBox__FoundWordString"));
+                    Assert.Equal("", Ui.Text(dialog, "textBox__FoundWordMeaning"));
+                    Assert.False(Ui.Find<Button>(dialog, "button__OK").Enabled);
+                    dialog.Close();
+                }));
+                Assert.Equal("mida", f.Current__Word.UniqueKeyString);
             }
             finally
             {
@@ -312,6 +328,31 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Extension_from_a_pattern_of_one_slot_takes_the_letter_of_the_word()
+        {
+            MainForm f = Open("ba father noun");
+            try
+            {
+                CreatePattern(f, "Ce", "one syllable");
+
+                Ui.Run(() => Extension(f, MainForm.ModeName_FromPattern), Ui.With<Form>(dialog =>
+                {
+                    Ui.Type(dialog, "textBox__Pattern__UniqueKeyString", "Ce");
+                    Assert.Equal("be", Ui.Text(dialog, "textBox__ComputedString"));
+                    Ui.Click(dialog, "button__CreateUpdate");
+                }));
+
+                Assert.Equal("P", f.Current__Word.ModeCode);
+                Assert.Equal("be", f.Current__Word.UniqueKeyString);
+                Assert.Equal("be", Ui.Text(f, "textBox__Word__String"));
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Language_word_find_shows_it_and_the_words_linked_to_it()
         {
             MainForm f = Open("mida mother noun", "baba father noun");
@@ -322,6 +363,19 @@ namespace Velleren.Tests
                 Assert.Equal("mother", f.Current__LanguageWord.String);
                 Assert.Equal("mother", Ui.Text(f, "textBox__LanguageWord__String"));
                 Assert.Equal(new[] { "0" }, Ui.Column(f, LanguageWordLinks, "wordIdDataGridViewTextBoxColumn"));
+
+                // A single hit is taken; a later text that several strings hold, none exactly,
+                // drops it, so OK cannot take the word no longer shown.
+                Ui.Run(() => Ui.Click(f, "button__LanguageWord__Find"), Ui.With<Form>(dialog =>
+                {
+                    Ui.Type(dialog, "textBox__LanguageWord__String", "fath");
+                    Assert.True(Ui.Find<Button>(dialog, "button__OK").Enabled);
+                    Ui.Type(dialog, "textBox__LanguageWord__String", "ther");
+                    Assert.False(Ui.Find<Button>(dialog, "button__OK").Enabled);
+                    Ui.Click(dialog, "button__OK");
+                    dialog.Close();
+                }));
+                Assert.Equal("mother", f.Current__LanguageWord.String);
             }
             finally
             {
