@@ -88,6 +88,17 @@ namespace Velleren.Tests
         }
 
         /// <summary>
+        /// Chooses French on the Language tab, as a user does, and comes back to the Book tab.
+        /// </summary>
+        static void ChooseFrench(MainForm form)
+        {
+            TabControl tabs = Ui.Find<TabControl>(form, "tabControl__Main");
+            tabs.SelectedTab = Ui.Find<TabPage>(form, "tabPage__Language");
+            Ui.Row(form, "dataGridView__Language", 1);
+            tabs.SelectedTab = Ui.Find<TabPage>(form, "tabPage__Book");
+        }
+
+        /// <summary>
         /// The values of that column (by data name) in the grid, row by row.
         /// </summary>
         static object[] Column(MainForm form, string grid, string column)
@@ -292,9 +303,7 @@ namespace Velleren.Tests
             MainForm form = Open();
             try
             {
-                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Language");
-                Ui.Row(form, "dataGridView__Language", 1);
-                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Book");
+                ChooseFrench(form);
                 Ui.Pump();
 
                 Assert.Equal("fr", form.Current__Language.Code);
@@ -365,9 +374,7 @@ namespace Velleren.Tests
                 Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)0);
                 Clicking(form, "button__Book__Word__Append", Ui.Fill("button__OK", "textBox__WordExNihilo__String", "filea"));
                 int filea = form.Current__SentenceWord.WordRow.Id;
-                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Language");
-                Ui.Row(form, "dataGridView__Language", 1);
-                Ui.Find<TabControl>(form, "tabControl__Main").SelectedTab = Ui.Find<TabPage>(form, "tabPage__Book");
+                ChooseFrench(form);
                 Clicking(form, "button__Book__Sentence__Create", Ui.Fill("button", "textBox", "Phileas Fogg est un gentleman"));
                 Choose(form, "dataGridView__Book__SentenceLanguageWord", "Index", (short)0);
 
