@@ -562,12 +562,15 @@ namespace Velleren
 
                 BabebiDataSet.DerivatingRow derivatingRow_toUpdate = this.mainForm.Current__Derivating;
                 BabebiDataSet.Derivating_LanguageRow derivating_LanguageRow_toUpdate = this.mainForm.Current__Derivating_Language;
+                // One edit, so the two word type ids are checked as a pair, at EndEdit.
+                derivatingRow_toUpdate.BeginEdit();
                 derivatingRow_toUpdate.Id = this.derivatingId;
                 derivatingRow_toUpdate.DerivatingWordTypeId = derivatingWordType_Id;
                 derivatingRow_toUpdate.DerivatedWordTypeId = derivatedWordType_Id;
                 derivatingRow_toUpdate.Name = derivatingName;
                 derivatingRow_toUpdate.LetterClusterId = this.selected__LetterCluster.Id;
                 derivatingRow_toUpdate.AppendStringAtLast = this.checkBox__AppendStringAtLast.Checked;
+                derivatingRow_toUpdate.EndEdit();
                 derivating_LanguageRow_toUpdate.Name = name;
                 // The current language row was set directly above and is skipped here; every other
                 // language gets the name through PropagateNaming, with the updated row passed as

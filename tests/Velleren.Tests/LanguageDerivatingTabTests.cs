@@ -695,6 +695,39 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Derivating_update_moves_it_to_other_word_types_in_every_language()
+        {
+            MainForm form = Open();
+            try
+            {
+                Pick(form, "dataGridView__Derivating", 1);
+                // The dialog is closed even when its update throws, so the run can't hang.
+                Ui.Run(() => Ui.Click(form, "button__Derivating__Update"), Ui.Later(dialog =>
+                {
+                    try
+                    {
+                        Ui.Pick(dialog, "comboBox__DerivatingWordType_LanguageName", "action");
+                        Type(dialog, "button__Create");
+                    }
+                    finally
+                    {
+                        dialog.Close();
+                    }
+                }));
+
+                BabebiDataSet.DerivatingRow updated = form.DataSet.Derivating.FindById(2);
+                Assert.Equal(2, updated.DerivatingWordTypeId);
+                Assert.Equal(2, updated.DerivatedWordTypeId);
+                Assert.Equal("action", form.DataSet.Derivating_Language.FindByDerivatingIdLanguageCode(2, "en").DerivatingWordType_LanguageName);
+                Assert.Equal("nom d'action", form.DataSet.Derivating_Language.FindByDerivatingIdLanguageCode(2, "en").DerivatedWordType_LanguageName);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Derivating_delete_removes_an_unused_derivating()
         {
             MainForm form = Open();
