@@ -101,7 +101,8 @@ namespace Velleren
                     max = row.Id;
                 }
             }
-            this.textBox__Word__Id.Text = max == null ? "1" : (max.Value + 1).ToString();
+            this.wordId = max == null ? 1 : max.Value + 1;
+            this.textBox__Word__Id.Text = this.wordId.ToString();
 
             this.textBox__Derivating_From.Text = this.current__WordDerivating.WordRowParent.UniqueKeyString;
 
@@ -136,9 +137,8 @@ namespace Velleren
         }
 
         /// <summary>
-        /// Int32.MinValue marks "no id entered yet". Only the Validating handler sets a real value,
-        /// so the id proposed in the constructor counts only once that handler has run on the Id
-        /// box.
+        /// Int32.MinValue marks "no id entered". The constructor sets the proposed id, and the
+        /// Validating handler takes over what the user enters in the Id box.
         /// </summary>
         private int wordId = Int32.MinValue;
 
@@ -151,8 +151,7 @@ namespace Velleren
 
         private void button__Create__Click(object sender, EventArgs e)
         {
-            // Relies on the sentinel staying at Int32.MinValue until Validating has parsed the Id
-            // box; an empty box resets it to the sentinel.
+            // Validating resets the field to the sentinel when the Id box is emptied.
             if (this.wordId == Int32.MinValue)
             {
                 MessageBox.Show("A value of 'Id' is required.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -297,6 +297,24 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Derivated_word_create_dialog_takes_the_proposed_id()
+        {
+            MainForm f = Open(Derivateds);
+            try
+            {
+                // No MainForm button opens this dialog. Create is pressed at once: the proposed id
+                // is taken, and the next check asks for a derivating.
+                var messages = Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Create(f).ShowDialog(),
+                    Ui.Refused(form => Ui.Click(form, "button__Create")), Ui.Button("OK"));
+                Assert.Contains("No 'Derivating' selected", messages.Single());
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Derivated_word_update_with_the_only_affix_of_its_types_keeps_it()
         {
             MainForm f = Open(d =>
