@@ -17,7 +17,8 @@ namespace Velleren
         {
             this.mainForm = mainForm;
 
-            this.textBox__Word__Id.Text = this.current__WordDerivated.WordRowParent.Id.ToString();
+            this.word__Id = this.current__WordDerivated.WordRowParent.Id;
+            this.textBox__Word__Id.Text = this.word__Id.ToString();
             this.textBox__Derivating_From.Text = this.current__WordDerivated.WordDerivatingRowParent.WordRowParent.UniqueKeyString;
 
             WordTypeComboBoxItem _Selected_WordType = null;
@@ -98,7 +99,8 @@ namespace Velleren
 
         private void button__Update__Click(object sender, EventArgs e)
         {
-            // The id comes from the Validating handler, not from the text directly.
+            // The id comes from the constructor or the Validating handler, not from the text
+            // directly.
             if (this.word__Id == int.MinValue)
             {
                 MessageBox.Show("A value of 'Id' is required.", "Missing value", MessageBoxButtons.OK, MessageBoxIcon.Error);

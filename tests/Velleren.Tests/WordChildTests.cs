@@ -315,6 +315,25 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Derivated_word_update_dialog_takes_the_shown_id()
+        {
+            MainForm f = Open(Derivateds, 4);
+            try
+            {
+                // No MainForm button opens this dialog. It is closed at the end in case Update
+                // refused and left it open.
+                Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Update(f).ShowDialog(),
+                    Ui.Later(form => { Ui.Pick(form, "comboBox__Derivating", "lo-"); Ui.Click(form, "button__Update"); form.Close(); }));
+                Assert.Equal("lobaba", f.DataSet.Word.FindById(4).UniqueKeyString);
+                Assert.Equal(3, f.DataSet.WordDerivated.FindById(4).DerivatingId);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Derivated_word_update_with_the_only_affix_of_its_types_keeps_it()
         {
             MainForm f = Open(d =>
