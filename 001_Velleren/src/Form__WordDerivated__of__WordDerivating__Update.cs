@@ -107,6 +107,12 @@ namespace Velleren
                 return;
             }
 
+            if (this.comboBox__Derivating.SelectedIndex == -1)
+            {
+                MessageBox.Show("No 'Derivating' selected.", "Missing Derivating", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             string _Word__String = this.textBox__Word__String.Text;
 
             // The word string must pass the same '_' rule that turns its label red.

@@ -334,6 +334,47 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Derivated_word_update_dialog_wants_a_derivating()
+        {
+            MainForm f = Open(d =>
+            {
+                Derivateds(d);
+                BabebiDataSet.WordTypeRow verb = d.WordType.AddWordTypeRow(2, "verb");
+                d.DerivatingWordType_DerivatedWordType.AddDerivatingWordType_DerivatedWordTypeRow(d.DerivatingWordType.FindById(1), d.DerivatedWordType.AddDerivatedWordTypeRow(2, "doing", verb));
+                foreach (BabebiDataSet.LanguageRow l in d.Language)
+                {
+                    d.WordType_Language.AddWordType_LanguageRow(verb, l, "verb");
+                    d.DerivatedWordType_Language.AddDerivatedWordType_LanguageRow(2, l, "doing", 2);
+                }
+            }, 4);
+            try
+            {
+                // The word type verb offers only doing, which nobody chooses, so no derivating is
+                // left; the dialog is closed even when Update fails.
+                var messages = Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Update(f).ShowDialog(),
+                    Ui.Later(form =>
+                    {
+                        try
+                        {
+                            Ui.Pick(form, "comboBox__WordType", "verb");
+                            Ui.Click(form, "button__Update");
+                        }
+                        finally
+                        {
+                            form.Close();
+                        }
+                    }),
+                    Ui.Button("OK"));
+                Assert.Contains("No 'Derivating' selected", messages.Single());
+                Assert.Equal(2, f.DataSet.WordDerivated.FindById(4).DerivatingId);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Derivated_word_update_with_the_only_affix_of_its_types_keeps_it()
         {
             MainForm f = Open(d =>
