@@ -129,8 +129,8 @@ namespace Velleren
 			
 			if (e.Action == DataRowAction.Add)
 			{
-				// No sentence check is made, so a row added for another sentence also lands here
-				// and can collide on the key.
+				// Rows of other sentences are not in this table and would collide on the key.
+				if (sentenceWordRow.SentenceId != mainForm.Current__Sentence?.Id) return;
 				addGuiRow(sentenceWordRow);			  
 				// The sentence string is recomputed because the added word changes it.
 				Word.Compute_Sentence__String(mainForm.Current__Sentence);

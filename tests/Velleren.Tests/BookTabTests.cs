@@ -392,6 +392,24 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void A_word_added_to_another_sentence_leaves_the_words_shown_as_they_are()
+        {
+            MainForm form = Open();
+            try
+            {
+                // Place 3, which the shown sentence (places 0 to 2) does not have.
+                form.DataSet.SentenceWord.AddSentenceWordRow(form.DataSet.Sentence.FindById(2), 3, form.DataSet.Word.FindById(1));
+
+                Assert.Equal(new object[] { "filea", "fog", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+                Assert.Equal("filea fog jentelman", form.Current__Sentence.String);
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Remove_takes_the_current_word_out_and_renumbers_the_ones_after_it()
         {
             MainForm form = Open();
