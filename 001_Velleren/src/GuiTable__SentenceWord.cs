@@ -141,6 +141,8 @@ namespace Velleren
 			BabebiDataSet.SentenceWordRow sentenceWordRow = (BabebiDataSet.SentenceWordRow)e.Row;
 			// Delete is checked after the cast; the cast itself has no side effect.
 			if (e.Action != DataRowAction.Delete) return;			
+			// A word of another sentence may have the index of a word shown here.
+			if (sentenceWordRow.SentenceId != mainForm.Current__Sentence?.Id) return;
 
 			DataRow myDataRow = Find(sentenceWordRow.Index);													
 			if (myDataRow != null)

@@ -410,6 +410,25 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void A_word_removed_from_another_sentence_leaves_the_words_shown_as_they_are()
+        {
+            MainForm form = Open();
+            try
+            {
+                // Place 0, which the shown sentence has too.
+                BabebiDataSet.SentenceWordRow other = form.DataSet.SentenceWord.AddSentenceWordRow(form.DataSet.Sentence.FindById(2), 0, form.DataSet.Word.FindById(1));
+
+                form.DataSet.SentenceWord.RemoveSentenceWordRow(other);
+
+                Assert.Equal(new object[] { "filea", "fog", "jentelman" }, Column(form, "dataGridView__Book__SentenceWord", "WordUniqueKeyString"));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Remove_takes_the_current_word_out_and_renumbers_the_ones_after_it()
         {
             MainForm form = Open();
