@@ -7251,7 +7251,8 @@ namespace Velleren {
                 base.Columns.Add(this.columnTitle);
                 this.columnAuthorId = new global::System.Data.DataColumn("AuthorId", typeof(int), null, global::System.Data.MappingType.Attribute);
                 base.Columns.Add(this.columnAuthorId);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("UC__Book_Language__LanguageCode__Title", new global::System.Data.DataColumn[] {
+                                this.columnLanguageCode,
                                 this.columnTitle}, false));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint2", new global::System.Data.DataColumn[] {
                                 this.columnBookId,
@@ -7262,7 +7263,6 @@ namespace Velleren {
                 this.columnLanguageCode.Namespace = "";
                 this.columnLanguageCode.MaxLength = 3;
                 this.columnTitle.AllowDBNull = false;
-                this.columnTitle.Unique = true;
                 this.columnTitle.Namespace = "";
                 this.columnTitle.MaxLength = 32;
                 this.columnAuthorId.AllowDBNull = false;

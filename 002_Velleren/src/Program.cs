@@ -1355,9 +1355,10 @@ namespace Velleren
                 bookLanguageTitle.AllowDBNull = false;
                 bookLanguageTitle.MaxLength = 32;
                 bookLanguageTitle.ColumnMapping = MappingType.Attribute;
-                // The unique constraint covers the whole table, not one language. Two books cannot
-                // share a translated title, even in different languages.
-                bookLanguageTitle.Unique = true;
+                // Within one language, two books cannot share a translated title.
+                bookLanguage.Constraints.Add("UC__Book_Language__LanguageCode__Title",
+                    new DataColumn[] { bookLanguageLanguageCode, bookLanguageTitle },
+                    false);
 
                 DataColumn bookLanguageAuthorId = bookLanguage.Columns.Add("AuthorId", typeof(Int32));
                 bookLanguageAuthorId.AllowDBNull = false;

@@ -52,6 +52,12 @@ namespace Velleren.Tests
                 Assert.Equal(Describe(table), Describe(other));
             }
             Assert.Equal(Names(typed.Relations.Cast<DataRelation>().Select(Describe)), Names(written.Relations.Cast<DataRelation>().Select(Describe)));
+
+            // A book keeps its title in a second language; within one language a title is one book's.
+            DataTable titles = written.Tables["Book_Language"].Clone();
+            titles.Rows.Add(1, "en", "Hamlet", 1);
+            titles.Rows.Add(1, "fr", "Hamlet", 1);
+            Assert.Throws<ConstraintException>(() => titles.Rows.Add(2, "fr", "Hamlet", 1));
         }
 
         static string[] Names(System.Collections.Generic.IEnumerable<string> names)
