@@ -264,10 +264,7 @@ namespace Velleren
             }
             else
             {
-                // This tests only for null, while trueForCreate__falseForUpdate also compares ids.
-                // A current PatternFromPattern belonging to another pattern takes this branch and
-                // loads that row's data.
-                if (this.current__PatternFromPattern == null)  // typically CREATE
+                if (this.trueForCreate__falseForUpdate)  // typically CREATE
                 {
                     this.ranks__letters = new SortedDictionary<short, Letter>();
 

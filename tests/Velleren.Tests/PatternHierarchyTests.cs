@@ -362,6 +362,36 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Extension_from_a_pattern_opens_empty_for_a_by_insertion_pattern_shown_after_a_from_pattern_one()
+        {
+            MainForm f = Open();
+            try
+            {
+                // bVC comes from CVC and CVCa by insertion into CVC; bVC is shown before CVCa, so
+                // the main form still holds bVC's link when CVCa turns to From Pattern.
+                CreatePattern(f, "CVC", "closed");
+                var combo = Ui.Find<ComboBox>(f, "comboBox__Pattern__Extension");
+                CreatePattern(f, "bVC", "bVC closed");
+                Ui.Run(() => combo.SelectedItem = "From Pattern", Ui.Fill("button__CreateUpdate", "textBox__Pattern__UniqueKeyString", "CVC"));
+                CreatePattern(f, "CVCa", "closed a");
+                Ui.Run(() => combo.SelectedItem = "By insertion", Ui.Fill("button__CreateUpdate", "textBox__Parent__String", "CVC"));
+                Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Fill("button__OK", "textBox__Pattern__Id", "1"));
+                Ui.Run(() => Ui.Click(f, "button__Pattern__FindById"), Ui.Fill("button__OK", "textBox__Pattern__Id", "2"));
+
+                string caption = null, parent = null;
+                Ui.Run(() => combo.SelectedItem = "From Pattern",
+                    Ui.With<Form>(form => { caption = Ui.Text(form, "button__CreateUpdate"); parent = Ui.Text(form, "textBox__SelectedPattern__UniqueKeyString"); form.Close(); }));
+
+                Assert.Equal("CREATE", caption);
+                Assert.Equal("", parent);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Words_from_the_pattern_are_created_updated_selected_focused_and_deleted()
         {
             MainForm f = Open();
