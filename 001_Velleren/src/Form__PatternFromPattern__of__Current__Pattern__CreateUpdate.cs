@@ -494,11 +494,14 @@ namespace Velleren
 
         private void button__FromPatternLetter__All__Click(object sender, EventArgs e)
         {
-            // On create, ALL picks the next unused combination again. If none is left,
-            // ranks__letters is left empty, because the method clears it before it searches.
+            // On create, ALL picks the next unused combination again. If none is found, every
+            // rank gets default letters, as in the constructor.
             if (this.trueForCreate__falseForUpdate)
             {
-                this.try_to_find_the_next_letter_combination_for_the_new_PatternFromPattern();
+                if (!this.try_to_find_the_next_letter_combination_for_the_new_PatternFromPattern())
+                {
+                    this.build_full_ranks__letters_from_PARENT_Pattern__UniqueKeyString();
+                }
             }
             else
             {

@@ -462,6 +462,33 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void All_gives_the_first_pattern_from_the_pattern_its_default_letters()
+        {
+            MainForm f = Open();
+            try
+            {
+                CreatePattern(f, "CVC", "closed");
+                Tab(f, "tabControl__Pattern__Children", 1);
+                string[] letters = null;
+                string computed = null;
+                Child(f, "button__Pattern__Children__PatternFromPattern__Create", Ui.With<Form>(form =>
+                {
+                    Ui.Click(form, "button__FromPatternLetter__All");
+                    letters = Ui.Column(form, "dataGridView__FromPatternLetter", "dataGridViewColumn__FromPatternLetter__LetterString");
+                    computed = Ui.Text(form, "textBox__Pattern__ComputedString");
+                    form.Close();
+                }));
+
+                Assert.Equal(new[] { "b", "a", "b" }, letters);
+                Assert.Equal("bab", computed);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Word_and_pattern_children_of_the_same_Id_keep_their_own_letters()
         {
             MainForm f = Open();
