@@ -621,7 +621,7 @@ namespace Velleren
 
           selected__Parent__Word = table__Word.FindById(selected__Parent__Id);
           // The meaning is looked up for the main form's current language. FindBy returns null
-          // when no row exists for that key.
+          // when no row exists for that key, and the meaning is then left empty.
           selected__Parent__Word_Language = table__Word_Language.FindByWordIdLanguageCode(selected__Parent__Id, mainForm.Current__Language.Code);
 
           selected__Parent__WordOrPattern = selected__Parent__Word.WordOrPatternRowParent;
@@ -630,7 +630,7 @@ namespace Velleren
           selected__parent__typeName = "Word";
           selected__parent__Representation = selected__Parent__Word.ToString();
           selected__parent__uniqueKeyString = selected__Parent__Word.UniqueKeyString;
-          selected__parent__meaning = selected__Parent__Word_Language.Meaning;
+          selected__parent__meaning = selected__Parent__Word_Language?.Meaning;
         }
         else if (selectedSubscriberCode_ == "P")
         {
@@ -646,7 +646,7 @@ namespace Velleren
           selected__parent__typeName = "Pattern";
           selected__parent__Representation = selected__Parent__Pattern.ToString();
           selected__parent__uniqueKeyString = selected__Parent__Pattern.UniqueKeyString;
-          selected__parent__meaning = selected__Parent__Pattern_Language.Meaning;
+          selected__parent__meaning = selected__Parent__Pattern_Language?.Meaning;
         }
         else
         {

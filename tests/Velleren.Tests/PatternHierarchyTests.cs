@@ -333,6 +333,43 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Extension_by_insertion_picks_in_the_grid_a_parent_word_with_no_meaning_in_the_current_language()
+        {
+            MainForm f = Open();
+            try
+            {
+                CreatePattern(f, "CVCa", "closed a");
+                // bab has an English meaning, baba only a French one.
+                BabebiDataSet d = f.DataSet;
+                d.WordOrPattern.AddWordOrPatternRow("W", 0);
+                d.Word.AddWordRow(0, "bab", d.WordType.FindById(1), "", false, "W");
+                d.Word_Language.AddWord_LanguageRow(0, d.Language.FindByCode("en"), 1, "bone");
+                d.WordOrPattern.AddWordOrPatternRow("W", 1);
+                d.Word.AddWordRow(1, "baba", d.WordType.FindById(1), "", false, "W");
+                d.Word_Language.AddWord_LanguageRow(1, d.Language.FindByCode("fr"), 1, "papa");
+
+                string parent = null, meaning = null;
+                Ui.Run(() => Ui.Find<ComboBox>(f, "comboBox__Pattern__Extension").SelectedItem = "By insertion", Ui.With<Form>(form =>
+                {
+                    Ui.Pick(form, "comboBox__Parent__Type", "Word");
+                    Ui.Type(form, "textBox__Parent__String", "ba");
+                    Ui.Find<DataGridView>(form, "dataGridView_Parent").Focus();
+                    Ui.Row(form, "dataGridView_Parent", 1);
+                    parent = Ui.Text(form, "textBox__SelectedParent__String");
+                    meaning = Ui.Text(form, "textBox__SelectedParent__Meaning");
+                    form.Close();
+                }));
+
+                Assert.Equal("baba", parent);
+                Assert.Equal("", meaning);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Extension_by_insertion_is_created_for_the_pattern_shown_after_another_by_insertion_pattern()
         {
             MainForm f = Open();
