@@ -934,8 +934,8 @@ namespace Velleren
             {
                 if (letterListTree[reorderedLetter] is int)
                 {
+                    // The recursive walk above has already added this id.
                     int objectId = (int)letterListTree[reorderedLetter];
-                    sortedListKeyedByLetterList.Add(objectId);
                 }
                 else if (letterListTree[reorderedLetter] is System.Collections.Generic.Dictionary<string, object>)
                 {

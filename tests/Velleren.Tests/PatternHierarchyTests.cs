@@ -301,6 +301,23 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Siblings_of_one_letter_are_ordered_once_each()
+        {
+            MainForm f = Open();
+            try
+            {
+                var letterLists__ids = new Dictionary<List<string>, int> { { new List<string> { "d" }, 3 }, { new List<string> { "b" }, 2 } };
+                var sorted = (List<int>)typeof(MainForm).GetMethod("getSortedListKeyedByLetterList", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { letterLists__ids });
+
+                Assert.Equal(new[] { 2, 3 }, sorted);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Extension_by_insertion_is_chosen_updated_and_its_parent_focused()
         {
             MainForm f = Open();
