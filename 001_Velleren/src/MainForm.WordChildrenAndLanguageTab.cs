@@ -670,6 +670,7 @@ namespace Velleren
             bool performLayout = false;
             ResumeLayout(performLayout);
             tabPage__Hierarchy.ResumeLayout(performLayout);
+            tabControl__Main.ResumeLayout(performLayout);
             this.splitContainer__Hierarchy.Panel1.ResumeLayout(performLayout);
             this.splitContainer__Hierarchy.Panel2.ResumeLayout(performLayout);
             // Only Panel2, which holds the lines, gets an explicit layout pass. The other
