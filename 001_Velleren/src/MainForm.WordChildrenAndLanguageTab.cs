@@ -709,6 +709,7 @@ namespace Velleren
             bool performLayout = false;
             ResumeLayout(performLayout);
             tabPage__Hierarchy.ResumeLayout(performLayout);
+            tabControl__Main.ResumeLayout(performLayout);
             this.splitContainer__Hierarchy.Panel1.ResumeLayout(performLayout);
             this.splitContainer__Hierarchy.Panel2.ResumeLayout(performLayout);
             this.splitContainer__Hierarchy.Panel2.PerformLayout();

@@ -669,6 +669,26 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Selecting_nodes_leaves_the_main_tab_control_free_to_lay_out()
+        {
+            MainForm f = Open("Hierarchy", TreeFile);
+            try
+            {
+                Select(f, 1);
+                Select(f, 0, 1);
+                TabControl main = Ui.Find<TabControl>(f, "tabControl__Main");
+                int layouts = 0;
+                main.Layout += (sender, e) => layouts++;
+                main.PerformLayout();
+                Assert.Equal(1, layouts);
+            }
+            finally
+            {
+                Ui.Close(f);
+            }
+        }
+
+        [Fact]
         public void Pattern_toolbar_updates_adds_children_refreshes_and_deletes()
         {
             MainForm f = Open("Hierarchy", TreeFile);
