@@ -169,6 +169,11 @@ namespace Velleren
                     selectedDerivatedWordTypeComboBoxItem = newDerivatedWordTypeComboBoxItem;
                     }
             }
+            // A choice that is not among the allowed result types is dropped.
+            if (selectedDerivatedWordTypeComboBoxItem == null)
+            {
+                selected__DerivatedWordType_Language = null;
+            }
             // When the derivating type allows exactly one result type, that type is preselected
             // and written back through the ref parameter, overriding any earlier choice the caller
             // passed in.

@@ -677,6 +677,37 @@ namespace Velleren.Tests
         }
 
         [Fact]
+        public void Derivating_create_wants_a_derivated_word_type_of_the_derivating_word_type_chosen_last()
+        {
+            MainForm form = Open();
+            try
+            {
+                // Agent and nom d'agent are preselected; patient has no derivated word type.
+                var messages = Ui.Run(() => Ui.Click(form, "button__Derivating__Create"),
+                    Ui.Later(dialog =>
+                    {
+                        try
+                        {
+                            Ui.Pick((Form)dialog, "comboBox__DerivatingWordType_LanguageName", "patient");
+                            Type(dialog, "button__Create", "textBox__Name", "ion", "textBox__DerivatingLetterClusterString", "ion");
+                        }
+                        finally
+                        {
+                            dialog.Close();
+                        }
+                    }),
+                    Ui.Button("OK"));
+
+                Assert.Contains("The 'Derivated Word Type' is not defined.", messages.Single());
+                Assert.Null(form.DataSet.Derivating.FindById(3));
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
         public void Derivating_update_renames_the_chosen_derivating()
         {
             MainForm form = Open();
