@@ -307,6 +307,13 @@ namespace Velleren.Tests
                 var messages = Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Create(f).ShowDialog(),
                     Ui.Refused(form => Ui.Click(form, "button__Create")), Ui.Button("OK"));
                 Assert.Contains("No 'Derivating' selected", messages.Single());
+
+                // With a derivating picked and a meaning typed, Create adds the new word.
+                Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Create(f).ShowDialog(),
+                    Ui.With<Form>(form => { Ui.Pick(form, "comboBox__Derivating", "lo-"); Ui.Type(form, "textBox__Word_Language__Meaning", "boss"); Ui.Click(form, "button__Create"); }));
+                BabebiDataSet.WordRow word = f.DataSet.Word.Single(w => w.UniqueKeyString == "lobaba");
+                Assert.Equal(3, f.DataSet.WordDerivated.FindById(word.Id).DerivatingId);
+                Assert.Equal("boss", f.DataSet.Word_Language.FindByWordIdLanguageCode(word.Id, "en").Meaning);
             }
             finally
             {
