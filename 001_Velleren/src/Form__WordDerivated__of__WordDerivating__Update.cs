@@ -123,8 +123,8 @@ namespace Velleren
             }
 
             // Each entry is checked against its column's rules. On failure the dialog stays open
-            // without changing anything.
-            if (!MainForm.UserEntryChecking(this.table__Word.UniqueKeyStringColumn, _Word__String)) { return; }
+            // without changing anything. The word's key lets it keep its own string.
+            if (!MainForm.UserEntryChecking(this.table__Word.UniqueKeyStringColumn, _Word__String, this.current__WordDerivated.WordRowParent.Id)) { return; }
 
             string _Input__Meaning = this.textBox__Word_Language__Meaning.Text;
 

@@ -329,6 +329,16 @@ namespace Velleren.Tests
             {
                 // No MainForm button opens this dialog. It is closed at the end in case Update
                 // refused and left it open.
+                // Only the meaning changes: the word keeps its own string.
+                Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Update(f).ShowDialog(),
+                    Ui.Fill("button__Update", "textBox__Word_Language__Meaning", "aide"));
+                Assert.Equal("aide", f.DataSet.Word_Language.FindByWordIdLanguageCode(4, "en").Meaning);
+                // The string of another word (kababa) is refused.
+                var messages = Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Update(f).ShowDialog(),
+                    Ui.Refused(form => { Ui.Pick(form, "comboBox__Derivating", "ka-"); Ui.Click(form, "button__Update"); }), Ui.Button("OK"));
+                Assert.Contains("already used", messages.Single());
+                Assert.Equal("mibaba", f.DataSet.Word.FindById(4).UniqueKeyString);
+
                 Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Update(f).ShowDialog(),
                     Ui.Later(form => { Ui.Pick(form, "comboBox__Derivating", "lo-"); Ui.Click(form, "button__Update"); form.Close(); }));
                 Assert.Equal("lobaba", f.DataSet.Word.FindById(4).UniqueKeyString);
