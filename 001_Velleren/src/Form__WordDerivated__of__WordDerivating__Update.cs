@@ -51,7 +51,7 @@ namespace Velleren
             {
                 WordTypeComboBoxItem _WordTypeComboBoxItem = _DerivatedWordTypeList[0];
 
-                if (_WordTypeComboBoxItem != _Selected_WordType)
+                if (!_WordTypeComboBoxItem.Equals(_Selected_WordType))
                 {
                     throw new Exception();
                 }

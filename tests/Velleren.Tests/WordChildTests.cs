@@ -324,11 +324,20 @@ namespace Velleren.Tests
         [Fact]
         public void Derivated_word_update_dialog_takes_the_shown_id()
         {
-            MainForm f = Open(Derivateds, 4);
+            MainForm f = Open(d =>
+            {
+                Derivateds(d);
+                d.DerivatingWordType_DerivatedWordType.AddDerivatingWordType_DerivatedWordTypeRow(d.DerivatingWordType.FindById(1), d.DerivatedWordType.AddDerivatedWordTypeRow(2, "place", d.WordType.FindById(1)));
+                foreach (BabebiDataSet.LanguageRow l in d.Language)
+                {
+                    d.DerivatedWordType_Language.AddDerivatedWordType_LanguageRow(2, l, "place", 1);
+                }
+            }, 4);
             try
             {
                 // No MainForm button opens this dialog. It is closed at the end in case Update
-                // refused and left it open.
+                // refused and left it open. The derivated word types agent and place are both
+                // nouns, so noun is the only word type offered.
                 // Only the meaning changes: the word keeps its own string.
                 Ui.Run(() => new Form__WordDerivated__of__WordDerivating__Update(f).ShowDialog(),
                     Ui.Fill("button__Update", "textBox__Word_Language__Meaning", "aide"));
