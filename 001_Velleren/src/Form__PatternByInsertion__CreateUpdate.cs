@@ -470,7 +470,7 @@ namespace Velleren
           "Word"
           , selected__Parent__Word.ToString()
           , selected__Parent__Word.UniqueKeyString
-          , selected__Parent__Word_Language.Meaning
+          , selected__Parent__Word_Language?.Meaning
                                 );
       }
       else if (selectedSubscriberCode_ == "P")
@@ -503,7 +503,7 @@ namespace Velleren
           "Pattern"
           , selected__Parent__Pattern.ToString()
           , selected__Parent__Pattern.UniqueKeyString
-          , selected__Parent__Pattern_Language.Meaning
+          , selected__Parent__Pattern_Language?.Meaning
                                 );
       }
       else

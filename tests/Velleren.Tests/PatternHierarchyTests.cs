@@ -365,10 +365,13 @@ namespace Velleren.Tests
                 d.Word.AddWordRow(1, "baba", d.WordType.FindById(1), "", false, "W");
                 d.Word_Language.AddWord_LanguageRow(1, d.Language.FindByCode("fr"), 1, "papa");
 
-                string parent = null, meaning = null;
+                string typed = null, parent = null, meaning = null;
                 Ui.Run(() => Ui.Find<ComboBox>(f, "comboBox__Pattern__Extension").SelectedItem = "By insertion", Ui.With<Form>(form =>
                 {
                     Ui.Pick(form, "comboBox__Parent__Type", "Word");
+                    // Typed in full, baba is found alone; then both are listed.
+                    Ui.Type(form, "textBox__Parent__String", "baba");
+                    typed = Ui.Text(form, "textBox__SelectedParent__String");
                     Ui.Type(form, "textBox__Parent__String", "ba");
                     Ui.Find<DataGridView>(form, "dataGridView_Parent").Focus();
                     Ui.Row(form, "dataGridView_Parent", 1);
@@ -377,6 +380,7 @@ namespace Velleren.Tests
                     form.Close();
                 }));
 
+                Assert.Equal("baba", typed);
                 Assert.Equal("baba", parent);
                 Assert.Equal("", meaning);
             }
