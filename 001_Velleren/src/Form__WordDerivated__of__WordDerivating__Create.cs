@@ -185,7 +185,8 @@ namespace Velleren
             BabebiDataSet.WordType_LanguageRow wordtypel = (this.comboBox__WordType.SelectedItem as WordTypeComboBoxItem).Row;
 
             // The new word's id comes from the Id box, so meaning rows use newWord.Id while the
-            // later rows use this.wordId; both hold the same value. Its WordOrPattern row comes first.
+            // later rows use this.wordId; both hold the same value. Its WordOrPattern row comes
+            // first.
             this.mainForm.DataSet.WordOrPattern.AddWordOrPatternRow("W", this.wordId);
             BabebiDataSet.WordRow newWord = this.table__Word.AddWordRow(
                 this.wordId,

@@ -935,7 +935,6 @@ namespace Velleren
                 if (letterListTree[reorderedLetter] is int)
                 {
                     // The recursive walk above has already added this id.
-                    int objectId = (int)letterListTree[reorderedLetter];
                 }
                 else if (letterListTree[reorderedLetter] is System.Collections.Generic.Dictionary<string, object>)
                 {

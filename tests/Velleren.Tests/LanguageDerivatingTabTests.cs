@@ -688,7 +688,7 @@ namespace Velleren.Tests
                     {
                         try
                         {
-                            Ui.Pick((Form)dialog, "comboBox__DerivatingWordType_LanguageName", "patient");
+                            Ui.Pick(dialog, "comboBox__DerivatingWordType_LanguageName", "patient");
                             Type(dialog, "button__Create", "textBox__Name", "ion", "textBox__DerivatingLetterClusterString", "ion");
                         }
                         finally
